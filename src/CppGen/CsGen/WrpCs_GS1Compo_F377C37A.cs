@@ -1,0 +1,174 @@
+namespace GarvaLin
+{
+    namespace WrpNs_BarCode
+    {
+        namespace WrpNs_BarCodeRecognition
+        {
+            public static class WrpCs_GS1Compo_F377C37A
+            {
+                public static System.IntPtr get_OneDType(System.IntPtr arg_self)
+                {
+                    try
+                    {
+                        return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)((Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).OneDType);
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return System.IntPtr.Zero;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return System.IntPtr.Zero;
+                    }
+                }
+                public static System.IntPtr get_OneDCodeText(System.IntPtr arg_self)
+                {
+                    try
+                    {
+                        return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).OneDCodeText, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return System.IntPtr.Zero;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return System.IntPtr.Zero;
+                    }
+                }
+                public static System.IntPtr get_TwoDType(System.IntPtr arg_self)
+                {
+                    try
+                    {
+                        return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)((Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).TwoDType);
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return System.IntPtr.Zero;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return System.IntPtr.Zero;
+                    }
+                }
+                public static System.IntPtr get_TwoDCodeText(System.IntPtr arg_self)
+                {
+                    try
+                    {
+                        return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).TwoDCodeText, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return System.IntPtr.Zero;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return System.IntPtr.Zero;
+                    }
+                }
+                public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+                {
+                    try
+                    {
+                        object arg_self = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                        switch (arg_self)
+                        {
+                            case null:
+                                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(arg_self)).ToPointer();
+                                return 1;
+                            case Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters s_arg_self:
+                                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(s_arg_self)).ToPointer();
+                                return 1;
+                            default:
+                                return 0;
+                        }
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return -1;
+                    }
+                }
+                public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
+                {
+                    try
+                    {
+                        object arg_self = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                        if (arg_self is Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters s_arg_self)
+                        {
+                            *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(s_arg_self)).ToPointer();
+                            return 1;
+                        }
+                        return 0;
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return -1;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return -1;
+                    }
+                }
+                public static int btp_IsAssignable(System.IntPtr arg_0)
+                {
+                    if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters))
+                        return 0;
+                    return 1;
+                }
+                public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
+                {
+                    try
+                    {
+                        *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)((Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
+                        return 1;
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return 0;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return (0);
+                    }
+                }
+                public static unsafe int btp_TypeOf(void** argOut_0)
+                {
+                    try
+                    {
+                        var type = typeof(Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters);
+                        *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(type)).ToPointer();
+                        return 1;
+                    }
+                    catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+                    {
+                        return 0;
+                    }
+                    catch (System.Exception 
+                    e_1)
+                    {
+                        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_1);
+                        return (0);
+                    }
+                }
+            }
+        }
+    }
+}

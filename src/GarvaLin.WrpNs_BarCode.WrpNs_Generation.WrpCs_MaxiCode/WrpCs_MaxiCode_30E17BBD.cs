@@ -1,0 +1,271 @@
+using System;
+using Aspose;
+using Aspose.WrpGen.Interop;
+using Aspose.BarCode;
+using Aspose.BarCode.Generation;
+using GarvaLin.WrpNs_BarCode.WrpNs_Generation;
+
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
+{
+    public static class WrpCs_MaxiCode_30E17BBD
+    {
+        public static int get_MaxiCodeMode(IntPtr arg_self)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            
+            MaxiCodeMode tmp_ret = tmp_self.MaxiCodeMode;
+
+            int tmp_marshalledRet = (int)tmp_ret;
+
+            return tmp_marshalledRet;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static void set_MaxiCodeMode(IntPtr arg_self, int arg_0)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            MaxiCodeMode tmp_0 = (MaxiCodeMode)arg_0;
+            
+            tmp_self.MaxiCodeMode = tmp_0;
+            } catch (PyInterruptContextException) {
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static int get_MaxiCodeEncodeMode(IntPtr arg_self)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            
+            MaxiCodeEncodeMode tmp_ret = tmp_self.MaxiCodeEncodeMode;
+
+            int tmp_marshalledRet = (int)tmp_ret;
+
+            return tmp_marshalledRet;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static void set_MaxiCodeEncodeMode(IntPtr arg_self, int arg_0)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            MaxiCodeEncodeMode tmp_0 = (MaxiCodeEncodeMode)arg_0;
+            
+            tmp_self.MaxiCodeEncodeMode = tmp_0;
+            } catch (PyInterruptContextException) {
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static int get_ECIEncoding(IntPtr arg_self)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            
+            ECIEncodings tmp_ret = tmp_self.ECIEncoding;
+
+            int tmp_marshalledRet = (int)tmp_ret;
+
+            return tmp_marshalledRet;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static void set_ECIEncoding(IntPtr arg_self, int arg_0)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            ECIEncodings tmp_0 = (ECIEncodings)arg_0;
+            
+            tmp_self.ECIEncoding = tmp_0;
+            } catch (PyInterruptContextException) {
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static int get_MaxiCodeStructuredAppendModeBarcodeId(IntPtr arg_self)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            
+            int tmp_ret = tmp_self.MaxiCodeStructuredAppendModeBarcodeId;
+
+            return tmp_ret;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static void set_MaxiCodeStructuredAppendModeBarcodeId(IntPtr arg_self, int arg_0)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            int tmp_0 = arg_0;
+            
+            tmp_self.MaxiCodeStructuredAppendModeBarcodeId = tmp_0;
+            } catch (PyInterruptContextException) {
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static int get_MaxiCodeStructuredAppendModeBarcodesCount(IntPtr arg_self)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            
+            int tmp_ret = tmp_self.MaxiCodeStructuredAppendModeBarcodesCount;
+
+            return tmp_ret;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static void set_MaxiCodeStructuredAppendModeBarcodesCount(IntPtr arg_self, int arg_0)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            int tmp_0 = arg_0;
+            
+            tmp_self.MaxiCodeStructuredAppendModeBarcodesCount = tmp_0;
+            } catch (PyInterruptContextException) {
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static float get_AspectRatio(IntPtr arg_self)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            
+            float tmp_ret = tmp_self.AspectRatio;
+
+            return tmp_ret;
+            } catch (PyInterruptContextException) {
+                return 0f;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0f;
+            }
+        }
+
+        public static void set_AspectRatio(IntPtr arg_self, float arg_0)
+        {
+            try {
+            MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
+            float tmp_0 = arg_0;
+            
+            tmp_self.AspectRatio = tmp_0;
+            } catch (PyInterruptContextException) {
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try {
+                object tmp_2 = GenericMarshaler.ToVarInstance(arg_0);
+                if (tmp_2 is null)
+                {
+                    MaxiCodeParameters tmp_marshalledRet = ((MaxiCodeParameters)tmp_2);
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    
+                    return 1;
+                }
+
+                if (tmp_2 is MaxiCodeParameters tmp_obj_36)
+                {
+                    MaxiCodeParameters tmp_marshalledRet = ((MaxiCodeParameters)tmp_obj_36);
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    
+                    return 1;
+                }
+
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            return 0;
+        }
+
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is MaxiCodeParameters tmp_obj_40)
+                {
+                    MaxiCodeParameters tmp_marshalledRet = ((MaxiCodeParameters)tmp_obj_40);
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    
+                    return 1;
+                }
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            return 0;
+        }
+
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is MaxiCodeParameters) ? 1 : 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try {
+                *argOut_1 = GenericMarshaler.FromObjInstance((MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(MaxiCodeParameters)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

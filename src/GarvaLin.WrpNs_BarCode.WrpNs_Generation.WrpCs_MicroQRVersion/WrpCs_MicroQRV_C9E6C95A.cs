@@ -1,0 +1,109 @@
+using System;
+using Aspose;
+using Aspose.WrpGen.Interop;
+using Aspose.BarCode;
+using Aspose.BarCode.Generation;
+using GarvaLin.WrpNs_BarCode.WrpNs_Generation;
+
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
+{
+    public static class WrpCs_MicroQRV_C9E6C95A
+    {
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try {
+                object tmp_2 = GenericMarshaler.ToVarInstance(arg_0);
+                if (tmp_2 is MicroQRVersion)
+                {
+                    MicroQRVersion tmp_marshalledRet = ((MicroQRVersion)tmp_2);
+                    *argOut_1 = (int)tmp_marshalledRet;
+                    
+                    return 1;
+                }
+
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            return 0;
+        }
+
+        public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is MicroQRVersion tmp_obj_40)
+                {
+                    MicroQRVersion tmp_marshalledRet = ((MicroQRVersion)tmp_obj_40);
+                    *argOut_1 = (int)tmp_marshalledRet;
+                    
+                    return 1;
+                }
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            return 0;
+        }
+
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is MicroQRVersion) ? 1 : 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try {
+                *argOut_1 = (int)(MicroQRVersion)GenericMarshaler.ToObjInstance(arg_0);
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance((MicroQRVersion)arg_self).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(MicroQRVersion)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((MicroQRVersion)arg_self).GetType()).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

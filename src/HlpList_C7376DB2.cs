@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+
+// csharp generic list
+namespace Aspose.WrpGen.Generic
+{
+    internal static class HlpList_C7376DB2 {
+        internal static List<Aspose.BarCode.ComplexBarcode.AlternativeScheme> CreateListFromPySequence(nint obj, PyExceptionOrigin origin) {
+            var sizeVar = PyApiUcol.SequenceLength!.Value(obj);
+            if (sizeVar < 0) {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+            var listVar = new List<Aspose.BarCode.ComplexBarcode.AlternativeScheme>(sizeVar);
+
+            for (int i = 0; i < sizeVar; i++) {
+                if (PyApiSeq_C7376DB2.GetItem(obj, i, out var item) < 0) {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+                listVar.Add(item);
+            }
+            return listVar;
+        }
+        internal static List<Aspose.BarCode.ComplexBarcode.AlternativeScheme> CreateListFromPyList(nint obj, PyExceptionOrigin origin) {
+            var sizeVar = PyApiUcol.ListLength!.Value(obj);
+            if (sizeVar < 0) {
+                throw PyExceptionFactory.FromOrigin(origin);
+            }
+            var listVar = new List<Aspose.BarCode.ComplexBarcode.AlternativeScheme>(sizeVar);
+
+            for (int i = 0; i < sizeVar; i++) {
+                if (PyApiList_C7376DB2.GetItem(obj, i, out var item) < 0) {
+                    throw PyExceptionFactory.FromOrigin(origin);
+                }
+                listVar.Add(item);
+            }
+            return listVar;
+        }
+    }
+}

@@ -1,0 +1,141 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
+{
+    #region WrpCs_CodeLoca_DD822CCE
+    public static class WrpCs_CodeLoca_DD822CCE
+    {
+        // type utils
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
+        {
+            try
+            {
+                object iarg_0_obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (iarg_0_obj is Aspose.BarCode.Generation.CodeLocation result1)
+                {
+                    *oarg_1 = (int)result1;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception cbex)
+            {
+                ExchangeHost.ReportException(cbex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(System.IntPtr iarg_0, int* oarg_1)
+        {
+            try
+            {
+                Aspose.BarCode.Generation.CodeLocation result1;
+                object iarg_0_obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (iarg_0_obj is Aspose.BarCode.Generation.CodeLocation)
+                {
+                    result1 = (Aspose.BarCode.Generation.CodeLocation)iarg_0_obj;
+                    *oarg_1 = (int)result1;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception cbex)
+            {
+                ExchangeHost.ReportException(cbex);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(System.IntPtr iarg_0)
+        {
+            var __self = GenericMarshaler.ToNotNullInstance(iarg_0);
+            if (__self is Aspose.BarCode.Generation.CodeLocation)
+                return 1;
+            return 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, int* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = (int)((Aspose.BarCode.Generation.CodeLocation)GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception cbex)
+            {
+                ExchangeHost.ReportException(cbex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_AsUniEnum(int self, System.IntPtr* oarg_0)
+        {
+            try
+            {
+                Aspose.BarCode.Generation.CodeLocation selfNative = (Aspose.BarCode.Generation.CodeLocation)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(selfNative);
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception cbex)
+            {
+                ExchangeHost.ReportException(cbex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(System.IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.BarCode.Generation.CodeLocation));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception cbex)
+            {
+                ExchangeHost.ReportException(cbex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_GetType(int self, System.IntPtr* oarg_0)
+        {
+            try
+            {
+                Aspose.BarCode.Generation.CodeLocation selfNative = (Aspose.BarCode.Generation.CodeLocation)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(selfNative.GetType());
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception cbex)
+            {
+                ExchangeHost.ReportException(cbex);
+                return 0;
+            }
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,136 @@
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
+{
+    using System;
+    using Aspose.WrpGen.Interop;
+    public static class WrpCs_QREncode_2412A1BC
+    {
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                object varResult = GenericMarshaler.ToVarInstance(arg_0);
+                if (varResult is Aspose.BarCode.Generation.QREncodeMode x)
+                {
+                    *argOut_1 = (int)x;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __exPyInterrupt)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(System.IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.BarCode.Generation.QREncodeMode x)
+                {
+                    var res = x;
+                    *argOut_1 = (int)res;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __exPyInterrupt)
+            {
+                return -1;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(System.IntPtr arg_0)
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.BarCode.Generation.QREncodeMode)
+                return 1;
+
+            return 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var res = (Aspose.BarCode.Generation.QREncodeMode)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)res;
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __exPyInterrupt)
+            {
+                return 0;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.BarCode.Generation.QREncodeMode)arg_self).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __exPyInterrupt)
+            {
+                return 0;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.BarCode.Generation.QREncodeMode)).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __exPyInterrupt)
+            {
+                return 0;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.BarCode.Generation.QREncodeMode)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException __exPyInterrupt)
+            {
+                return 0;
+            }
+            catch (Exception __ex)
+            {
+                ExchangeHost.ReportException(__ex);
+                return 0;
+            }
+        }
+    }
+}

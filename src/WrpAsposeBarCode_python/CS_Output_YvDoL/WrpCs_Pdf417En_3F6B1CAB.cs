@@ -1,0 +1,139 @@
+using System;
+using Aspose.BarCode.Generation;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
+{
+    public static class WrpCs_Pdf417En_3F6B1CAB
+    {
+        public unsafe static int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                object result = GenericMarshaler.ToVarInstance(arg_0);
+                if(result is Pdf417EncodeMode)
+                {
+                    Pdf417EncodeMode converted = (Pdf417EncodeMode)result;
+                    *argOut_1 = (int)converted;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            { 
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
+
+        public unsafe static int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                Pdf417EncodeMode result;
+                object _inp_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(_inp_0 is Pdf417EncodeMode)
+                {
+                    result = (Pdf417EncodeMode)_inp_0;
+                    *argOut_1 = (int)result;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            { 
+                return -1;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Pdf417EncodeMode))
+            {
+                return 0;
+            }
+            return 1;
+        }
+
+        public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)((Pdf417EncodeMode)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            { 
+                return 0;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((object)(Pdf417EncodeMode)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            { 
+                return 0;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Pdf417EncodeMode)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            { 
+                return 0;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return 0;
+            }
+        }
+        public unsafe static int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Pdf417EncodeMode)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            { 
+                return 0;
+            }
+            catch (Exception x)
+            {
+                ExchangeHost.ReportException(x);
+                return 0;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,187 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.BarCode.BarCodeRecognition;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
+{
+    public static class WrpCs_GS1Compo_F10DB61B
+    {
+        public static nint get_OneDType(nint self)
+        {
+            try
+            {
+                var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
+                Aspose.BarCode.BarCodeRecognition.ExtendedBarcodeType propertyValue = target.OneDType;
+                return GenericMarshaler.FromObjInstance(((object)propertyValue));
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return 0;
+            }
+        }
+
+        public static nint get_OneDCodeText(nint self)
+        {
+            try
+            {
+                var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
+                var propertyValue = target.OneDCodeText;
+                return GenericMarshaler.FromString(propertyValue, PyExceptionOrigin.PyInterrupt);
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return 0;
+            }
+        }
+
+        public static nint get_TwoDType(nint self)
+        {
+            try
+            {
+                var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
+                Aspose.BarCode.BarCodeRecognition.ExtendedBarcodeType propertyValue = target.TwoDType;
+                return GenericMarshaler.FromObjInstance(((object)propertyValue));
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return 0;
+            }
+        }
+
+        public static nint get_TwoDCodeText(nint self)
+        {
+            try
+            {
+                var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
+                var propertyValue = target.TwoDCodeText;
+                return GenericMarshaler.FromString(propertyValue, PyExceptionOrigin.PyInterrupt);
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+        {
+            try
+            {
+                var tempResult = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (tempResult == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(tempResult);
+                    return 1;
+                }
+
+                Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters specific_instance = tempResult as Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters;
+                if (specific_instance is object)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(specific_instance);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1)
+        {
+            try
+            {
+                Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters specific_instance = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters;
+                if (specific_instance is object)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(specific_instance);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters))
+            {
+                return 0;
+            }
+
+            return 1;
+        }
+
+        public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(nint* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return 0;
+            }
+        }
+    }
+}

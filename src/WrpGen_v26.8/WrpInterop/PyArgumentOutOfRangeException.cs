@@ -1,0 +1,11 @@
+using System;
+
+namespace Aspose.WrpGen.Interop
+{
+    public sealed class PyArgumentOutOfRangeException : ArgumentOutOfRangeException
+    {
+        public PyArgumentOutOfRangeException(string message) : base("index", message)
+        {
+        }
+    }
+}

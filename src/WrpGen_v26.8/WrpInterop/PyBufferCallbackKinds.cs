@@ -1,0 +1,10 @@
+namespace Aspose.WrpGen.Interop
+{
+    enum PyBufferCallbackKinds
+    {
+        SizeOf,
+        Create,
+        Read,
+        Release
+    }
+}

@@ -1,0 +1,8 @@
+namespace Aspose.WrpGen.Interop
+{
+    public struct PyEphStrArg
+    {
+        public PyStringArg Value;
+        public nint TempObj;
+    }
+}

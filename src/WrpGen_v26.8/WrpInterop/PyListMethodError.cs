@@ -1,0 +1,10 @@
+namespace Aspose.WrpGen.Interop
+{
+    enum PyListMethodError
+    {
+        None,
+        EmptyList,
+        IndexOutOfRange,
+        ExceptionRaised
+    }
+}

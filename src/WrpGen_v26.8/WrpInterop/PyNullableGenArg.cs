@@ -1,0 +1,9 @@
+namespace Aspose.WrpGen.Interop
+{
+    public struct PyNullableGenArg
+    {
+        public int HasValue;
+        public nint ArgAddr;
+    }
+
+}

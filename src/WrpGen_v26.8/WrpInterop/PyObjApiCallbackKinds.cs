@@ -1,0 +1,10 @@
+namespace Aspose.WrpGen.Interop
+{
+    enum PyObjApiCallbackKinds
+    {
+        PyNone,
+        IncRef,
+        DecRef,
+        InternFromString
+    }
+}

@@ -1,0 +1,13 @@
+namespace Aspose.WrpGen.Interop
+{
+    enum PyOlistCallbackKinds
+    {
+        GetItem,
+        SetItem,
+        Add,
+        Insert,
+        Remove,
+        Contains,
+        IndexOf
+    }
+}

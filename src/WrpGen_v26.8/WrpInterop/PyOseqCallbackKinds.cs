@@ -1,0 +1,9 @@
+namespace Aspose.WrpGen.Interop
+{
+    enum PyOseqCallbackKinds
+    {
+        GetItem,
+        Contains,
+        IndexOf
+    }
+}

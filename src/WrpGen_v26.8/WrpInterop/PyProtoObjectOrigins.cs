@@ -1,0 +1,13 @@
+namespace Aspose.WrpGen.Interop
+{
+    enum PyProtoObjectOrigins
+    {
+        ClrObjGenesis,
+        ClrValGenesis,
+        PythonSrc,
+        PythonSequence,
+        PythonIterableAndLength,
+        PythonUnicode,
+        AheadToPy
+    }
+}

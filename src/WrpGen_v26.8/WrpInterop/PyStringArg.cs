@@ -1,0 +1,9 @@
+namespace Aspose.WrpGen.Interop
+{
+    public struct PyStringArg
+    {
+        public int Length;
+        public int Kind;
+        public nint Ptr;
+    }
+}

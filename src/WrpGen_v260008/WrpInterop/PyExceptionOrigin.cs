@@ -1,0 +1,8 @@
+namespace Aspose.WrpGen.Interop
+{
+    enum PyExceptionOrigin
+    {
+        PyInterrupt,
+        PyCallback,
+    }
+}

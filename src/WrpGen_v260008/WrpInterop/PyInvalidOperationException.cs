@@ -1,0 +1,11 @@
+using System;
+
+namespace Aspose.WrpGen.Interop
+{
+    public sealed class PyInvalidOperationException : InvalidOperationException
+    {
+        public PyInvalidOperationException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Aspose.WrpGen.Interop
+{
+    internal enum PyTpFuncCallbackKinds
+    {
+        GetTpExtraBindOf,
+        GetTpExtraTie,
+        FromObjAndPyType,
+        FromEnumAndPyType,
+    }
+}

@@ -1,0 +1,224 @@
+using System;
+
+namespace GarvaLin.WrpNs_BarCode
+{
+    public static class WrpCs_XmlSeria_3E8837C7
+    {
+        public static IntPtr ctor_000_XmlSerializationAttribute()
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.BarCode.XmlSerializationAttribute());
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return IntPtr.Zero;
+            }
+        }
+
+        public static int get_Type(IntPtr self)
+        {
+            try
+            {
+                return (int)((Aspose.BarCode.XmlSerializationAttribute)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Type;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static void set_Type(IntPtr self, int iarg_0)
+        {
+            try
+            {
+                ((Aspose.BarCode.XmlSerializationAttribute)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Type = (Aspose.BarCode.XmlSerializationType)iarg_0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return;
+            }
+        }
+
+        public static IntPtr get_Name(IntPtr self)
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromString(((Aspose.BarCode.XmlSerializationAttribute)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Name, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return IntPtr.Zero;
+            }
+        }
+
+        public static unsafe void set_Name(IntPtr self, Aspose.WrpGen.Interop.PyStringArg* iarg_0)
+        {
+            try
+            {
+                ((Aspose.BarCode.XmlSerializationAttribute)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Name = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return;
+            }
+        }
+
+        public static IntPtr get_DefaultValue(IntPtr self)
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.VariantMarshaler.FromVariant(((Aspose.BarCode.XmlSerializationAttribute)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).DefaultValue, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return IntPtr.Zero;
+            }
+        }
+
+        public static unsafe void set_DefaultValue(IntPtr self, Aspose.WrpGen.Interop.VariantArg* iarg_0)
+        {
+            try
+            {
+                ((Aspose.BarCode.XmlSerializationAttribute)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).DefaultValue = Aspose.WrpGen.Interop.VariantMarshaler.ToVariant(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return;
+            }
+        }
+
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (inst == null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(inst);
+                    return 1;
+                }
+                var typecastInst0 = inst as Aspose.BarCode.XmlSerializationAttribute;
+                if (typecastInst0 != null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typecastInst0);
+                    return 1;
+                }
+                else
+                    return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var inst = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.BarCode.XmlSerializationAttribute;
+                if (inst != null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(inst);
+                    return 1;
+                }
+                else
+                    return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            var inst = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+            if (inst is Aspose.BarCode.XmlSerializationAttribute)
+                return 1;
+            return 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.BarCode.XmlSerializationAttribute)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.BarCode.XmlSerializationAttribute));
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.BarCode;
+using Aspose.BarCode.BarCodeRecognition;
+using Aspose.BarCode.ComplexBarcode;
+using Aspose.BarCode.Generation;
+using Aspose.BarCode.Licensing;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_5A6AA550
+    {
+        public unsafe static int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                GenericMarshaler.FromImplInstance((object)((System.Collections.Generic.IEnumerable<Aspose.BarCode.BarCodeRecognition.BarCodeResult>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
+        }
+    }
+}

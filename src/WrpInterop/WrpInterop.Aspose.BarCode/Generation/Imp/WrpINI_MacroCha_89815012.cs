@@ -1,0 +1,160 @@
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
+{
+    using System;
+    using Aspose.WrpGen.Interop;
+    using Aspose.BarCode.Generation;
+    using GarvaLin.WrpNs_BarCode.WrpNs_Generation;
+
+    // Wrapper type to export Aspose.BarCode.Generation.MacroCharacter
+    public static class WrpCs_MacroCha_89815012
+    {
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                    var tempTo0 = GenericMarshaler.ToVarInstance(arg_0);
+                    if ((tempTo0 is MacroCharacter))
+                    {
+                      MacroCharacter tempTo1 = (MacroCharacter)tempTo0;
+                      *argOut_1 = ((int)tempTo1);
+                      return 1;
+                    }
+                    else
+                    {
+                      return 0;
+                    }
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return call_100(ex);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return exc_99(ex);
+            }
+
+            int exc_99(Exception ex)
+            {
+                return -1;
+            }
+            int call_100(PyInterruptContextException ex)
+            {
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                var tempAs22 = GenericMarshaler.ToNotNullInstance(arg_0);
+                if ((tempAs22 is MacroCharacter))
+                  {
+                  MacroCharacter tempAs23 = (MacroCharacter)tempAs22;
+                  *argOut_1 = ((int)(tempAs23));
+                  return 1;
+                  }
+                  else
+                  {
+                  return 0;
+                  }
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return call_100(ex);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return exc_99(ex);
+            }
+
+            int exc_99(Exception ex)
+            {
+                return -1;
+            }
+            int call_100(PyInterruptContextException ex)
+            {
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(nint arg_0)
+        {
+              return (GenericMarshaler.ToNotNullInstance(arg_0) is MacroCharacter) ? 1 : ((int)0);
+        }
+
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = ((int)(MacroCharacter)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance((MacroCharacter)arg_self);
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = ((void*)GenericMarshaler.FromObjInstance(typeof(MacroCharacter)));
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = ((void*)GenericMarshaler.FromObjInstance(((MacroCharacter)arg_self).GetType()));
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

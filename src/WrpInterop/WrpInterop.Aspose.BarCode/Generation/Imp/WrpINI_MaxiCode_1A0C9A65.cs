@@ -1,0 +1,160 @@
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
+{
+    using System;
+    using Aspose.WrpGen.Interop;
+    using Aspose.BarCode.Generation;
+    using GarvaLin.WrpNs_BarCode.WrpNs_Generation;
+
+    // Wrapper type to export Aspose.BarCode.Generation.MaxiCodeExtCodetextBuilder
+    public static class WrpCs_MaxiCode_1A0C9A65
+    {
+        public static nint ctor_000_MaxiCodeExtCodetextBuilder()
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance(new MaxiCodeExtCodetextBuilder());
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return default(nint);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return default(nint);
+            }
+        }
+
+        public static nint call_000_GetExtendedCodetext(nint arg_self)
+        {
+            try
+            {
+                string tempRetval2 = ((MaxiCodeExtCodetextBuilder)GenericMarshaler.ToObjInstance(arg_self)).GetExtendedCodetext();
+                return GenericMarshaler.FromString(tempRetval2, PyExceptionOrigin.PyInterrupt);
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return default(nint);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return default(nint);
+            }
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                    var tempTo0 = GenericMarshaler.ToVarInstance(arg_0);
+                    if (tempTo0 == null)
+                    {
+                      *argOut_1 = ((void*)GenericMarshaler.FromObjInstance(tempTo0));
+                      return 1;
+                    }
+                    var tempTo1 = tempTo0 as MaxiCodeExtCodetextBuilder;
+                    if ((tempTo1 != null))
+                    {
+                      *argOut_1 = ((void*)GenericMarshaler.FromObjInstance(tempTo1));
+                      return 1;
+                    }
+                    return 0;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return call_100(ex);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return exc_100(ex);
+            }
+
+            int exc_100(Exception ex)
+            {
+                return -1;
+            }
+            int call_100(PyInterruptContextException ex)
+            {
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tempAs22 = GenericMarshaler.ToNotNullInstance(arg_0) as MaxiCodeExtCodetextBuilder;
+                if ((tempAs22 != null))
+                {
+                  *argOut_1 = ((void*)GenericMarshaler.FromObjInstance(tempAs22));
+                  return 1;
+                }
+                else
+                {
+                  return 0;
+                }
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return call_100(ex);
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return exc_100(ex);
+            }
+
+            int exc_100(Exception ex)
+            {
+                return -1;
+            }
+            int call_100(PyInterruptContextException ex)
+            {
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(nint arg_0)
+        {
+              return (GenericMarshaler.ToNotNullInstance(arg_0) is MaxiCodeExtCodetextBuilder) ? 1 : ((int)0);
+        }
+
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (void*)GenericMarshaler.FromObjInstance((MaxiCodeExtCodetextBuilder)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = ((void*)GenericMarshaler.FromObjInstance(typeof(MaxiCodeExtCodetextBuilder)));
+                return 1;
+            }
+            catch (PyInterruptContextException ex)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

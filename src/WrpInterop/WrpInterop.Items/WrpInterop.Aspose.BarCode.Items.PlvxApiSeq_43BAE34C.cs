@@ -1,0 +1,49 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+
+
+namespace Aspose.WrpGen.Generic
+{
+	internal static class PyApiSeq_43BAE34C
+	{
+		private const int mTypePyApiOffset = 8;
+
+		private const int GetItemOffset = 0;
+
+		private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(delegate
+		{
+			return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(8, 0);
+		}, isThreadSafe: true);
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, nint* oarg_0);
+
+		internal unsafe static int GetItem(nint listId, int index, out global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.SubfileProperties value)
+		{
+			void* item = null;
+			try
+			{
+				nint oarg_ = default(nint);
+				int num = GetItemField.Value(listId, index, &item, &oarg_);
+				if (num == 0)
+				{
+					value = (global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.SubfileProperties)GenericMarshaler.ToObjInstance(oarg_);
+				}
+				else
+				{
+					value = null;
+				}
+				return num;
+			}
+			finally
+			{
+				void* ptr = item;
+				if ((nint)ptr != 0)
+				{
+					ExchangeHost.PyXdecRef(new IntPtr(ptr));
+				}
+			}
+		}
+	}
+}

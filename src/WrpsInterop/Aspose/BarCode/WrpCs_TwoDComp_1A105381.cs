@@ -1,0 +1,49 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation {
+    public static class WrpCs_TwoDComp_1A105381 {
+        [System.Runtime.InteropServices.UnmanagedCallersOnly]
+public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1) {
+    try {object objctr = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (objctr is global::Aspose.BarCode.Generation.TwoDComponentType enuv1_15) {*oarg_1 = (int)enuv1_15; return 1;} return 0;}
+    catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
+}
+[System.Runtime.InteropServices.UnmanagedCallersOnly]
+public static unsafe int btp_CastAs(nint iarg_0, int *oarg_1) {
+    try {object ? objctr = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (objctr is global::Aspose.BarCode.Generation.TwoDComponentType enuv1_15) {*oarg_1 = (int)enuv1_15; return 1;} return 0;}
+    catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
+}
+[System.Runtime.InteropServices.UnmanagedCallersOnly]
+public static int btp_IsAssignable(nint iarg_0) {
+    if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.Generation.TwoDComponentType)) return 0; return 1;
+}
+[System.Runtime.InteropServices.UnmanagedCallersOnly]
+public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1) {
+    try {*oarg_1 = (int)(global::Aspose.BarCode.Generation.TwoDComponentType)GenericMarshaler.ToObjInstance(iarg_0); return 1;}
+    catch (PyInterruptContextException) {return 0;} catch (Exception ex) {ExchangeHost.ReportException(ex);return 0;} 
+}
+[System.Runtime.InteropServices.UnmanagedCallersOnly]
+public static unsafe int btp_AsUniEnum(
+    int self,
+    nint* oarg_0
+) {
+    try {global::Aspose.BarCode.Generation.TwoDComponentType enuv0_15 = (global::Aspose.BarCode.Generation.TwoDComponentType)self;*oarg_0 = GenericMarshaler.FromObjInstance((object)enuv0_15); return 1;}
+    catch (PyInterruptContextException) {return 0;} catch (Exception ex) {ExchangeHost.ReportException(ex);return 0;} 
+}
+[System.Runtime.InteropServices.UnmanagedCallersOnly]
+public static unsafe int btp_TypeOf(nint* oarg_0 ) {
+    try {*oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.BarCode.Generation.TwoDComponentType)); return 1;}
+    catch (PyInterruptContextException) {return 0;} catch (Exception ex) {ExchangeHost.ReportException(ex);return 0;} 
+}
+[System.Runtime.InteropServices.UnmanagedCallersOnly]
+public static unsafe int btp_GetType( 
+    int self, 
+    nint* oarg_0
+) {
+    try {*oarg_0 = GenericMarshaler.FromObjInstance(((object)(global::Aspose.BarCode.Generation.TwoDComponentType)self).GetType()); return 1;}
+    catch (PyInterruptContextException) {return 0;} catch (Exception ex) {ExchangeHost.ReportException(ex);return 0;} 
+}
+    }
+}

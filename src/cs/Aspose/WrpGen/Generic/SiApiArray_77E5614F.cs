@@ -1,0 +1,329 @@
+using System;
+using System.Linq;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Runtime.CompilerServices;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+using EnumInfo = Aspose.WrpGen.Interop.EnumInfo;
+using INativeEnum = Aspose.WrpGen.Interop.INativeEnum;
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>Variant array Point[] -> Point[]</summary>
+	public static class SiApiArray_77E5614F
+	{
+		/// <summary>Length</summary>
+		public static int SqLength(IntPtr listPtr)
+		{
+			try
+			{
+				var list = GCHandle.FromIntPtr(listPtr);
+				return ((Point[])list.Target).Length;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		/// <summary>Contains</summary>
+		public static unsafe int SqContains(IntPtr listPtr, VariantArg* iarg_0)
+		{
+			try
+			{
+				var list = (Point[])GCHandle.FromIntPtr(listPtr).Target;
+				var targ_0 = GenericMarshaler.ToStcInstance<Point>(iarg_0);
+				for(int i=0;i<list.Length;i++)
+				{
+					if(EqualityComparer<Point>.Default.Equals(list[i], targ_0))
+					{
+						return 1;
+					}
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		/// <summary>GetItem</summary>
+		public static unsafe int SqGetItem(IntPtr listPtr, int index, IntPtr* oarg_0)
+		{
+			try
+			{
+				var list = (Point[])GCHandle.FromIntPtr(listPtr).Target;
+				if (index < 0 || index >= list.Length) { return 2; }// IndexError in CPython...
+				*oarg_0 = WrpQr_Point_49E9716C.FromInstance(list[index], PyExceptionOrigin.PyInterrupt);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 3; // use for interrupt
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 3;
+			}
+		}
+		/// <summary>GetItemNoCheck</summary>
+		public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
+		{
+			try
+			{
+				var list = GCHandle.FromIntPtr(listPtr);
+				return WrpQr_Point_49E9716C.FromInstance(((Point[])list.Target)[index], PyExceptionOrigin.PyInterrupt);
+			}
+			catch (PyInterruptContextException)
+			{
+				return IntPtr.Zero;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return IntPtr.Zero;
+			}
+		}
+		/// <summary>SetItem</summary>
+		public static unsafe int SqSetItem(IntPtr listPtr, int index, VariantArg* iarg_0)
+		{
+			try
+			{
+				var list = (Point[])GCHandle.FromIntPtr(listPtr).Target;
+				if (index < 0 || index >= list.Length) { return 2; }// IndexError in CPython...
+				list[index] = GenericMarshaler.ToStcInstance<Point>(iarg_0);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 3;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 3;
+			}
+		}
+		/// <summary>SetItemNoCheck</summary>
+		public static unsafe void SqSetItemNoChek(IntPtr listPtr, int index, VariantArg* iarg_0)
+		{
+			try
+			{
+				var list = (Point[])GCHandle.FromIntPtr(listPtr).Target;
+				list[index] = GenericMarshaler.ToStcInstance<Point>(iarg_0);
+			}
+			catch (PyInterruptContextException)
+			{
+				return;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return;
+			}
+		}
+		/// <summary>SetItemsOrcInstHook</summary>
+		public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
+		{
+			IEnumerator<Point> gr0 = null;
+			try
+			{
+				var list = GCHandle.FromIntPtr(listPtr);
+				var targ_0 = (Point[])list.Target;
+				object oarg_0 = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(((*srcPtr).Value))).Target;
+				if (targ_0 == oarg_0)
+				{
+					if (step < 0) { Array.Reverse(targ_0); }
+					else
+					{
+						for (int i = 0; i < targ_0.Length; i++) { targ_0[i] = targ_0[i]; }
+					}
+				}
+				else
+				{
+					var enBefore = oarg_0 as IEnumerable<Point>;
+					if (enBefore is null) { return 0; }
+					var en0 = gr0 = enBefore.GetEnumerator();
+					if (en0 is null) { return 0; }
+					for (int i = 0, k = start; i < length; i++)
+					{
+						if (!en0.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+						targ_0[k] = en0.Current;
+						k += step;
+					}
+					if (en0.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+				}
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+			finally
+			{
+				if (gr0 is not null) { gr0.Dispose(); }
+			}
+		}
+		/// <summary>Reverse</summary>
+		public static void Reverse(IntPtr listPtr)
+		{
+			try
+			{
+				var list = GCHandle.FromIntPtr(listPtr);
+				Array.Reverse((Point[])list.Target);
+			}
+			catch (PyInterruptContextException)
+			{
+				return;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return;
+			}
+		}
+		/// <summary>Sort</summary>
+		public static void Sort(IntPtr listPtr, int reverse)
+		{
+			try
+			{
+				var list = (Point[])GCHandle.FromIntPtr(listPtr).Target;
+				if (reverse == 1) { Array.Sort(list, btp_mHiToLoSort); }
+				else { Array.Sort(list); }
+			}
+			catch (PyInterruptContextException)
+			{
+				return;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return;
+			}
+		}
+		/// <summary>IndexBy</summary>
+		public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* iarg_0)
+		{
+			try
+			{
+				var list = (Point[])GCHandle.FromIntPtr(listPtr).Target;
+				if (start < 0) { start += list.Length; if (start < 0) { start = 0; } }
+				if (hasEnd == 0) { end = list.Length; }
+				if (end < 0) { end += list.Length + 1; }
+				if (end > list.Length) { end = list.Length; }
+				return (start >= end) ? -1 : Array.IndexOf(list, GenericMarshaler.ToStcInstance<Point>(iarg_0), start, end - start);
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		/// <summary>SqCountOf</summary>
+		public static unsafe int CountOf(IntPtr listPtr, VariantArg* iarg_0)
+		{
+			try
+			{
+				var list = (Point[])GCHandle.FromIntPtr(listPtr).Target;
+				var targ_0 = GenericMarshaler.ToStcInstance<Point>(iarg_0);
+				var v = 0;
+				for(int i=0;i<list.Length;i++)
+				{
+					if(EqualityComparer<Point>.Default.Equals(list[i], targ_0)) { v++; }
+				}
+				return v;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		/// <summary>btp_CastTo</summary>
+		public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+		{
+			try
+			{
+				var v = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (v is null) { *oarg_1 = GenericMarshaler.FromObjInstance(v); return 1; }
+				if (v is Point[] r) { *oarg_1 = GenericMarshaler.FromObjInstance(r); return 1; }
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		/// <summary>btp_CastAs</summary>
+		public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+		{
+			try
+			{
+				var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+				if (obj is Point[] r) { *oarg_1 = GenericMarshaler.FromObjInstance(r);; return 1; }
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		/// <summary>btp_IsAssignable</summary>
+		public static int btp_IsAssignable(IntPtr iarg_0)
+		{
+			return (GenericMarshaler.ToNotNullInstance(iarg_0) is Point[]) ? 1 : 0;
+		}
+		/// <summary>btp_ReInterpretObj</summary>
+		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+		{
+			try { *oarg_1 =  GenericMarshaler.FromObjInstance((Point[])GenericMarshaler.ToObjInstance(iarg_0)); return 1; }
+			catch (PyInterruptContextException) { return 0; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+		}
+		/// <summary>btp_TypeOf</summary>
+		public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+		{
+			try { *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Point[])); return 1; }
+			catch (PyInterruptContextException) { return 0; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+		}
+		private static IComparer<Point> btp_mHiToLoSort = new ReverseComparer<Point>(Comparer<Point>.Default);
+	}
+} //namespace

@@ -1,0 +1,263 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.BarCode.BarCodeRecognition;
+using System.Collections.Generic;
+namespace Aspose.WrpGen.Generic {
+  public static class SiApiArray_95AB9E0E {
+    public static int SqLength(IntPtr listPtr) {
+      try {
+        GCHandle listH = GCHandle.FromIntPtr(listPtr);
+        var list = (Code128DataPortion[])listH.Target;
+        return list.Length;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return -1;
+      }
+    }
+
+    public static int SqContains(IntPtr listPtr, IntPtr iarg_0) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        var val = (Code128DataPortion)GenericMarshaler.ToObjInstance(iarg_0);
+        for (int i = 0; i < list.Length; i++) {
+          if (EqualityComparer<Code128DataPortion>.Default.Equals(list[i],val)) {
+            return 1;
+          }
+        }
+        return 0;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return -1;
+      }
+    }
+
+    public static unsafe int SqGetItem(IntPtr listPtr, int index, IntPtr* oarg_0) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        if (index < 0 || index >= list.Length) {
+          return (int)ValPropErrorCode.IndexError;
+        }else{
+          *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
+          return 0;
+        }
+      } catch (PyInterruptContextException) {
+        return (int)ValPropErrorCode.PyException;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return (int)ValPropErrorCode.PyException;
+      }
+    }
+    public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index) {
+      try{
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        return GenericMarshaler.FromObjInstance(list[index]);
+      } catch (PyInterruptContextException) {
+        return (IntPtr)0;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return (IntPtr)0;
+      }
+    }
+
+    public static int SqSetItem(IntPtr listPtr, int index, IntPtr iarg_0) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        if (index < 0 || index >= list.Length) {
+          return (int)ValPropErrorCode.IndexError;
+        }else{
+          list[index] = (Code128DataPortion)GenericMarshaler.ToObjInstance(iarg_0);
+          return 0;
+        }
+      } catch (PyInterruptContextException) {
+        return (int)ValPropErrorCode.PyException;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return (int)ValPropErrorCode.PyException;
+      }
+    }
+
+    public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr iarg_0) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        list[index] = (Code128DataPortion)GenericMarshaler.ToObjInstance(iarg_0);
+      } catch (PyInterruptContextException) {
+        // do nothing
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+      }
+    }
+
+    public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start,  int length, int step) {
+      IEnumerator<Code128DataPortion> ie=null;
+      try {
+        GCHandle listH = GCHandle.FromIntPtr(listPtr);
+        Code128DataPortion[] list = (Code128DataPortion[])listH.Target;
+        object src = (*srcPtr).Kind == (int)NetType.Any ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
+        : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+        if (list == src) {
+          if (step < 0)
+            Array.Reverse(list);
+          else for (int i = 0; i < list.Length; ++i)
+            list[i] = list[i];
+        } else {
+          if (!(src is IEnumerable<Code128DataPortion> ig)) return 0;
+          if ((ie = ig.GetEnumerator()) == null) return 0;
+          for (int i = 0, j = start; i < length; ++i, j += step) {
+            if (!ie.MoveNext())
+              throw new ArgumentException("the length of extended slice not equal to sequence length");
+            list[j] = ie.Current;
+          }
+          if (ie.MoveNext())
+            throw new ArgumentException("the length of extended slice not equal to sequence length");
+        }
+        return 1;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return -1;
+      } finally {
+        ie?.Dispose();
+      }
+    }
+
+    public static void Reverse(IntPtr listPtr) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        Array.Reverse(list);
+      } catch (PyInterruptContextException){
+        // do nothing
+        // raising of this exception not allowed here
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+      }
+    }
+    public static void Sort(IntPtr listPtr, int reverse) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        if (reverse==1)
+          Array.Sort(list, btp_mHiToLoSort);
+        else
+          Array.Sort(list);
+      } catch (PyInterruptContextException){
+        // do nothing
+        // raising of this exception not allowed here
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+      }
+    }
+    public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        if (start<0) {
+          start+=list.Length;
+          if (start<0)
+            start=0;
+        }
+        if (hasEnd == 0)
+          end = list.Length;
+        if (end<0) {
+          end+=list.Length+1;
+        }
+        if (end>list.Length)
+          end=list.Length;
+        if (start<end) {
+          return Array.IndexOf(list, (Code128DataPortion)GenericMarshaler.ToObjInstance(iarg_0), start, end - start);
+        } else
+          return -1;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return -1;
+      }
+    }
+
+    public static int CountOf(IntPtr listPtr, IntPtr iarg_0) {
+      try {
+        var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
+        var val = (Code128DataPortion)GenericMarshaler.ToObjInstance(iarg_0);
+        int counter = 0;
+        for (int i = 0; i < list.Length; i++) {
+          if (EqualityComparer<Code128DataPortion>.Default.Equals(list[i],val)) {
+            counter++;
+          }
+        }
+        return counter;
+      } catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return -1;
+      }
+    }
+    public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr *oarg_1) {
+      try{
+        var t0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (t0==null){
+          *oarg_1 = GenericMarshaler. FromObjInstance(t0);
+          return 1;
+        }
+
+        if (t0 is Code128DataPortion[] r0) {
+          *oarg_1 = GenericMarshaler.FromObjInstance(r0);
+          return 1;
+        }
+
+        return 0;
+      }  catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return -1;
+      }
+    }
+    public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr *oarg_1) {
+      try{
+        var t0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (t0 is Code128DataPortion[] r0){
+          *oarg_1 = GenericMarshaler.FromObjInstance(r0);
+          return 1;
+        }
+
+        return 0;
+      }  catch (PyInterruptContextException) {
+        return -1;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return -1;
+      }
+    }
+    public static int btp_IsAssignable(IntPtr iarg_0){
+      return (GenericMarshaler.ToNotNullInstance(iarg_0)) is Code128DataPortion[]?1:0;
+    }
+    public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr *oarg_1){
+      try{
+        *oarg_1=GenericMarshaler.FromObjInstance((Code128DataPortion[])GenericMarshaler.ToObjInstance(iarg_0));
+        return 1;
+      } catch (PyInterruptContextException) {
+        return 0;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return 0;
+      }
+    }
+    public static unsafe int btp_TypeOf(IntPtr *oarg_0){
+      try {
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Code128DataPortion[]));
+        return 1;
+      } catch (PyInterruptContextException){
+        return 0;
+      } catch (Exception exn) {
+        ExchangeHost.ReportException(exn);
+        return 0;
+      }
+    }
+    static IComparer<Code128DataPortion> btp_mHiToLoSort = new ReverseComparer<Code128DataPortion>(Comparer<Code128DataPortion>.Default);
+  }
+}
