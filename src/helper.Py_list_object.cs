@@ -9,7 +9,7 @@ internal static class HlpList
         void* item = default;
         var variant = new VariantArg();
         var cont = (MoveNextResult)PyApiOenumerator.MoveNext.Value(obj, &item, &variant);
-        if (cont != MoveNextResult.Next)
+        if (cont != MoveNextResult.Ok)
         {
             value = null;
             return cont;

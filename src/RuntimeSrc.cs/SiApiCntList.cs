@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using static Aspose.PyGC.PyHandlesHeap;
-using static Aspose.PyGC.PyListCallback;
 
 namespace Aspose.WrpGen.Interop
 {

@@ -5,8 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using static Aspose.PyGC.PyHandlesHeap;
-using static Aspose.PyGC.PyListCallback;
 
 namespace Aspose.WrpGen.Interop
 {

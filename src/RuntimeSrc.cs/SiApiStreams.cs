@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using static Aspose.PyGC.PyHandlesHeap;
-using static Aspose.PyGC.PyListCallback;
 
 namespace Aspose.WrpGen.Interop
 {

@@ -68,7 +68,7 @@ namespace Aspose.WrpGen.Interop
             {
                 return new Decimal(BitConverter.Int64BitsToDouble((((Int64)arg[1]) << 32) | *arg));
             }
-            return new Decimal(unchecked((Int32)*arg), unchecked((Int32)arg[1]), unchecked((Int32)arg[2]), (arg[3] >> 31) == 1, (byte)(arg[3] >> GuidBytesCount));
+            return new Decimal(unchecked((Int32)arg[0]), unchecked((Int32)arg[1]), unchecked((Int32)arg[2]), (arg[3] >> 31) == 1, (byte)(arg[3] >> GuidBytesCount));
         }
 
         internal static unsafe nint FromDecimal(Decimal arg)
