@@ -64,7 +64,7 @@ namespace Aspose.WrpGen.Interop
 				}
 
 				list.Add(VariantMarshaler.ToVariant(&item, origin));
-				ExchangeHost.PyXdecRef(item.Value);
+				if (item.Kind >= (int)PyProtoObjectOrigins.PythonSrc) ExchangeHost.PyXdecRef(item.Value);
 			}
 
 			return list;
