@@ -130,6 +130,10 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(-1, list.IndexOf("a"));
             Assert.Equal(new object[] { "z", "c", 3L, new Version(1, 2) }, list.Cast<object>());
             Assert.Equal(new Version(1, 2), ((NetRef)py[3]).Target);
+            var nested = new List<object> { "n" };
+            py.Add(nested);
+            list.Add(list[4]);
+            Assert.Same(nested, py[5]);
             list.RemoveAt(0);
             Assert.Equal("c", py[0]);
             list.Clear();
@@ -201,7 +205,102 @@ namespace WrpInterop.Aspose.BarCode.Tests
 
             var listArg = Py.Var(new List<object> { "a", "b" });
             Assert.Equal(new object[] { "a", "b" }, ToList(&listArg).Cast<object>());
+
+            var moveNext = (delegate*<nint, int, out object, int>)Py.Fn("HlpList", "MoveNext");
+            var iter = Py.New(new PyIter(new List<object> { "only" }.GetEnumerator()));
+            Assert.Equal(0, moveNext(iter, 1, out var item));
+            Assert.Equal("only", item);
+            Assert.Equal(1, moveNext(iter, 1, out item));
             Assert.Null(Py.Error);
+        }
+
+        [Fact]
+        public void PythonListAndTupleCopiedIntoArrayAndCollections()
+        {
+            var list = Py.Var(new List<object> { "a", 1L });
+            var tuple = Py.Var(new object[] { "b", true });
+            var toArray = (delegate*<VariantArg*, int, Array>)Py.Fn("SiApiArray", "ToProtoArray");
+            Assert.Equal(new object[] { "a", 1L }, toArray(&list, 1));
+            Assert.Equal(new object[] { "b", true }, toArray(&tuple, 1));
+            var toCollection = (delegate*<VariantArg*, int, CollectionBase>)Py.Fn("SiApiCollectionBase", "ToProtoCollection");
+            Assert.Equal(new object[] { "b", true }, toCollection(&tuple, 1).Cast<object>());
+            var toReadOnly = (delegate*<VariantArg*, int, ReadOnlyCollectionBase>)Py.Fn("SiApiReadOnlyCollectionBase", "ToProtoCollection");
+            Assert.Equal(new object[] { "a", 1L }, toReadOnly(&list, 1).Cast<object>());
+            Assert.Equal(1, Py.RefCount(tuple.Value));
+            Assert.Null(Py.Error);
+        }
+
+        [Fact]
+        public void DotNetArrayAndIListFromPython()
+        {
+            var array = new[] { "b", "c", "a" };
+            var h = ExchangeTests.Handle(array);
+            Assert.Equal(3, ((delegate*<nint, int>)Py.Fn("SiApiArray", "SqLength"))(h));
+            var x = Py.Var("x");
+            var setItem = (delegate*<nint, int, VariantArg*, int>)Py.Fn("SiApiArray", "SqSetItem");
+            Assert.Equal(0, setItem(h, 1, &x));
+            Assert.Equal(2, setItem(h, 3, &x));
+            Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn("SiApiArray", "SqContains"))(h, &x));
+            Assert.Equal(1, ((delegate*<nint, int, int, int, int, VariantArg*, int>)Py.Fn("SiApiArray", "IndexBy"))(h, 1, -2, 0, 0, &x));
+            ((delegate*<nint, int, void>)Py.Fn("SiApiArray", "Sort"))(h, 1);
+            Assert.Equal(new[] { "x", "b", "a" }, array);
+            var number = new VariantArg { Kind = Origin.ClrObj, Value = ExchangeTests.Handle(5) };
+            Assert.Equal(3, setItem(h, 0, &number));
+            Assert.Equal("InvalidCastException", Py.TakeError().Type);
+
+            var numbers = Enumerable.Range(0, 200).Select(i => (object)((i * 7919) % 211)).ToList();
+            var list = new List<object>(numbers);
+            var hl = ExchangeTests.Handle(list);
+            var sort = (delegate*<nint, int, void>)Py.Fn("SiApiCntList", "Sort");
+            sort(hl, 1);
+            Assert.Equal(numbers.OrderByDescending(n => (int)n), list);
+            sort(hl, 0);
+            Assert.Equal(numbers.OrderBy(n => (int)n), list);
+            var two = new VariantArg { Kind = Origin.ClrObj, Value = ExchangeTests.Handle(2) };
+            Assert.Equal(2, ((delegate*<nint, int, int, int, int, VariantArg*, int>)Py.Fn("SiApiCntList", "IndexBy"))(hl, 1, 1, 1, -1, &two));
+            Assert.Equal(-1, ((delegate*<nint, int, int, int, int, VariantArg*, int>)Py.Fn("SiApiCntList", "IndexBy"))(hl, 1, 3, 0, 0, &two));
+            ((delegate*<nint, int, VariantArg*, void>)Py.Fn("SiApiCntList", "Insert"))(hl, -1, &x);
+            Assert.Equal("x", list[199]);
+            void* item = null;
+            Assert.Equal(0, ((delegate*<nint, int, int, void**, int>)Py.Fn("SiApiCntList", "Pop"))(hl, 0, 0, &item));
+            Assert.Equal((long)numbers.Max(n => (int)n), Py.Take((nint)item));
+            Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn("SiApiCntList", "Remove"))(hl, &x));
+            Assert.Equal(199, ((delegate*<nint, int>)Py.Fn("SiApiCntCollection", "SqLength"))(hl));
+            Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn("SiApiCntCollection", "CountOf"))(hl, &two));
+            Assert.Null(Py.Error);
+        }
+
+        [Fact]
+        public void BaseTypeCastsOfTheProtocols()
+        {
+            var stream = new VariantArg { Kind = Origin.ClrObj, Value = ExchangeTests.Handle(new MemoryStream()) };
+            var text = new VariantArg { Kind = Origin.ClrObj, Value = ExchangeTests.Handle("text") };
+            VariantArg none = default;
+            void* cast = null;
+            var castAs = (delegate*<VariantArg*, void**, int>)Py.Fn("SiApiDisposable", "btp_CastAs");
+            Assert.Equal(1, castAs(&stream, &cast));
+            Assert.IsType<MemoryStream>(Target((nint)cast));
+            Assert.Equal(0, castAs(&text, &cast));
+            Assert.Equal(1, ((delegate*<VariantArg*, void**, int>)Py.Fn("SiApiDisposable", "btp_CastTo"))(&none, &cast));
+            Assert.Equal(0, (nint)cast);
+            Assert.Equal(1, ((delegate*<VariantArg*, void**, int>)Py.Fn("SiApiEnumerable", "btp_CastAs"))(&text, &cast));
+            Assert.Equal(0, ((delegate*<VariantArg*, void**, int>)Py.Fn("SiApiCntCollection", "btp_CastTo"))(&text, &cast));
+            Assert.Equal(1, ((delegate*<VariantArg*, int>)Py.Fn("SiApiCntList", "btp_IsAssignable"))(&stream) ^ 1);
+            Assert.Equal(1, ((delegate*<void**, int>)Py.Fn("SiApiEnumerator", "btp_TypeOf"))(&cast));
+            Assert.Equal(typeof(IEnumerator), Target((nint)cast));
+            Assert.Null(Py.Error);
+        }
+
+        private static object Target(nint handle) => System.Runtime.InteropServices.GCHandle.FromIntPtr(handle).Target;
+
+        [Theory]
+        [InlineData(typeof(List<int[]>))]
+        [InlineData(typeof(Dictionary<string, Version>.Enumerator))]
+        [InlineData(typeof(Environment.SpecialFolder))]
+        public void QualifiedNamesLoadBack(Type type)
+        {
+            var name = ((delegate*<Type, string>)Py.Fn("QualifNames", "Combine", 1))(type);
+            Assert.Equal(type, Type.GetType(name, true));
         }
 
         [Fact]
