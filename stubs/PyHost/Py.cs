@@ -47,21 +47,28 @@ namespace PyHost
         public static nint New(object value)
         {
             var id = GCHandle.ToIntPtr(GCHandle.Alloc(value));
-            sRefs[id] = 1;
+            lock (sRefs) sRefs[id] = 1;
             return id;
         }
 
         public static object Get(nint id) => id == 0 ? null : GCHandle.FromIntPtr(id).Target;
 
-        public static int RefCount(nint id) => sRefs.TryGetValue(id, out var n) ? n : 0;
+        public static int RefCount(nint id) { lock (sRefs) return sRefs.TryGetValue(id, out var n) ? n : 0; }
 
         public static void IncRef(nint id)
         {
             if (id != 0)
-                sRefs[id] = RefCount(id) + 1;
+                lock (sRefs) sRefs[id] = RefCount(id) + 1;
         }
 
+        /// <summary>Under the lock that stands for the GIL: the finalizer thread releases references too (PyObjCriticalHandle)</summary>
         public static void DecRef(nint id)
+        {
+            lock (sRefs)
+                DecRefLocked(id);
+        }
+
+        private static void DecRefLocked(nint id)
         {
             if (id == 0 || id == None)
                 return;
@@ -81,7 +88,7 @@ namespace PyHost
         private static void* Keep(nint owner, int size)
         {
             var mem = NativeMemory.AllocZeroed((nuint)Math.Max(size, 1));
-            sNative[owner] = (nint)mem;
+            lock (sRefs) sNative[owner] = (nint)mem;
             return mem;
         }
 
