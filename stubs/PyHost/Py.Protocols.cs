@@ -271,18 +271,34 @@ namespace PyHost
             }
         }
 
-        /// <summary>Runs Python code: a raised PyException goes to the error indicator and gives `failed`</summary>
+        /// <summary>Runs Python code: a raised exception goes to the error indicator and gives `failed`</summary>
         private static T Run<T>(Func<T> body, T failed)
         {
             try
             {
                 return body();
             }
-            catch (PyException e)
+            catch (Exception e)
             {
-                SetError(e.Type, e.Message);
+                Raise(e);
                 return failed;
             }
+        }
+
+        /// <summary>Sets the error indicator from an exception of the code that the stand-in runs (a failing MemoryStream, FileStream...)</summary>
+        private static string Raise(Exception e)
+        {
+            var type = e switch
+            {
+                PyException p => p.Type,
+                IOException or UnauthorizedAccessException => "OSError",
+                ArgumentException or ObjectDisposedException => "ValueError",
+                NotSupportedException => "UnsupportedOperation",
+                InvalidCastException => "TypeError",
+                _ => "RuntimeError",
+            };
+            SetError(type, e.Message);
+            return type;
         }
 
         private static T Expect<T>(nint id, string what) where T : class =>
@@ -304,10 +320,9 @@ namespace PyHost
             {
                 return body();
             }
-            catch (PyException e)
+            catch (Exception e)
             {
-                SetError(e.Type, e.Message);
-                return e.Type == "IndexError" ? IndexOutOfRange : ExceptionRaised;
+                return Raise(e) == "IndexError" ? IndexOutOfRange : ExceptionRaised;
             }
         }
 
@@ -383,9 +398,9 @@ namespace PyHost
                 *value = ItemArg(next, id);
                 return 0;
             }
-            catch (PyException e)
+            catch (Exception e)
             {
-                SetError(e.Type, e.Message);
+                Raise(e);
                 return 2;
             }
         }
@@ -542,7 +557,7 @@ namespace PyHost
             {
                 File(f).Close();
             }
-            catch (PyException)
+            catch (Exception)
             {
                 // close() has no way to report: the error is dropped, as Python drops an unraisable one
             }

@@ -75,6 +75,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var stream = ToStream(&arg);
             var e = Assert.ThrowsAny<IOException>(() => stream.ReadByte());
             Assert.Equal("OSError: [Errno 5] Input/output error in read()", e.Message);
+            Assert.StartsWith("OSError: ", Assert.ThrowsAny<IOException>(() => stream.Seek(-5, SeekOrigin.Begin)).Message);
             Assert.Null(Py.Error);
 
             var unseekable = Py.Var(new PyFile(seekable: false));
