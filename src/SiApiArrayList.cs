@@ -401,7 +401,7 @@ internal static class SiApiArrayList
         try
         {
             var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
-            if (step == -1)
+            if (step == 1)
             {
                 list.RemoveRange(start, length);
                 return;
@@ -410,7 +410,7 @@ internal static class SiApiArrayList
             for (int i = 0; i < length; i++)
             {
                 list.RemoveAt(start);
-                start += step;
+                start += step > 0 ? step - 1 : step; // the items after a removed one move down
             }
         }
         catch (PyInterruptContextException) { }

@@ -271,6 +271,23 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Null(Py.Error);
         }
 
+        /// <summary>del list[slice] from Python: the extension gives the slice as PySlice_GetIndicesEx does (first index, count, signed step)</summary>
+        [Theory]
+        [InlineData("SiApiArrayList", 2, 3, 1)]
+        [InlineData("SiApiArrayList", 1, 3, 3)]
+        [InlineData("SiApiArrayList", 6, 3, -1)]
+        [InlineData("SiApiCntList", 2, 3, 1)]
+        [InlineData("SiApiCntList", 9, 4, -3)]
+        public void SliceDeletedFromPython(string protocol, int start, int length, int step)
+        {
+            var list = new ArrayList(Enumerable.Range(0, 10).ToArray());
+            var deleted = Enumerable.Range(0, length).Select(i => start + i * step).ToHashSet();
+            var expected = Enumerable.Range(0, 10).Where(i => !deleted.Contains(i)).Cast<object>().ToList();
+            ((delegate*<nint, int, int, int, void>)Py.Fn(protocol, "MpRemoveItems"))(ExchangeTests.Handle(list), start, length, step);
+            Assert.Null(Py.Error);
+            Assert.Equal(expected, list.Cast<object>());
+        }
+
         [Fact]
         public void BaseTypeCastsOfTheProtocols()
         {
@@ -286,7 +303,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(0, (nint)cast);
             Assert.Equal(1, ((delegate*<VariantArg*, void**, int>)Py.Fn("SiApiEnumerable", "btp_CastAs"))(&text, &cast));
             Assert.Equal(0, ((delegate*<VariantArg*, void**, int>)Py.Fn("SiApiCntCollection", "btp_CastTo"))(&text, &cast));
-            Assert.Equal(1, ((delegate*<VariantArg*, int>)Py.Fn("SiApiCntList", "btp_IsAssignable"))(&stream) ^ 1);
+            Assert.Equal(0, ((delegate*<VariantArg*, int>)Py.Fn("SiApiCntList", "btp_IsAssignable"))(&stream));
             Assert.Equal(1, ((delegate*<void**, int>)Py.Fn("SiApiEnumerator", "btp_TypeOf"))(&cast));
             Assert.Equal(typeof(IEnumerator), Target((nint)cast));
             Assert.Null(Py.Error);

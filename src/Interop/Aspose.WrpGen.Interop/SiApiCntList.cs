@@ -398,7 +398,7 @@ namespace Aspose.WrpGen.Interop
                 for (var i = 0; i < length; i++)
                 {
                     arr.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step; // the items after a removed one move down
                 }
             }
             catch (PyInterruptContextException)
