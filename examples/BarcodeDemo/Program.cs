@@ -12,4 +12,5 @@ unsafe
     var dotnet = ((delegate*<PyStringArg*, string>)Py.Fn("GenericMarshaler", "ToString", 1))(&arg);
     var back = Py.Take(((delegate*<string, int, nint>)Py.Fn("GenericMarshaler", "FromString"))(dotnet.ToUpperInvariant(), 0));
     Console.WriteLine($"str of {arg.Length} characters, {arg.Kind} byte(s) each -> .NET -> {back}");
+    LicenseJob.Run(text);
 }
