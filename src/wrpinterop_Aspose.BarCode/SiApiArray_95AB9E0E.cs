@@ -40,16 +40,16 @@ namespace Aspose.WrpGen.Generic {
       try {
         var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
         if (index < 0 || index >= list.Length) {
-          return (int)ValPropErrorCode.IndexError;
+          return 2;
         }else{
           *oarg_0 = GenericMarshaler.FromObjInstance(list[index]);
           return 0;
         }
       } catch (PyInterruptContextException) {
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       } catch (Exception exn) {
         ExchangeHost.ReportException(exn);
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       }
     }
     public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index) {
@@ -68,16 +68,16 @@ namespace Aspose.WrpGen.Generic {
       try {
         var list = (Code128DataPortion[])GCHandle.FromIntPtr(listPtr).Target;
         if (index < 0 || index >= list.Length) {
-          return (int)ValPropErrorCode.IndexError;
+          return 2;
         }else{
           list[index] = (Code128DataPortion)GenericMarshaler.ToObjInstance(iarg_0);
           return 0;
         }
       } catch (PyInterruptContextException) {
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       } catch (Exception exn) {
         ExchangeHost.ReportException(exn);
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       }
     }
 
@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic {
       try {
         GCHandle listH = GCHandle.FromIntPtr(listPtr);
         Code128DataPortion[] list = (Code128DataPortion[])listH.Target;
-        object src = (*srcPtr).Kind == (int)NetType.Any ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
+        object src = (*srcPtr).Kind == 0 ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         if (list == src) {
           if (step < 0)

@@ -30,12 +30,12 @@ namespace Aspose.WrpGen.Generic {
     }
 
     internal static unsafe Aspose.BarCode.BarCodeRecognition.BaseDecodeType[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-      if ((*arg).Kind == (int)NetType.Any)
+      if ((*arg).Kind == 0)
         // handle inputs from proto-v2, i.e. from c# list
         return (Aspose.BarCode.BarCodeRecognition.BaseDecodeType[])GenericMarshaler.ToObjInstance(arg->Value);
-      if (arg->Kind == (int)NetType.PyListObj)
+      if (arg->Kind == 2)
         return CreateArrayFromPyList(arg->Value, origin);
-      if (arg->Kind == (int)NetType.PySequenceObj)
+      if (arg->Kind == 3)
         return CreateArrayFromPySequence(arg->Value, origin);
       throw new NotSupportedException();
     }

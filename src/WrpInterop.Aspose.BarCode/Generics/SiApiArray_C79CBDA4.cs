@@ -136,7 +136,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.BarCode.BarCodeRecognition.BarCodeResult[])handle.Target;
-                object seq = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind._None ?
+                object seq = (*srcPtr).Kind == 0 ?
                     Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (list == seq)

@@ -9,8 +9,6 @@ using System.Collections.Generic;
 using System.Drawing.Imaging;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using EnumInfo = Aspose.WrpGen.Interop.EnumInfo;
-using INativeEnum = Aspose.WrpGen.Interop.INativeEnum;
 namespace Aspose.WrpGen.Generic
 {
 	/// <summary>Variant array Point[] -> Point[]</summary>

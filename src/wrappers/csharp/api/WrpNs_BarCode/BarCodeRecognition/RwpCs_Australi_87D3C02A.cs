@@ -4,7 +4,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
 {
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using static Aspose.WrpGen.Interop.PyTpApi;
 using Aspose.WrpGen.Interop;
 
 
@@ -34,9 +33,9 @@ internal class RwpCs_Australi_87D3C02A : Aspose.PyGC.PyObjectHolder, Aspose.BarC
         finally
         {
             if (onstack_tmp_values)
-                PyXdecRef(tmpPtr_0);
+                ExchangeHost.PyXdecRef(tmpPtr_0);
             for (int i = 0; i < 2; i ++)
-                PyXdecRef(todecrefarg[i]);
+                ExchangeHost.PyXdecRef(todecrefarg[i]);
         }
     }
 }

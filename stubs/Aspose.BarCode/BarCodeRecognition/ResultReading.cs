@@ -1,0 +1,164 @@
+// Stands in for the Aspose.BarCode engine, which is not served and is not fetched.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using ZXing;
+using ZXing.PDF417;
+using ZXing.PDF417.Internal;
+
+namespace Aspose.BarCode.BarCodeRecognition
+{
+    /// <summary>Turns ZXing's results into <see cref="BarCodeResult"/>s: the type asked for, the region and the extended parameters</summary>
+    internal static class ResultReading
+    {
+        /// <summary>The result, or null when its symbology was not asked for</summary>
+        internal static BarCodeResult ToResult(Result r, List<SingleDecodeType> asked, Point offset, BarCodeReader reader)
+        {
+            var meta = r.ResultMetadata ?? new Dictionary<ResultMetadataType, object>();
+            var pdf = Meta(meta, ResultMetadataType.PDF417_EXTRA_METADATA) as PDF417ResultMetadata;
+            var symbology = Meta(meta, ResultMetadataType.SYMBOLOGY_IDENTIFIER) as string;
+            // FNC1 in first position: ]C1 (Code128), ]Q3 (QR), ]d2 (DataMatrix)
+            var gs1 = symbology is "]C1" or "]Q3" or "]d2";
+            var type = asked.FirstOrDefault(t => t.Format == r.BarcodeFormat && t.IsGS1 == gs1
+                && (t != DecodeType.MacroPdf417 || pdf != null) && (t != DecodeType.Pdf417 || pdf == null || !asked.Contains(DecodeType.MacroPdf417)));
+            if (type == null)
+                return null;
+
+            var points = (r.ResultPoints ?? Array.Empty<ResultPoint>()).Where(p => p != null)
+                .Select(p => new Point((int)Math.Round(p.X) + offset.X, (int)Math.Round(p.Y) + offset.Y)).ToArray();
+            if (points.Length == 0)
+                points = new[] { offset };
+            var text = r.Text ?? "";
+            var segments = Meta(meta, ResultMetadataType.BYTE_SEGMENTS) as IList<byte[]>;
+            var bytes = segments != null && segments.Count > 0 ? segments.SelectMany(s => s).ToArray() : Encoding.UTF8.GetBytes(text);
+            var strong = DecodeType.Is2D(type) || DecodeType.IsPostal(type) || reader.BarcodeSettings.ChecksumValidation == ChecksumValidation.On
+                || !(r.BarcodeFormat is BarcodeFormat.CODABAR or BarcodeFormat.CODE_39 or BarcodeFormat.ITF or BarcodeFormat.MSI);
+            var extended = new BarCodeExtendedParameters();
+            Fill(extended, type, r, text, meta, pdf);
+            return new BarCodeResult(type, text, bytes, strong ? BarCodeConfidence.Strong : BarCodeConfidence.Moderate,
+                new BarCodeRegionParameters(points), extended);
+        }
+
+        private static object Meta(IDictionary<ResultMetadataType, object> meta, ResultMetadataType key) =>
+            meta.TryGetValue(key, out var value) ? value : null;
+
+        private static void Fill(BarCodeExtendedParameters e, SingleDecodeType type, Result r, string text,
+            IDictionary<ResultMetadataType, object> meta, PDF417ResultMetadata pdf)
+        {
+            if (DecodeType.Is1D(type))
+            {
+                // EAN and UPC end in their check digit
+                var withCheck = r.BarcodeFormat is BarcodeFormat.EAN_8 or BarcodeFormat.EAN_13 or BarcodeFormat.UPC_A or BarcodeFormat.UPC_E;
+                e.OneD.Value = withCheck && text.Length > 1 ? text.Substring(0, text.Length - 1) : text;
+                e.OneD.CheckSum = withCheck && text.Length > 1 ? text.Substring(text.Length - 1) : "";
+                e.OneD.IsEmpty = false;
+            }
+            switch (r.BarcodeFormat)
+            {
+                case BarcodeFormat.CODE_128:
+                    e.Code128.Code128DataPortions = Code128Portions(r.RawBytes, text);
+                    e.Code128.IsEmpty = false;
+                    break;
+                case BarcodeFormat.QR_CODE:
+                    var level = Meta(meta, ResultMetadataType.ERROR_CORRECTION_LEVEL)?.ToString();
+                    e.QR.ErrorLevel = (ErrorLevel)Math.Max(0, "LMQH".IndexOf(level ?? "L", StringComparison.Ordinal));
+                    if (Meta(meta, ResultMetadataType.STRUCTURED_APPEND_SEQUENCE) is int sequence && sequence >= 0)
+                    {
+                        // the high nibble is the position, the low one the count less one
+                        e.QR.StructuredAppendModeBarCodeIndex = sequence >> 4;
+                        e.QR.StructuredAppendModeBarCodesQuantity = (sequence & 0xF) + 1;
+                        e.QR.StructuredAppendModeParityData = Meta(meta, ResultMetadataType.STRUCTURED_APPEND_PARITY) as int? ?? -1;
+                    }
+                    e.QR.IsEmpty = false;
+                    break;
+                case BarcodeFormat.PDF_417:
+                    if (pdf != null)
+                    {
+                        e.Pdf417.MacroPdf417FileID = pdf.FileId ?? "";
+                        e.Pdf417.MacroPdf417SegmentID = pdf.SegmentIndex;
+                        e.Pdf417.MacroPdf417SegmentsCount = pdf.SegmentCount;
+                        e.Pdf417.MacroPdf417FileName = pdf.FileName ?? "";
+                        e.Pdf417.MacroPdf417FileSize = (int)pdf.FileSize;
+                        e.Pdf417.MacroPdf417Checksum = pdf.Checksum;
+                        e.Pdf417.MacroPdf417Sender = pdf.Sender ?? "";
+                        e.Pdf417.MacroPdf417Addressee = pdf.Addressee ?? "";
+                        if (pdf.Timestamp >= 0)
+                            e.Pdf417.MacroPdf417TimeStamp = DateTimeOffset.FromUnixTimeSeconds(pdf.Timestamp).UtcDateTime;
+                        e.Pdf417.MacroPdf417Terminator = pdf.IsLastSegment;
+                    }
+                    e.Pdf417.IsEmpty = false;
+                    break;
+                case BarcodeFormat.MAXICODE:
+                    if (int.TryParse(Meta(meta, ResultMetadataType.ERROR_CORRECTION_LEVEL)?.ToString(), out var mode))
+                        e.MaxiCode.Mode = (MaxiCodeMode)mode;
+                    e.MaxiCode.IsEmpty = false;
+                    break;
+                case BarcodeFormat.DATA_MATRIX:
+                    e.DataMatrix.IsEmpty = false;
+                    break;
+                case BarcodeFormat.AZTEC:
+                    e.Aztec.IsEmpty = false;
+                    break;
+                case BarcodeFormat.CODABAR:
+                    e.Codabar.IsEmpty = false;
+                    break;
+                case BarcodeFormat.RSS_14:
+                case BarcodeFormat.RSS_EXPANDED:
+                    e.DataBar.IsEmpty = false;
+                    break;
+            }
+        }
+
+        private const int StartA = 103, ShiftCode = 98, CodeC = 99, CodeB = 100, CodeA = 101, Fnc1 = 102;
+
+        /// <summary>
+        /// The runs of the text in one code set, from ZXing's raw Code128 codes (start code, data codes, check code,
+        /// stop code); a single run in the start set when the codes do not account for the text
+        /// </summary>
+        internal static Code128DataPortion[] Code128Portions(byte[] raw, string text)
+        {
+            if (raw == null || raw.Length < 3 || raw[0] < StartA || raw[0] > StartA + 2)
+                return new[] { new Code128DataPortion(Code128SubType.CodeSetB, text) };
+            var set = (Code128SubType)(raw[0] - StartA + 1);
+            var start = set;
+            var sets = new List<Code128SubType>();
+            for (int i = 1; i < raw.Length - 2; i++)
+            {
+                int code = raw[i];
+                if (set == Code128SubType.CodeSetC)
+                {
+                    if (code < 100) { sets.Add(set); sets.Add(set); }
+                    else if (code == CodeB) set = Code128SubType.CodeSetB;
+                    else if (code == CodeA) set = Code128SubType.CodeSetA;
+                    continue;
+                }
+                if (code < 96)
+                    sets.Add(set);
+                else if (code == ShiftCode && i + 1 < raw.Length - 2)
+                    sets.Add(set == Code128SubType.CodeSetA ? Code128SubType.CodeSetB : Code128SubType.CodeSetA);
+                else if (code == CodeC)
+                    set = Code128SubType.CodeSetC;
+                else if (code == CodeB && set == Code128SubType.CodeSetA)
+                    set = Code128SubType.CodeSetB;
+                else if (code == CodeA && set == Code128SubType.CodeSetB)
+                    set = Code128SubType.CodeSetA;
+                if (code == ShiftCode)
+                    i++;
+            }
+            if (sets.Count != text.Length)
+                return new[] { new Code128DataPortion(start, text) };
+            var portions = new List<Code128DataPortion>();
+            for (int i = 0; i < sets.Count;)
+            {
+                int j = i;
+                while (j < sets.Count && sets[j] == sets[i])
+                    j++;
+                portions.Add(new Code128DataPortion(sets[i], text.Substring(i, j - i)));
+                i = j;
+            }
+            return portions.ToArray();
+        }
+    }
+}
