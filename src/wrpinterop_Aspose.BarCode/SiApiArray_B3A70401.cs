@@ -39,16 +39,16 @@ namespace Aspose.WrpGen.Generic {
       try {
         var list = (String[])GCHandle.FromIntPtr(listPtr).Target;
         if (index < 0 || index >= list.Length) {
-          return (int)ValPropErrorCode.IndexError;
+          return 2;
         }else{
           *oarg_0 = GenericMarshaler.FromString(list[index],PyExceptionOrigin.PyInterrupt);
           return 0;
         }
       } catch (PyInterruptContextException) {
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       } catch (Exception exn) {
         ExchangeHost.ReportException(exn);
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       }
     }
     public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index) {
@@ -67,16 +67,16 @@ namespace Aspose.WrpGen.Generic {
       try {
         var list = (String[])GCHandle.FromIntPtr(listPtr).Target;
         if (index < 0 || index >= list.Length) {
-          return (int)ValPropErrorCode.IndexError;
+          return 2;
         }else{
           list[index] = GenericMarshaler.ToString(iarg_0);
           return 0;
         }
       } catch (PyInterruptContextException) {
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       } catch (Exception exn) {
         ExchangeHost.ReportException(exn);
-        return (int)ValPropErrorCode.PyException;
+        return 3;
       }
     }
 
@@ -96,7 +96,7 @@ namespace Aspose.WrpGen.Generic {
       try {
         GCHandle listH = GCHandle.FromIntPtr(listPtr);
         String[] list = (String[])listH.Target;
-        object src = (*srcPtr).Kind == (int)NetType.Any ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
+        object src = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         if (list == src) {
           if (step < 0)

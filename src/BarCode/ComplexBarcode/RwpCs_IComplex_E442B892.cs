@@ -32,7 +32,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			}
 			finally
 			{
-				PyXdecRef(todecrefarg_0);
+				ExchangeHost.PyXdecRef(todecrefarg_0);
 			}				
 		}
 
@@ -58,11 +58,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			{
 				if (todecrefarg_do_clear)
 				{
-					PyXdecRef(iarg_0);
+					ExchangeHost.PyXdecRef(iarg_0);
 				}
 				for (int i = 0; i < 2; ++i)
 				{
-					PyXdecRef(todecrefarg[i]);
+					ExchangeHost.PyXdecRef(todecrefarg[i]);
 				}
 			}				
 		}
@@ -85,7 +85,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			}
 			finally
 			{
-				PyXdecRef(todecrefarg_0);
+				ExchangeHost.PyXdecRef(todecrefarg_0);
 			}				
 		}
 		#endregion

@@ -119,7 +119,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToVarInstance(arg_0);
+				var res = GenericMarshaler.ToDualGensInstance(arg_0);
 				if (res is null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
@@ -252,16 +252,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		// method wrapper : GetRecords()es<HIBCPASRecord> #GetRecords:2098?
 
 		[global::Aspose.PyGC.ExchangeHostRef("pw")]
-		public static unsafe void call_000_GetRecords(
-				IntPtr arg_self,
-				PyCollectionArg* argRes)
+		public static IntPtr call_000_GetRecords(
+				IntPtr arg_self)
 		{
 			try
 			{
-				ProtoObjectMarshaler.FromProtoInhInstance<global::System.Collections.Generic.List<global::Aspose.BarCode.ComplexBarcode.HIBCPASRecord>>(((global::Aspose.BarCode.ComplexBarcode.HIBCPASCodetext) GenericMarshaler.ToObjInstance(arg_self)).GetRecords(), argRes);
+				return GenericMarshaler.FromObjInstance(((global::Aspose.BarCode.ComplexBarcode.HIBCPASCodetext) GenericMarshaler.ToObjInstance(arg_self)).GetRecords());
 			}
-			catch (PyInterruptContextException) { }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); }
+			catch (PyInterruptContextException) { return default; }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return default; }
 		}
 
 		// method wrapper : Clear()çv #Clear:1932?
@@ -386,7 +385,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToVarInstance(arg_0);
+				var res = GenericMarshaler.ToDualGensInstance(arg_0);
 				if (res is null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
@@ -478,7 +477,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToVarInstance(arg_0);
+				var res = GenericMarshaler.ToDualGensInstance(arg_0);
 				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation)
 				{
 					var ext = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation) res;
@@ -591,7 +590,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToVarInstance(arg_0);
+				var res = GenericMarshaler.ToDualGensInstance(arg_0);
 				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType)
 				{
 					var ext = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType) res;

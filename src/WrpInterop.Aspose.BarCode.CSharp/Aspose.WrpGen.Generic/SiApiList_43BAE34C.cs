@@ -5,7 +5,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using Aspose.BarCode;
-using Aspose.BarCode.ComplexBarcode.USADriveIdCodetext;
+using static Aspose.BarCode.ComplexBarcode.USADriveIdCodetext;
 namespace Aspose.WrpGen.Generic
 {
     using Aspose.WrpGen.Interop;
@@ -520,15 +520,15 @@ namespace Aspose.WrpGen.Generic
 
         internal static unsafe List<SubfileProperties> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantArgValueType.HandlePtr)
+            if ((*arg).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis)
             {
                 return (List<SubfileProperties>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantArgValueType.PyTuple)
+            if ((*arg).Kind == (int)PyProtoObjectOrigins.PythonSrc)
             {
                 return HlpList_43BAE34C.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VariantArgValueType.PyIterable)
+            if ((*arg).Kind == (int)PyProtoObjectOrigins.PythonSequence)
             {
                 return HlpList_43BAE34C.CreateListFromPySequence((*arg).Value, origin);
             }

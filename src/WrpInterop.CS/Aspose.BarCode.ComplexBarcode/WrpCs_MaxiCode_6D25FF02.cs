@@ -1,7 +1,6 @@
 using System;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.DelegatedTypes;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 {

@@ -1,19 +1,8 @@
 using System;
 using Aspose.BarCode;
 using Aspose.BarCode.ComplexBarcode;
-using Aspose.BarCode.ComplexBarcode.AustraliaPost;
-using Aspose.BarCode.ComplexBarcode.GS1CompositeBar;
-using Aspose.BarCode.ComplexBarcode.GS1DataMatrix;
-using Aspose.BarCode.ComplexBarcode.GS1QR;
-using Aspose.BarCode.ComplexBarcode.HIBCQR;
-using Aspose.BarCode.ComplexBarcode.IATACode;
-using Aspose.BarCode.ComplexBarcode.MacroPDF;
-using Aspose.BarCode.ComplexBarcode.PDF417;
-using Aspose.BarCode.ComplexBarcode.PostalIntelligentMail;
-using Aspose.BarCode.ComplexBarcode.QR;
-using Aspose.BarCode.ComplexBarcode.SingaporePost;
-using Aspose.BarCode.ComplexBarcode.SwissQRBill;
-using Aspose.BarCode.ComplexBarcode.USADriveIdCodetext;
+using static Aspose.BarCode.ComplexBarcode.SwissQRBill;
+using static Aspose.BarCode.ComplexBarcode.USADriveIdCodetext;
 using Aspose.BarCode.Generation;
 using Aspose.WrpGen.Interop;
 

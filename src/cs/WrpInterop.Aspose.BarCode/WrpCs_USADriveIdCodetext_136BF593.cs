@@ -103,7 +103,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // meth available:
             // public Aspose . BarCode . BarcodeTypes GetBarcodeType ( )
             
-            global::Aspose.BarCode.BarcodeTypes ret;
+            global::Aspose.BarCode.Generation.BaseEncodeType ret;
             ret = src1.GetBarcodeType();
 
             return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
@@ -361,7 +361,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: SubfileDesignator @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.Collections.Generic.IList<global::System.String> ret;
+            global::System.Collections.Generic.IList<global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.SubfileProperties> ret;
             ret = src1.SubfileDesignator;
 
 
@@ -387,7 +387,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: SubfileDesignator @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.Collections.Generic.IList<global::System.String> prm1;
+            global::System.Collections.Generic.IList<global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.SubfileProperties> prm1;
             prm1 = Aspose.WrpGen.Generic.SiApiList_43BAE34C.ToProtoList(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 
             src1.SubfileDesignator = prm1;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.WrpValueTypes;
+using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic
@@ -618,7 +618,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var obj = GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (obj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();

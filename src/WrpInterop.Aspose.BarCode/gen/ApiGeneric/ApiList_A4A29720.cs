@@ -62,7 +62,7 @@ namespace Aspose.WrpGen.Generic
 
     internal static class PyApiList_A4A29720
     {
-        const int mTypePyApiOffset = 4;
+        const int mTypePyApiOffset = 10;
 
         const int GetItemOffset = 0;
 
@@ -89,7 +89,7 @@ namespace Aspose.WrpGen.Generic
     
     internal static class PyApiSeq_A4A29720
     {
-        const int mTypePyApiOffset = 9;
+        const int mTypePyApiOffset = 11;
 
         const int GetItemOffset = 0;
 

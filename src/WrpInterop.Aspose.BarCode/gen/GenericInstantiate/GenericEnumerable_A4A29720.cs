@@ -7,21 +7,21 @@ namespace Aspose.WrpGen.Generic
 {
     public static class SiApiEnumerable_A4A29720
     {
-        public static unsafe int GetEnumerator(nint arg, PyObjectOutArg* value)
+        public static unsafe int GetEnumerator(nint arg, VariantArg* value)
         {
             try
             {
-                GenericMarshaler.FromImplInstance(((IEnumerable<int>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
-                return (int)PyRes.Success;
+                *value = GenericMarshaler.FromTwinOrgnInstance(((IEnumerable<int>)GCHandle.FromIntPtr(arg).Target).GetEnumerator());
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyRes.RuntimeError;
+                return -1;
             }
             catch (Exception __unhandled_exception)
             {
                 ExchangeHost.ReportException(__unhandled_exception);
-                return (int)PyRes.RuntimeError;
+                return -1;
             }
         }
     }
@@ -37,19 +37,19 @@ namespace Aspose.WrpGen.Generic
                 if (src.MoveNext())
                 {
                     *argOut_0 = src.Current;
-                    return (int)CRes.Ok;
+                    return (int)MoveNextResult.Ok;
                 }
 
-                return (int)CRes.False;
+                return (int)MoveNextResult.Eof;
             }
             catch (PyInterruptContextException)
             {
-                return (int) CRes.NotOperational;
+                return (int)MoveNextResult.Error;
             }
             catch (Exception __unhandled_exception)
             {
                 ExchangeHost.ReportException(__unhandled_exception);
-                return (int)CRes.NotOperational;
+                return (int)MoveNextResult.Error;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var projRet = GenericMarshaler.ToVarInstance(arg_0);
+                var projRet = GenericMarshaler.ToDualGensInstance(arg_0);
 
                 if (projRet == null)
                 {
@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var retRoot = (GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<int>);
+                var retRoot = (GenericMarshaler.ToDualGensNotNullInstance(arg_0) as IEnumerator<int>);
 
                 if (retRoot != null)
                 {
@@ -113,7 +113,7 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<int>) ? 1 : 0;
+            return (GenericMarshaler.ToDualGensNotNullInstance(arg_0) is IEnumerator<int>) ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)

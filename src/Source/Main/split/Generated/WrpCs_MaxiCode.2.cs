@@ -175,7 +175,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             try
             {
                 // ~
-                var x1443 = GenericMarshaler.ToVarInstance(arg_0);
+                var x1443 = GenericMarshaler.ToDualGensInstance(arg_0);
                 // ~
                 if (x1443 == null)
                 {

@@ -61,7 +61,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             try
             {
                 // ~
-                var x1455 = GenericMarshaler.ToVarInstance(arg_0);
+                var x1455 = GenericMarshaler.ToDualGensInstance(arg_0);
                 // ~
                 if (x1455 == null)
                 {
