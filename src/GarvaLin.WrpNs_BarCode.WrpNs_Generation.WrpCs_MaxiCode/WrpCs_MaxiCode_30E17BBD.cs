@@ -192,7 +192,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try {
-                object tmp_2 = GenericMarshaler.ToVarInstance(arg_0);
+                object tmp_2 = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (tmp_2 is null)
                 {
                     MaxiCodeParameters tmp_marshalledRet = ((MaxiCodeParameters)tmp_2);

@@ -12,7 +12,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try {
-                object tmp_2 = GenericMarshaler.ToVarInstance(arg_0);
+                object tmp_2 = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (tmp_2 is MicroQRVersion)
                 {
                     MicroQRVersion tmp_marshalledRet = ((MicroQRVersion)tmp_2);

@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                var val = GenericMarshaler.ToVarInstance(arg_0);
+                var val = GenericMarshaler.ToDualGensInstance(arg_0);
                 if ((val is global::Aspose.BarCode.Generation.QRVersion))
                 {
                     var typedEnum = ((global::Aspose.BarCode.Generation.QRVersion)val);

@@ -361,7 +361,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                var arg0Value = GenericMarshaler.ToVarInstance(arg_0);
+                var arg0Value = GenericMarshaler.ToDualGensInstance(arg_0);
                 if ((arg0Value is null))
                 {
                     global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(arg0Value));

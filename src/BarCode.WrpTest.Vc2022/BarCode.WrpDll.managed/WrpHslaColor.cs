@@ -12,7 +12,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
     {
       try
       {
-        return GenericMarshaler.FromNotNullInstance<HslaColor>(new HslaColor(iarg_0, iarg_1, iarg_2, iarg_3));
+        return GenericMarshaler.FromNotNullInstance(new HslaColor(iarg_0, iarg_1, iarg_2, iarg_3));
       }
       catch (PyInterruptContextException ex)
       {
@@ -138,7 +138,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         HslaColor instance1 = instance as HslaColor;
         if (instance1 != null)
         {
-          *oarg_1 = GenericMarshaler.FromObjInstance<HslaColor>(instance1);
+          *oarg_1 = GenericMarshaler.FromObjInstance(instance1);
           return 1;
         }
         return 0;
@@ -161,7 +161,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         HslaColor instance = GenericMarshaler.ToNotNullInstance(iarg_0) as HslaColor;
         if (instance != null)
         {
-          *oarg_1 = GenericMarshaler.FromObjInstance<HslaColor>(instance);
+          *oarg_1 = GenericMarshaler.FromObjInstance(instance);
           return 1;
         }
         return 0;
@@ -186,7 +186,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
     {
       try
       {
-        *oarg_1 = GenericMarshaler.FromObjInstance<HslaColor>(((HslaColor) GenericMarshaler.ToObjInstance(iarg_0)));
+        *oarg_1 = GenericMarshaler.FromObjInstance(((HslaColor) GenericMarshaler.ToObjInstance(iarg_0)));
         return 1;
       }
       catch (PyInterruptContextException ex)

@@ -74,7 +74,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object result = GenericMarshaler.ToVarInstance(arg_0);
+                object result = GenericMarshaler.ToDualGensInstance(arg_0);
                 if(result == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();

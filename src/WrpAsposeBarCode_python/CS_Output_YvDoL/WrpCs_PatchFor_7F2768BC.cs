@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object result = GenericMarshaler.ToVarInstance(arg_0);
+                object result = GenericMarshaler.ToDualGensInstance(arg_0);
                 if(result is PatchFormat)
                 {
                     PatchFormat converted = (PatchFormat)result;

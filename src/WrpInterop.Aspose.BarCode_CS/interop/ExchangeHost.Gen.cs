@@ -189,6 +189,15 @@ namespace Aspose.WrpGen.Interop
         private unsafe delegate /* PyIntern* */ nint GetTpExtraBindOfDelegate(int nliOffset, int notThrowErr, void** tmpObj);
         private static Lazy<GetTpExtraBindOfDelegate> m_getTpExtraBindOfCallback =
             new Lazy<GetTpExtraBindOfDelegate>(() => GetPyStaticCallback<GetTpExtraBindOfDelegate>(PyCallbackCategories.TpFuncs, 0));
+        /// <summary>The object bound to the extension type at `nliOffset` (a converter of a System.Drawing value); null, with the Python error set unless `notThrowErr`, when none is</summary>
+        internal unsafe static object GetTpExtraBindOfCallback(int nliOffset, int notThrowErr)
+        {
+            void* tmpObj = null;
+            nint bind = m_getTpExtraBindOfCallback.Value(nliOffset, notThrowErr, &tmpObj);
+            object target = bind == 0 ? null : GCHandle.FromIntPtr(bind).Target;
+            m_pyXdecRefCallback.Value((nint)tmpObj);
+            return target;
+        }
 
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate /* PyIntern* */ nint GetTpExtraTieDelegate(nint ucso, int notThrowErr, void** tmpObj);

@@ -13,7 +13,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         /// <summary>
         /// Provides an ability to convert the type instance to an appropriate type instance
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention = CallingConvention.Cdecl)]
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg *iarg_0, int *oarg_1)
         {
             try
@@ -46,7 +45,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         /// <summary>
         /// Provides an ability to convert the type instance to an appropriate type instance
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention = CallingConvention.Cdecl)]
         public static unsafe int btp_CastAs(IntPtr iarg_0, int *oarg_1)
         {
             try
@@ -78,7 +76,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         /// <summary>
         /// Determines whether the specified instance corresponds to the type
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention = CallingConvention.Cdecl)]
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
             
@@ -96,7 +93,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         /// <summary>
         /// Performs a reinterpreting cast of the specified instance to the type if it is possible
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention = CallingConvention.Cdecl)]
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int *oarg_1)
         {
             try
@@ -118,7 +114,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         /// <summary>
         /// Casts the instance to the type if it's possible
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention = CallingConvention.Cdecl)]
         public static unsafe int btp_AsUniEnum(int self, IntPtr *oarg_0)
         {
             try
@@ -141,7 +136,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         /// <summary>
         /// Gets type object
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention = CallingConvention.Cdecl)]
         public static unsafe int btp_TypeOf(IntPtr *oarg_0)
         {
             try
@@ -163,7 +157,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         /// <summary>
         /// Gets a type instance of specified instance
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention = CallingConvention.Cdecl)]
         public static unsafe int btp_GetType(int self, IntPtr *oarg_0)
         {
             try

@@ -162,7 +162,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                var obj = (object)GenericMarshaler.ToVarInstance(arg_other);
+                var obj = (object)GenericMarshaler.ToDualGensInstance(arg_other);
                 if (obj == null)
                 {
                     *argOut_obj = GenericMarshaler.FromObjInstance(obj).ToPointer();

@@ -8,7 +8,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object varResult = GenericMarshaler.ToVarInstance(arg_0);
+                object varResult = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (varResult is Aspose.BarCode.Generation.QREncodeType x)
                 {
                     *argOut_1 = (int)x;

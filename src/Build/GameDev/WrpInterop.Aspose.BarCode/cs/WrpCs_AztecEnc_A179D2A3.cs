@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.BarCode.Generation;
-using Aspose.PyGC.Interop;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
 {

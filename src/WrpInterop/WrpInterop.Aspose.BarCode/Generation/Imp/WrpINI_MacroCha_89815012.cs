@@ -12,7 +12,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                    var tempTo0 = GenericMarshaler.ToVarInstance(arg_0);
+                    var tempTo0 = GenericMarshaler.ToDualGensInstance(arg_0);
                     if ((tempTo0 is MacroCharacter))
                     {
                       MacroCharacter tempTo1 = (MacroCharacter)tempTo0;

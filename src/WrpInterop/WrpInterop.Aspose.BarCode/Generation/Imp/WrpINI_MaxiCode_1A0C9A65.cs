@@ -47,7 +47,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                    var tempTo0 = GenericMarshaler.ToVarInstance(arg_0);
+                    var tempTo0 = GenericMarshaler.ToDualGensInstance(arg_0);
                     if (tempTo0 == null)
                     {
                       *argOut_1 = ((void*)GenericMarshaler.FromObjInstance(tempTo0));

@@ -9,8 +9,6 @@ using System.Drawing.Imaging;
 using Aspose.BarCode.Generation;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using EnumInfo = Aspose.WrpGen.Interop.EnumInfo;
-using INativeEnum = Aspose.WrpGen.Interop.INativeEnum;
 namespace Aspose.WrpGen.Generic
 {
 	/// <summary>Variant array BaseEncodeType[] -> BaseEncodeType[]</summary>

@@ -12,7 +12,7 @@ namespace WrpNs_Generation
 		public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
 		{
 			try {
-				object varInt_0 = GenericMarshaler.ToVarInstance(arg_0);
+				object varInt_0 = GenericMarshaler.ToDualGensInstance(arg_0);
 				if (varInt_0 is Aspose.BarCode.Generation.BorderDashStyle) {
 					Aspose.BarCode.Generation.BorderDashStyle varInt_1 = (Aspose.BarCode.Generation.BorderDashStyle)varInt_0;
 					*argOut_1 = (int)varInt_1;

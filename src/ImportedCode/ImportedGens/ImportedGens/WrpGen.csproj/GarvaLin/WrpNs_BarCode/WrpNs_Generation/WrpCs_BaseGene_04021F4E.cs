@@ -2,8 +2,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation;
 
 using InteropServices = System.Runtime.InteropServices;
 using VaArg= Aspose.WrpGen.Interop.VariantArg;
-using GensIntLong_8_32 = Aspose.WrpGen.Interop.WrpGenPy3Long_8_32;
-using GensIntLong_4_16 = Aspose.WrpGen.Interop.WrpGenPy3Long_4_16;
 
 
 
