@@ -1,7 +1,8 @@
 // Stands in for the Aspose.BarCode engine, which is not served and is not fetched.
 // The generator hands the symbology to ZXing.Net 0.16.11 (the symbologies that ZXing.Net writes; any other throws
 // NotSupportedException), then draws the module matrix into a System.Drawing bitmap itself: modules of XDimension pixels
-// (bars of BarHeight pixels for a 1D symbology), or as many whole pixels as ImageWidth/ImageHeight leave after the padding.
+// (bars of BarHeight pixels for a 1D symbology), or as many whole pixels as ImageWidth/ImageHeight leave after the padding
+// (a 2D symbol sized on one side only keeps square modules).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -104,11 +105,13 @@ namespace Aspose.BarCode.Generation
             int width = Px(Parameters.ImageWidth), height = Px(Parameters.ImageHeight);
             if (width > 0)
                 moduleW = Fit(width - left - right, matrix.Width, "ImageWidth");
-            else
-                width = left + matrix.Width * moduleW + right;
             if (height > 0)
                 moduleH = Fit(height - top - bottom, matrix.Height, "ImageHeight");
-            else
+            if (!linear && width > 0 != height > 0)
+                moduleW = moduleH = width > 0 ? moduleW : moduleH;   // a 2D symbol sized on one side keeps square modules
+            if (width <= 0)
+                width = left + matrix.Width * moduleW + right;
+            if (height <= 0)
                 height = top + matrix.Height * moduleH + bottom;
             int x0 = left + (width - left - right - matrix.Width * moduleW) / 2;
             int y0 = top + (height - top - bottom - matrix.Height * moduleH) / 2;

@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using PyHost;
+using Xunit;
+using ZXing;
+using ZXing.Common;
+
+namespace WrpInterop.Aspose.BarCode.Tests
+{
+    /// <summary>Barcode generation through the generation wrappers, called by the host stand-in as Python calls them</summary>
+    public unsafe class GenerationTests
+    {
+        private const string Generator = "WrpCs_BarcodeG_6288C95C";
+        private const int Png = 3, Bmp = 0;
+
+        public GenerationTests()
+        {
+            Py.Start();
+            Py.TakeError();
+        }
+
+        private static nint EncodeType(string name) => ((delegate*<nint>)Py.Fn("WrpCs_EncodeTy_47285B0F", "getsa_" + name))();
+
+        internal static nint NewGenerator(string encodeType, string codetext)
+        {
+            var text = Py.Str(codetext);
+            return ((delegate*<nint, PyStringArg*, nint>)Py.Fn(Generator, "ctor_001_BarcodeGenerator"))(EncodeType(encodeType), &text);
+        }
+
+        private static nint Get(string cls, string property, nint self) => ((delegate*<nint, nint>)Py.Fn(cls, "get_" + property))(self);
+
+        /// <summary>generator.parameters.barcode</summary>
+        private static nint BarcodeParameters(nint generator) =>
+            Get("WrpCs_BaseGene_04021F4E", "Barcode", Get(Generator, "Parameters", generator));
+
+        private static void SetPixels(nint unit, float pixels) => ((delegate*<nint, float, void>)Py.Fn("WrpCs_Unit_63CCB7D0", "set_Pixels"))(unit, pixels);
+
+        private static float GetPixels(nint unit) => ((delegate*<nint, float>)Py.Fn("WrpCs_Unit_63CCB7D0", "get_Pixels"))(unit);
+
+        private static VariantArg Color(Color color) => Py.Var(new NetRef(ExchangeTests.Handle(color)));
+
+        /// <summary>The text that ZXing reads from an image, or null</summary>
+        internal static string Decode(Bitmap image)
+        {
+            var argb = new Bitmap(image);
+            var data = argb.LockBits(new Rectangle(0, 0, argb.Width, argb.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            var bytes = new byte[argb.Width * argb.Height * 4];
+            for (int y = 0; y < argb.Height; y++)
+                Marshal.Copy(data.Scan0 + y * data.Stride, bytes, y * argb.Width * 4, argb.Width * 4);
+            argb.UnlockBits(data);
+            var source = new RGBLuminanceSource(bytes, argb.Width, argb.Height, RGBLuminanceSource.BitmapFormat.BGRA32);
+            var hints = new Dictionary<DecodeHintType, object> { [DecodeHintType.TRY_HARDER] = true };
+            return new MultiFormatReader().decode(new BinaryBitmap(new HybridBinarizer(source)), hints)?.Text;
+        }
+
+        internal static string Decode(byte[] file) => Decode(new Bitmap(new MemoryStream(file)));
+
+        [Theory]
+        [InlineData("QR", "Hello, 世界")]
+        [InlineData("Code128", "ABC-123")]
+        public void GeneratesFromCodetextAndParametersToAPathAndAStream(string encodeType, string codetext)
+        {
+            var generator = NewGenerator(encodeType, codetext);
+            SetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", BarcodeParameters(generator)), 3);
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            try
+            {
+                var pathArg = Py.Str(path);
+                ((delegate*<nint, PyStringArg*, int, void>)Py.Fn(Generator, "call_001_Save"))(generator, &pathArg, Png);
+                Assert.Null(Py.Error);
+                Assert.Equal(codetext, Decode(File.ReadAllBytes(path)));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+            var stream = new MemoryStream();
+            var streamArg = Py.Var(new NetRef(ExchangeTests.Handle(stream)));
+            ((delegate*<nint, VariantArg*, int, void>)Py.Fn(Generator, "call_000_Save"))(generator, &streamArg, Bmp);
+            Assert.Null(Py.Error);
+            Assert.Equal((byte)'B', stream.ToArray()[0]);
+            var image = new Bitmap(new MemoryStream(stream.ToArray()));
+            Assert.Equal(codetext, Decode(image));
+            Assert.Equal(0, (image.Width - 20) % 3);
+        }
+
+        [Fact]
+        public void GenerateBarCodeImageGivesABitmap()
+        {
+            var handle = ((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(NewGenerator("DataMatrix", "stand-in 42"));
+            Assert.Equal(1, ((delegate*<nint, int>)Py.Fn("WrpQr_Bitmap_F62F7BDE", "btp_IsAssignable"))(handle));
+            Assert.Equal("stand-in 42", Decode((Bitmap)Py.Take(handle)));
+        }
+
+        [Fact]
+        public void ParametersSetReadBackAndDrawn()
+        {
+            var generator = NewGenerator("QR", "colours");
+            var parameters = Get(Generator, "Parameters", generator);
+            var barcode = BarcodeParameters(generator);
+            var red = Color(System.Drawing.Color.Red);
+            ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "set_BarColor"))(barcode, &red);
+            Assert.Equal(System.Drawing.Color.Red, Py.Take(Get("WrpCs_BarcodeP_D31B05BD", "BarColor", barcode)));
+            var qr = Get("WrpCs_BarcodeP_D31B05BD", "QR", barcode);
+            ((delegate*<nint, int, void>)Py.Fn("WrpCs_QrParame_935677B8", "set_QrErrorLevel"))(qr, 3);
+            Assert.Equal(3, ((delegate*<nint, int>)Py.Fn("WrpCs_QrParame_935677B8", "get_QrErrorLevel"))(qr));
+            var width = Get("WrpCs_BaseGene_04021F4E", "ImageWidth", parameters);
+            ((delegate*<nint, float, void>)Py.Fn("WrpCs_Unit_63CCB7D0", "set_Inches"))(width, 2.5f);
+            Assert.Equal(240f, GetPixels(width));
+
+            var image = (Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(generator));
+            Assert.Equal(240, image.Width);
+            Assert.Equal(System.Drawing.Color.White.ToArgb(), image.GetPixel(0, 0).ToArgb());
+            Assert.Contains(System.Drawing.Color.Red.ToArgb(), new[] { 60, 120, 180 }.Select(x => image.GetPixel(x, image.Height / 2).ToArgb()));
+            Assert.Equal("colours", Decode(image));
+        }
+
+        [Fact]
+        public void ExtendedCodetextFeedsAGenerator()
+        {
+            const string builder = "WrpCs_QrExtCod_6EFF832E";
+            var qr = ((delegate*<nint>)Py.Fn(builder, "ctor_000_QrExtCodetextBuilder"))();
+            var first = Py.Str("(01)0950");
+            var second = Py.Str("lot 7");
+            ((delegate*<nint, PyStringArg*, void>)Py.Fn("WrpCs_ExtCodet_9D2805A3", "call_000_AddPlainCodetext"))(qr, &first);
+            ((delegate*<nint, void>)Py.Fn(builder, "call_000_AddFNC1GroupSeparator"))(qr);
+            ((delegate*<nint, int, PyStringArg*, void>)Py.Fn("WrpCs_ExtCodet_9D2805A3", "call_000_AddECICodetext"))(qr, 26, &second);
+            var extended = (string)Py.Take(((delegate*<nint, nint>)Py.Fn(builder, "call_000_GetExtendedCodetext"))(qr));
+            Assert.Equal("(01)0950\u001Dlot 7", extended);
+
+            var generator = NewGenerator("QR", "");
+            var text = Py.Str(extended);
+            ((delegate*<nint, PyStringArg*, void>)Py.Fn(Generator, "set_CodeText"))(generator, &text);
+            var image = (Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(generator));
+            Assert.Equal(extended, Decode(image));
+        }
+
+        [Fact]
+        public void EnumWrapperCasts()
+        {
+            const string level = "WrpCs_QRErrorL_C0CA1AC5";
+            nint boxed;
+            Assert.Equal(1, ((delegate*<int, nint*, int>)Py.Fn(level, "btp_AsUniEnum"))(2, &boxed));
+            var arg = Py.Var(new NetRef(boxed));
+            int value;
+            Assert.Equal(1, ((delegate*<VariantArg*, int*, int>)Py.Fn(level, "btp_CastTo"))(&arg, &value));
+            Assert.Equal(2, value);
+            Assert.Equal(1, ((delegate*<nint, int>)Py.Fn(level, "btp_IsAssignable"))(boxed));
+
+            nint other;
+            Assert.Equal(1, ((delegate*<int, nint*, int>)Py.Fn("WrpCs_QREncode_F30BF08C", "btp_AsUniEnum"))(2, &other));
+            var otherArg = Py.Var(new NetRef(other));
+            Assert.Equal(0, ((delegate*<VariantArg*, int*, int>)Py.Fn(level, "btp_CastTo"))(&otherArg, &value));
+            Assert.Equal(0, ((delegate*<nint, int>)Py.Fn(level, "btp_IsAssignable"))(other));
+            Assert.Equal(0, ((delegate*<nint, int*, int>)Py.Fn(level, "btp_ReInterpretObj"))(ExchangeTests.Handle("H"), &value));
+            Assert.Equal("InvalidCastException", Py.TakeError().Type);
+        }
+    
+        [Fact]
+        public void XmlExportReadsBack()
+        {
+            var generator = NewGenerator("Pdf417", "exported\u001Dtext");
+            var barcode = BarcodeParameters(generator);
+            SetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", barcode), 4);
+            var blue = Color(System.Drawing.Color.Blue);
+            ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "set_BarColor"))(barcode, &blue);
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            try
+            {
+                var pathArg = Py.Str(path);
+                Assert.Equal(1, ((delegate*<nint, PyStringArg*, int>)Py.Fn(Generator, "call_000_ExportToXml"))(generator, &pathArg));
+                var back = ((delegate*<PyStringArg*, nint>)Py.Fn(Generator, "call_000_ImportFromXml"))(&pathArg);
+                Assert.Null(Py.Error);
+                Assert.Equal("exported\u001Dtext", Py.Take(Get(Generator, "CodeText", back)));
+                Assert.Equal("Pdf417", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", Get(Generator, "BarcodeType", back))));
+                var backBarcode = BarcodeParameters(back);
+                Assert.Equal(4f, GetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", backBarcode)));
+                Assert.Equal(System.Drawing.Color.Blue.ToArgb(), ((Color)Py.Take(Get("WrpCs_BarcodeP_D31B05BD", "BarColor", backBarcode))).ToArgb());
+                Assert.Equal("exported\u001Dtext", Decode((Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(back))));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Theory]
+        [InlineData("DotCode", "12345", 0, "NotSupportedException", "DotCode")]
+        [InlineData("QR", "", 0, "ArgumentException", "empty")]
+        [InlineData("EAN13", "not digits", 0, "ArgumentException", "")]
+        [InlineData("Code128", "too wide", 30, "ArgumentException", "ImageWidth")]
+        public void FaultsReachTheHost(string encodeType, string codetext, float imageWidth, string type, string message)
+        {
+            var generator = NewGenerator(encodeType, codetext);
+            if (imageWidth > 0)
+                SetPixels(Get("WrpCs_BaseGene_04021F4E", "ImageWidth", Get(Generator, "Parameters", generator)), imageWidth);
+            Assert.Equal(0, ((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(generator));
+            var error = Py.TakeError();
+            Assert.Equal(type, error.Type);
+            Assert.Contains(message, error.Message);
+        }
+
+        [Fact]
+        public void EncodeTypesByName()
+        {
+            var tryParse = (delegate*<PyStringArg*, nint, void**, void**, bool>)Py.Fn("WrpCs_EncodeTy_47285B0F", "call_000_TryParse");
+            var parse = (delegate*<PyStringArg*, nint, void**, void**, bool>)Py.Fn("WrpCs_EncodeTy_47285B0F", "call_000_Parse");
+            void* found = null, pin = null;
+            var name = Py.Str("code128");
+            Assert.True(tryParse(&name, 0, &found, &pin));
+            Assert.Equal("Code128", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", (nint)found)));
+            Assert.Equal(1, ((delegate*<nint, nint, int>)Py.Fn("WrpCs_BaseEnco_1E21D8F1", "call_000_Equals"))((nint)found, EncodeType("Code128")));
+
+            var unknown = Py.Str("NoSuchSymbology");
+            Assert.False(tryParse(&unknown, 0, &found, &pin));
+            Assert.Equal(0, (nint)found);
+            Assert.Null(Py.Error);
+            Assert.False(parse(&unknown, 0, &found, &pin));
+            Assert.Equal("ArgumentException", Py.TakeError().Type);
+        }
+    }
+}
