@@ -155,7 +155,7 @@ namespace PyHost
             return new PyBytesArg { State = 1, Buf = (nint)mem, Length = value.Length };
         }
 
-        /// <summary>An object argument: a .NET object by its handle, a str, a list, a tuple, or another Python object</summary>
+        /// <summary>An object argument: a .NET object by its handle, a str, a list, a tuple, an iterable, or another Python object</summary>
         public static VariantArg Var(object value)
         {
             switch (value)
@@ -169,6 +169,8 @@ namespace PyHost
                     return new VariantArg { Kind = Origin.PythonUnicode, Value = New(value) };
                 case object[]:
                     return new VariantArg { Kind = Origin.PythonSequence, Value = New(value) };
+                case PyIterable:
+                    return new VariantArg { Kind = Origin.PythonIterable, Value = New(value) };
                 default:
                     return new VariantArg { Kind = Origin.PythonSrc, Value = New(value) };
             }

@@ -199,7 +199,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [Fact]
         public void PythonIterableIteratedFromDotNet()
         {
-            var arg = new VariantArg { Kind = Origin.PythonIterable, Value = Py.New(new PyIterable(new object[] { "one", 2L, null })) };
+            var arg = Py.Var(new PyIterable(new object[] { "one", 2L, null }));
             var iterable = (IEnumerable)ToVariant(&arg);
             Assert.Equal(new object[] { "one", 2L, null }, iterable.Cast<object>());
             Assert.Equal(3, iterable.Cast<object>().Count());
@@ -347,12 +347,15 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => list.RemoveAt(1));
             Assert.Null(Py.Error);
 
-            var failing = new VariantArg { Kind = Origin.PythonIterable, Value = Py.New(new PyIterable(Raising("ok"))) };
+            var failing = Py.Var(new PyIterable(Raising("ok")));
             var iterable = (IEnumerable)ToVariant(&failing);
             var seen = new List<object>();
             var ex = Assert.ThrowsAny<InvalidOperationException>(() => { foreach (var x in iterable) seen.Add(x); });
             Assert.Equal("KeyError: 'gone'", ex.Message);
             Assert.Equal(new object[] { "ok" }, seen);
+            var number = new VariantArg { Kind = Origin.PythonIterable, Value = Py.New(5L) };
+            var notIterable = (IEnumerable)ToVariant(&number);
+            Assert.Equal("TypeError: 'int' object is not iterable", Assert.ThrowsAny<InvalidOperationException>(() => notIterable.GetEnumerator()).Message);
             Assert.Null(Py.Error);
 
             // while serving Python (origin PyInterrupt) the Python error stays set for the caller
