@@ -36,7 +36,7 @@ internal static class HlpList
                 throw PyExceptionFactory.FromOrigin(origin);
 
             dstList.Add(VariantMarshaler.ToVariant(&srcItem, origin));
-            if (srcItem.Kind >= (int)PyProtoObjectOrigins.PythonSrc) ExchangeHost.PyXdecRef(srcItem.Value);
+            ExchangeHost.PyXdecRef(srcItem.Value);
         }
         return dstList;
     }

@@ -173,7 +173,7 @@ namespace Aspose.WrpGen.Interop
                     throw PyExceptionFactory.FromListCallbackPyResult(opStatus);
 
                 var obj = VariantMarshaler.ToVariant(&varg, PyExceptionOrigin.PyCallback);
-                if (varg.Kind >= (int)PyProtoObjectOrigins.PythonSrc) ExchangeHost.PyXdecRef(varg.Value);
+                ExchangeHost.PyXdecRef(varg.Value);
                 return obj;
             }
             set => throw new NotImplementedException();

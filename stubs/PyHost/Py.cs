@@ -70,7 +70,8 @@ namespace PyHost
 
         private static void DecRefLocked(nint id)
         {
-            if (id == 0 || id == None)
+            // a .NET object's handle, which the runtime releases like the item references it reads, holds no Python reference
+            if (id == 0 || id == None || !sRefs.ContainsKey(id))
                 return;
             var n = RefCount(id) - 1;
             if (n > 0)

@@ -386,7 +386,7 @@ namespace Aspose.WrpGen.Interop
 				}
 
 				array[idx] = VariantMarshaler.ToVariant(&item, origin);
-				if (item.Kind >= (int)PyProtoObjectOrigins.PythonSrc) ExchangeHost.PyXdecRef(item.Value);
+				ExchangeHost.PyXdecRef(item.Value);
 			}
 
 			return array;

@@ -64,7 +64,7 @@ namespace Aspose.WrpGen.Interop
 				}
 
 				list.Add(VariantMarshaler.ToVariant(&item, origin));
-				if (item.Kind >= (int)PyProtoObjectOrigins.PythonSrc) ExchangeHost.PyXdecRef(item.Value);
+				ExchangeHost.PyXdecRef(item.Value);
 			}
 
 			return list;
