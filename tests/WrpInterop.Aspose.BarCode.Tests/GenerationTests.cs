@@ -63,7 +63,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [Theory]
         [InlineData("QR", "Hello, 世界")]
         [InlineData("Code128", "ABC-123")]
-        public void GeneratesFromCodetextAndParametersToAPathAndAStream(string encodeType, string codetext)
+        public void GeneratesFromCodetextAndParametersToAPathAndAPythonFile(string encodeType, string codetext)
         {
             var generator = NewGenerator(encodeType, codetext);
             SetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", BarcodeParameters(generator)), 3);
@@ -79,12 +79,12 @@ namespace WrpInterop.Aspose.BarCode.Tests
             {
                 File.Delete(path);
             }
-            var stream = new MemoryStream();
-            var streamArg = Py.Var(new NetRef(ExchangeTests.Handle(stream)));
-            ((delegate*<nint, VariantArg*, int, void>)Py.Fn(Generator, "call_000_Save"))(generator, &streamArg, Bmp);
+            var file = new PyFile();
+            var fileArg = Py.Var(file);
+            ((delegate*<nint, VariantArg*, int, void>)Py.Fn(Generator, "call_000_Save"))(generator, &fileArg, Bmp);
             Assert.Null(Py.Error);
-            Assert.Equal((byte)'B', stream.ToArray()[0]);
-            var image = new Bitmap(new MemoryStream(stream.ToArray()));
+            Assert.Equal((byte)'B', file.GetValue()[0]);
+            var image = new Bitmap(new MemoryStream(file.GetValue()));
             Assert.Equal(codetext, Decode(image));
             Assert.Equal(0, (image.Width - 20) % 3);
         }
@@ -169,24 +169,35 @@ namespace WrpInterop.Aspose.BarCode.Tests
             SetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", barcode), 4);
             var blue = Color(System.Drawing.Color.Blue);
             ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "set_BarColor"))(barcode, &blue);
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-            try
-            {
-                var pathArg = Py.Str(path);
-                Assert.Equal(1, ((delegate*<nint, PyStringArg*, int>)Py.Fn(Generator, "call_000_ExportToXml"))(generator, &pathArg));
-                var back = ((delegate*<PyStringArg*, nint>)Py.Fn(Generator, "call_000_ImportFromXml"))(&pathArg);
-                Assert.Null(Py.Error);
-                Assert.Equal("exported\u001Dtext", Py.Take(Get(Generator, "CodeText", back)));
-                Assert.Equal("Pdf417", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", Get(Generator, "BarcodeType", back))));
-                var backBarcode = BarcodeParameters(back);
-                Assert.Equal(4f, GetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", backBarcode)));
-                Assert.Equal(System.Drawing.Color.Blue.ToArgb(), ((Color)Py.Take(Get("WrpCs_BarcodeP_D31B05BD", "BarColor", backBarcode))).ToArgb());
-                Assert.Equal("exported\u001Dtext", Decode((Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(back))));
-            }
-            finally
-            {
-                File.Delete(path);
-            }
+            var file = new PyFile();
+            var fileArg = Py.Var(file);
+            Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn(Generator, "call_001_ExportToXml"))(generator, &fileArg));
+            var readArg = Py.Var(new PyFile(file.GetValue()));
+            var back = ((delegate*<VariantArg*, nint>)Py.Fn(Generator, "call_001_ImportFromXml"))(&readArg);
+            Assert.Null(Py.Error);
+            Assert.Equal("exported\u001Dtext", Py.Take(Get(Generator, "CodeText", back)));
+            Assert.Equal("Pdf417", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", Get(Generator, "BarcodeType", back))));
+            var backBarcode = BarcodeParameters(back);
+            Assert.Equal(4f, GetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", backBarcode)));
+            Assert.Equal(System.Drawing.Color.Blue.ToArgb(), ((Color)Py.Take(Get("WrpCs_BarcodeP_D31B05BD", "BarColor", backBarcode))).ToArgb());
+            Assert.Equal("exported\u001Dtext", Decode((Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(back))));
+
+            var reader = Py.Var(new PyFile(System.Text.Encoding.UTF8.GetBytes("<BarCodeReader/>")));
+            Assert.Equal(0, ((delegate*<VariantArg*, nint>)Py.Fn(Generator, "call_001_ImportFromXml"))(&reader));
+            Assert.Equal("InvalidDataException", Py.TakeError().Type);
+        }
+
+        [Fact]
+        public void CodetextWithAnEncodingKeepsItsBytes()
+        {
+            var generator = NewGenerator("QR", "");
+            var text = Py.Str("Grüße");
+            var encoding = Py.Str("utf-8");
+            ((delegate*<nint, PyStringArg*, PyStringArg*, int, void>)Py.Fn(Generator, "call_002_SetCodeText"))(generator, &text, &encoding, 1);
+            Assert.Equal("Grüße", Py.Take(Get(Generator, "CodeText", generator)));
+            var image = (Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(generator));
+            var bytes = new byte[] { 0xEF, 0xBB, 0xBF }.Concat(System.Text.Encoding.UTF8.GetBytes("Grüße")).ToArray();
+            Assert.Equal(System.Text.Encoding.Latin1.GetString(bytes), Decode(image));
         }
 
         [Theory]
