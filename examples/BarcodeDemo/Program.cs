@@ -13,4 +13,5 @@ unsafe
     var back = Py.Take(((delegate*<string, int, nint>)Py.Fn("GenericMarshaler", "FromString"))(dotnet.ToUpperInvariant(), 0));
     Console.WriteLine($"str of {arg.Length} characters, {arg.Kind} byte(s) each -> .NET -> {back}");
     ProtocolDemo.Run(text);
+    GenerationDemo.Run(text);
 }
