@@ -159,6 +159,13 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(0, ((delegate*<nint, int>)Py.Fn(level, "btp_IsAssignable"))(other));
             Assert.Equal(0, ((delegate*<nint, int*, int>)Py.Fn(level, "btp_ReInterpretObj"))(ExchangeTests.Handle("H"), &value));
             Assert.Equal("InvalidCastException", Py.TakeError().Type);
+
+            // the Pdf417ErrorLevel copy built keeps [UnmanagedCallersOnly]: the host calls it through an unmanaged pointer
+            const string pdfLevel = "WrpCs_Pdf417Er_4B844681";
+            Assert.Equal(1, ((delegate* unmanaged<int, nint*, int>)Py.Fn(pdfLevel, "btp_AsUniEnum"))(8, &boxed));
+            arg = Py.Var(new NetRef(boxed));
+            Assert.Equal(1, ((delegate* unmanaged<VariantArg*, int*, int>)Py.Fn(pdfLevel, "btp_CastTo"))(&arg, &value));
+            Assert.Equal(8, value);
         }
     
         [Fact]
@@ -214,6 +221,20 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var error = Py.TakeError();
             Assert.Equal(type, error.Type);
             Assert.Contains(message, error.Message);
+        }
+
+        [Fact]
+        public void AllEncodeTypesServedAsASequence()
+        {
+            const string array = "SiApiArray_34014FDE";
+            var all = ((delegate*<nint>)Py.Fn("WrpCs_EncodeTy_47285B0F", "getsa_AllEncodeTypes"))();
+            Assert.Equal(85, ((delegate*<nint, int>)Py.Fn(array, "SqLength"))(all));
+            nint item;
+            var getItem = (delegate*<nint, int, nint*, int>)Py.Fn(array, "SqGetItem");
+            Assert.Equal(0, getItem(all, 0, &item));
+            Assert.Equal("None", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", item)));
+            Assert.Equal(1, ((delegate*<nint, nint, int>)Py.Fn(array, "SqContains"))(all, EncodeType("MSI")));
+            Assert.Equal(2, getItem(all, 85, &item));   // IndexError
         }
 
         [Fact]
