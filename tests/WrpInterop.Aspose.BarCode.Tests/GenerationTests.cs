@@ -120,6 +120,18 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal("colours", Decode(image));
         }
 
+        [Theory]
+        [InlineData(120, 100, 50, 1f, 255, 0, 255, 0)]
+        [InlineData(300, 100, 25, 0.5f, 128, 128, 0, 128)]
+        [InlineData(-60, 50, 100, 0f, 0, 255, 255, 255)]
+        public void HslaColourConvertsToRgba(int h, int s, int l, float a, int alpha, int r, int g, int b)
+        {
+            const string hsla = "WrpCs_HslaColo_6E32956C";
+            var colour = ((delegate*<int, int, int, float, nint>)Py.Fn(hsla, "ctor_000_HslaColor"))(h, s, l, a);
+            var rgba = (Color)Py.Take(((delegate*<nint, nint>)Py.Fn(hsla, "call_000_ConvertHslaToRgba"))(colour));
+            Assert.Equal(System.Drawing.Color.FromArgb(alpha, r, g, b), rgba);
+        }
+
         [Fact]
         public void ExtendedCodetextFeedsAGenerator()
         {

@@ -19,8 +19,6 @@ namespace Aspose.BarCode.Generation
         public string TypeName { get; }
         public BarcodeClassifications Classification { get; }
 
-        public override string ToString() => TypeName;
-
         public static bool TryParse(string parsedName, out BaseEncodeType result)
         {
             result = EncodeTypes.AllEncodeTypes.FirstOrDefault(t => string.Equals(t.TypeName, parsedName, StringComparison.OrdinalIgnoreCase));

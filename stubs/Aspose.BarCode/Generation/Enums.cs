@@ -7,7 +7,7 @@ namespace Aspose.BarCode.Generation
     public enum BarCodeImageFormat { Bmp = 0, Gif = 1, Jpeg = 2, Png = 3, Tiff = 4 }
 
     /// <summary>The kind of a symbology.</summary>
-    public enum BarcodeClassifications { None = 0, Type1D = 1, Type2D = 2, Postal = 3, Other = 4 }
+    public enum BarcodeClassifications { None = 0, Type1D = 1, Type2D = 2, Postal = 3 }
 
     /// <summary>The error correction level of a QR code.</summary>
     public enum QRErrorLevel { LevelL = 0, LevelM = 1, LevelQ = 2, LevelH = 3 }
@@ -16,7 +16,7 @@ namespace Aspose.BarCode.Generation
     public enum QRVersion { Auto = 0 }
 
     /// <summary>The PDF417 error correction level: the value N (0 to 8) is level N.</summary>
-    public enum Pdf417ErrorLevel { Level0 = 0 }
+    public enum Pdf417ErrorLevel { }
 
     public enum AutoSizeMode { }
     public enum AztecEncodeMode { }
