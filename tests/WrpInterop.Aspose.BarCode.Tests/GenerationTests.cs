@@ -109,12 +109,14 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var qr = Get("WrpCs_BarcodeP_D31B05BD", "QR", barcode);
             ((delegate*<nint, int, void>)Py.Fn("WrpCs_QrParame_935677B8", "set_QrErrorLevel"))(qr, 3);
             Assert.Equal(3, ((delegate*<nint, int>)Py.Fn("WrpCs_QrParame_935677B8", "get_QrErrorLevel"))(qr));
+            ((delegate*<nint, int, void>)Py.Fn("WrpCs_QrParame_935677B8", "set_QrVersion"))(qr, 5);
             var width = Get("WrpCs_BaseGene_04021F4E", "ImageWidth", parameters);
             ((delegate*<nint, float, void>)Py.Fn("WrpCs_Unit_63CCB7D0", "set_Inches"))(width, 2.5f);
             Assert.Equal(240f, GetPixels(width));
 
             var image = (Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(generator));
             Assert.Equal(240, image.Width);
+            Assert.Equal(10 + 37 * 5 + 10, image.Height);   // version 5: 37 square modules of (240 - 20) / 37 pixels
             Assert.Equal(System.Drawing.Color.White.ToArgb(), image.GetPixel(0, 0).ToArgb());
             Assert.Contains(System.Drawing.Color.Red.ToArgb(), new[] { 60, 120, 180 }.Select(x => image.GetPixel(x, image.Height / 2).ToArgb()));
             Assert.Equal("colours", Decode(image));
