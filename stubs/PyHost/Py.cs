@@ -47,23 +47,31 @@ namespace PyHost
         public static nint New(object value)
         {
             var id = GCHandle.ToIntPtr(GCHandle.Alloc(value));
-            sRefs[id] = 1;
+            lock (sRefs) sRefs[id] = 1;
             return id;
         }
 
         public static object Get(nint id) => id == 0 ? null : GCHandle.FromIntPtr(id).Target;
 
-        public static int RefCount(nint id) => sRefs.TryGetValue(id, out var n) ? n : 0;
+        public static int RefCount(nint id) { lock (sRefs) return sRefs.TryGetValue(id, out var n) ? n : 0; }
 
         public static void IncRef(nint id)
         {
             if (id != 0)
-                sRefs[id] = RefCount(id) + 1;
+                lock (sRefs) sRefs[id] = RefCount(id) + 1;
         }
 
+        /// <summary>Under the lock that stands for the GIL: the finalizer thread releases references too (PyObjCriticalHandle)</summary>
         public static void DecRef(nint id)
         {
-            if (id == 0 || id == None)
+            lock (sRefs)
+                DecRefLocked(id);
+        }
+
+        private static void DecRefLocked(nint id)
+        {
+            // a .NET object's handle, which the runtime releases like the item references it reads, holds no Python reference
+            if (id == 0 || id == None || !sRefs.ContainsKey(id))
                 return;
             var n = RefCount(id) - 1;
             if (n > 0)
@@ -81,7 +89,7 @@ namespace PyHost
         private static void* Keep(nint owner, int size)
         {
             var mem = NativeMemory.AllocZeroed((nuint)Math.Max(size, 1));
-            sNative[owner] = (nint)mem;
+            lock (sRefs) sNative[owner] = (nint)mem;
             return mem;
         }
 
@@ -148,7 +156,7 @@ namespace PyHost
             return new PyBytesArg { State = 1, Buf = (nint)mem, Length = value.Length };
         }
 
-        /// <summary>An object argument: a .NET object by its handle, a str, a list, a tuple, or another Python object</summary>
+        /// <summary>An object argument: a .NET object by its handle, a str, a list, a tuple, an iterable, or another Python object</summary>
         public static VariantArg Var(object value)
         {
             switch (value)
@@ -162,6 +170,8 @@ namespace PyHost
                     return new VariantArg { Kind = Origin.PythonUnicode, Value = New(value) };
                 case object[]:
                     return new VariantArg { Kind = Origin.PythonSequence, Value = New(value) };
+                case PyIterable:
+                    return new VariantArg { Kind = Origin.PythonIterable, Value = New(value) };
                 default:
                     return new VariantArg { Kind = Origin.PythonSrc, Value = New(value) };
             }
