@@ -43,13 +43,27 @@ namespace WrpInterop.Aspose.BarCode.Tests
         }
 
         [Fact]
-        public void SetLicenseFromADotNetStreamReadsItToTheEndAndRefuses()
+        public void SetLicenseFromAStreamReadsItToTheEndAndRefuses()
         {
+            var setLicense = (delegate*<nint, VariantArg*, void>)Py.Fn(License, "call_001_SetLicense");
             var stream = new MemoryStream(new byte[4096]);
             var arg = new VariantArg { Kind = Origin.ClrObj, Value = ExchangeTests.Handle(stream) };
-            ((delegate*<nint, VariantArg*, void>)Py.Fn(License, "call_001_SetLicense"))(NewLicense(), &arg);
+            setLicense(NewLicense(), &arg);
             Assert.Equal("InvalidOperationException", Py.TakeError().Type);
             Assert.Equal(stream.Length, stream.Position);
+
+            var file = new PyFile(new byte[100_000]);
+            arg = Py.Var(file);
+            setLicense(NewLicense(), &arg);
+            Assert.Equal("InvalidOperationException", Py.TakeError().Type);
+            Assert.Equal(100_000, file.Tell());
+
+            var failing = new PyFile(new byte[10]) { Failing = "read" };
+            arg = Py.Var(failing);
+            setLicense(NewLicense(), &arg);
+            var error = Py.TakeError();
+            Assert.Equal("PyIOException", error.Type);
+            Assert.Contains("OSError", error.Message);
         }
 
         [Fact]
