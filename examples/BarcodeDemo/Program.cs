@@ -14,4 +14,5 @@ unsafe
     Console.WriteLine($"str of {arg.Length} characters, {arg.Kind} byte(s) each -> .NET -> {back}");
     ProtocolDemo.Run(text);
     GenerationDemo.Run(text);
+    LicenseJob.Run(text);
 }
