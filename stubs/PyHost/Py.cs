@@ -70,7 +70,8 @@ namespace PyHost
 
         private static void DecRefLocked(nint id)
         {
-            if (id == 0 || id == None)
+            // a .NET object's handle, which the runtime releases like the item references it reads, holds no Python reference
+            if (id == 0 || id == None || !sRefs.ContainsKey(id))
                 return;
             var n = RefCount(id) - 1;
             if (n > 0)
@@ -155,7 +156,7 @@ namespace PyHost
             return new PyBytesArg { State = 1, Buf = (nint)mem, Length = value.Length };
         }
 
-        /// <summary>An object argument: a .NET object by its handle, a str, a list, a tuple, or another Python object</summary>
+        /// <summary>An object argument: a .NET object by its handle, a str, a list, a tuple, an iterable, or another Python object</summary>
         public static VariantArg Var(object value)
         {
             switch (value)
@@ -169,6 +170,8 @@ namespace PyHost
                     return new VariantArg { Kind = Origin.PythonUnicode, Value = New(value) };
                 case object[]:
                     return new VariantArg { Kind = Origin.PythonSequence, Value = New(value) };
+                case PyIterable:
+                    return new VariantArg { Kind = Origin.PythonIterable, Value = New(value) };
                 default:
                     return new VariantArg { Kind = Origin.PythonSrc, Value = New(value) };
             }
