@@ -167,16 +167,17 @@ namespace Aspose.BarCode.BarCodeRecognition
             if (asked.Count > 0)
             {
                 var zxing = Zxing(asked);
+                var image = new Image(mLuminance, mWidth, mHeight);
                 var whole = new Rectangle(0, 0, mWidth, mHeight);
                 var areas = mAreas == null || mAreas.Length == 0 ? new[] { whole } : mAreas.Select(a => Rectangle.Intersect(a, whole));
                 foreach (var area in areas.Where(a => a.Width > 0 && a.Height > 0))
                 {
                     if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
                         break;
-                    var source = new RGBLuminanceSource(Crop(area), area.Width, area.Height, RGBLuminanceSource.BitmapFormat.Gray8);
+                    var source = new RGBLuminanceSource(image.Crop(area), area.Width, area.Height, RGBLuminanceSource.BitmapFormat.Gray8);
                     foreach (var r in zxing.DecodeMultiple(source) ?? Array.Empty<Result>())
                     {
-                        var result = ResultReading.ToResult(r, asked, area.Location, this);
+                        var result = ResultReading.ToResult(r, asked, area.Location, this, image);
                         if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
                                 && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
                             found.Add(result);
@@ -198,16 +199,6 @@ namespace Aspose.BarCode.BarCodeRecognition
             reader.Options.AssumeCode39CheckDigit = check;
             reader.Options.AssumeMSICheckDigit = check;
             return reader;
-        }
-
-        private byte[] Crop(Rectangle area)
-        {
-            if (area.Width == mWidth && area.Height == mHeight)
-                return mLuminance;
-            var part = new byte[area.Width * area.Height];
-            for (int y = 0; y < area.Height; y++)
-                Buffer.BlockCopy(mLuminance, (area.Y + y) * mWidth + area.X, part, y * area.Width, area.Width);
-            return part;
         }
 
         /// <summary>8-bit luminance of the image's pixels, transparent parts as white</summary>

@@ -72,13 +72,12 @@ namespace Aspose.BarCode.BarCodeRecognition
     /// <summary>Where a barcode lies in the image</summary>
     public class BarCodeRegionParameters
     {
-        internal BarCodeRegionParameters(Point[] points)
+        internal BarCodeRegionParameters(Point[] points, Quadrangle quadrangle)
         {
             Points = points;
-            Quadrangle = Quadrangle.Around(points);
-            Rectangle = Quadrangle.BoundingRectangle;
-            var q = Quadrangle;
-            Angle = Math.Atan2(q.RightTop.Y - q.LeftTop.Y, q.RightTop.X - q.LeftTop.X) * 180 / Math.PI;
+            Quadrangle = quadrangle;
+            Rectangle = quadrangle.BoundingRectangle;
+            Angle = Math.Atan2(quadrangle.RightTop.Y - quadrangle.LeftTop.Y, quadrangle.RightTop.X - quadrangle.LeftTop.X) * 180 / Math.PI;
         }
 
         public Quadrangle Quadrangle { get; }
@@ -160,14 +159,9 @@ namespace Aspose.BarCode.BarCodeRecognition
 
         public override string ToString() => string.Join(" ", Corners.Select(p => $"({p.X},{p.Y})"));
 
-        /// <summary>
-        /// The quadrangle of ZXing's result points: four points as they are (sorted clockwise), three (QR finder
-        /// patterns: bottom left, top left, top right) completed to a parallelogram, else the bounding box of them
-        /// </summary>
+        /// <summary>Four points sorted clockwise from the one nearest to the image's origin, else the bounding box of the points</summary>
         internal static Quadrangle Around(Point[] pts)
         {
-            if (pts.Length == 3)
-                pts = pts.Append(new Point(pts[0].X + pts[2].X - pts[1].X, pts[0].Y + pts[2].Y - pts[1].Y)).ToArray();
             if (pts.Length != 4)
             {
                 int x0 = pts.Min(p => p.X), y0 = pts.Min(p => p.Y), x1 = pts.Max(p => p.X), y1 = pts.Max(p => p.Y);

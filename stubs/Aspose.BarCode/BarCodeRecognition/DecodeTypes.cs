@@ -15,7 +15,8 @@ namespace Aspose.BarCode.BarCodeRecognition
             types != null && types.Where(t => t != null).SelectMany(t => t.Singles).Any(s => Singles.Contains(s));
 
         /// <summary>Equal when both stand for the same set of symbologies</summary>
-        public bool Equals(BaseDecodeType other) => other != null && new HashSet<SingleDecodeType>(Singles).SetEquals(other.Singles);
+        public bool Equals(BaseDecodeType other) =>
+            other != null && new HashSet<SingleDecodeType>(Singles, ReferenceEqualityComparer.Instance).SetEquals(other.Singles);
 
         public override bool Equals(object obj) => Equals(obj as BaseDecodeType);
 

@@ -5,16 +5,97 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using ZXing;
+using ZXing.Common;
 using ZXing.PDF417;
 using ZXing.PDF417.Internal;
 
 namespace Aspose.BarCode.BarCodeRecognition
 {
+    /// <summary>The 8-bit luminance of the image being read</summary>
+    internal sealed class Image
+    {
+        internal Image(byte[] luminance, int width, int height)
+        {
+            Luminance = luminance;
+            Width = width;
+            Height = height;
+        }
+
+        internal byte[] Luminance { get; }
+        internal int Width { get; }
+        internal int Height { get; }
+
+        internal byte[] Crop(Rectangle area)
+        {
+            if (area.Width == Width && area.Height == Height)
+                return Luminance;
+            var part = new byte[area.Width * area.Height];
+            for (int y = 0; y < area.Height; y++)
+                Buffer.BlockCopy(Luminance, (area.Y + y) * Width + area.X, part, y * area.Width, area.Width);
+            return part;
+        }
+
+        /// <summary>
+        /// A 1D barcode: ZXing gives the two ends of the row it read; the bars reach up and down as far as the rows
+        /// look like that one (on average less than 16 levels apart)
+        /// </summary>
+        internal Quadrangle BarsAround(Point a, Point b)
+        {
+            int y = a.Y, x0 = Math.Max(0, Math.Min(a.X, b.X)), x1 = Math.Min(Width - 1, Math.Max(a.X, b.X));
+            if (y < 0 || y >= Height || x1 <= x0)
+                return Quadrangle.Around(new[] { a, b });
+            bool Same(int row)
+            {
+                long diff = 0;
+                for (int x = x0; x <= x1; x++)
+                    diff += Math.Abs(Luminance[row * Width + x] - Luminance[y * Width + x]);
+                return diff < 16L * (x1 - x0 + 1);
+            }
+            int top = y, bottom = y;
+            while (top > 0 && Same(top - 1))
+                top--;
+            while (bottom < Height - 1 && Same(bottom + 1))
+                bottom++;
+            return new Quadrangle(new Point(x0, top), new Point(x1, top), new Point(x1, bottom), new Point(x0, bottom));
+        }
+
+        /// <summary>
+        /// A QR code: ZXing gives the centres of the finder patterns (bottom left, top left, top right). ZXing's detector,
+        /// run again around them, gives the symbol's size in modules, hence the version, and the corners lie 3.5 modules
+        /// out from the centres.
+        /// </summary>
+        internal Quadrangle QrSymbol(Point[] p, QRExtendedParameters qr)
+        {
+            Point bl = p[0], tl = p[1], tr = p[2];
+            var guess = new Quadrangle(tl, tr, new Point(tr.X + bl.X - tl.X, tr.Y + bl.Y - tl.Y), bl);
+            var box = guess.BoundingRectangle;
+            var area = Rectangle.Intersect(Rectangle.Inflate(box, box.Width / 2 + 8, box.Height / 2 + 8), new Rectangle(0, 0, Width, Height));
+            int dimension;
+            try
+            {
+                var source = new RGBLuminanceSource(Crop(area), area.Width, area.Height, RGBLuminanceSource.BitmapFormat.Gray8);
+                dimension = new ZXing.QrCode.Internal.Detector(new HybridBinarizer(source).BlackMatrix).detect().Bits.Width;
+            }
+            catch (ReaderException)
+            {
+                return guess;
+            }
+            qr.Version = (QRVersion)((dimension - 17) / 4);
+            double ux = tr.X - tl.X, uy = tr.Y - tl.Y, vx = bl.X - tl.X, vy = bl.Y - tl.Y;
+            // the centres are (dimension - 7) modules apart along each edge
+            double m = 3.5 / (dimension - 7);
+            Point At(Point o, double a, double b) =>
+                new Point((int)Math.Round(o.X + (a * ux + b * vx) * m), (int)Math.Round(o.Y + (a * uy + b * vy) * m));
+            var br = new Point(tr.X + bl.X - tl.X, tr.Y + bl.Y - tl.Y);
+            return new Quadrangle(At(tl, -1, -1), At(tr, 1, -1), At(br, 1, 1), At(bl, -1, 1));
+        }
+    }
+
     /// <summary>Turns ZXing's results into <see cref="BarCodeResult"/>s: the type asked for, the region and the extended parameters</summary>
     internal static class ResultReading
     {
         /// <summary>The result, or null when its symbology was not asked for</summary>
-        internal static BarCodeResult ToResult(Result r, List<SingleDecodeType> asked, Point offset, BarCodeReader reader)
+        internal static BarCodeResult ToResult(Result r, List<SingleDecodeType> asked, Point offset, BarCodeReader reader, Image image)
         {
             var meta = r.ResultMetadata ?? new Dictionary<ResultMetadataType, object>();
             var pdf = Meta(meta, ResultMetadataType.PDF417_EXTRA_METADATA) as PDF417ResultMetadata;
@@ -37,8 +118,13 @@ namespace Aspose.BarCode.BarCodeRecognition
                 || !(r.BarcodeFormat is BarcodeFormat.CODABAR or BarcodeFormat.CODE_39 or BarcodeFormat.ITF or BarcodeFormat.MSI);
             var extended = new BarCodeExtendedParameters();
             Fill(extended, type, r, text, meta, pdf);
+            var quadrangle = Quadrangle.Around(points);
+            if (points.Length == 2 && points[0].Y == points[1].Y)
+                quadrangle = image.BarsAround(points[0], points[1]);
+            else if (r.BarcodeFormat == BarcodeFormat.QR_CODE && points.Length >= 3)
+                quadrangle = image.QrSymbol(points, extended.QR);
             return new BarCodeResult(type, text, bytes, strong ? BarCodeConfidence.Strong : BarCodeConfidence.Moderate,
-                new BarCodeRegionParameters(points), extended);
+                new BarCodeRegionParameters(points, quadrangle), extended);
         }
 
         private static object Meta(IDictionary<ResultMetadataType, object> meta, ResultMetadataType key) =>
