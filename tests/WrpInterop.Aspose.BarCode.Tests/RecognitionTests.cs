@@ -192,6 +192,77 @@ namespace WrpInterop.Aspose.BarCode.Tests
         }
 
         [Fact]
+        public void TurnedLuminanceFrameIsReadUpright()
+        {
+            // the sample turned a quarter clockwise, as 8-bit rows 3 bytes longer than the image is wide
+            using var turned = new Bitmap(Sample.Value);
+            turned.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            int w = turned.Width, h = turned.Height, stride = w + 3;
+            var data = new byte[stride * h];
+            for (int y = 0; y < h; y++)
+                for (int x = 0; x < w; x++)
+                    data[y * stride + x] = (byte)(turned.GetPixel(x, y).GetBrightness() * 255);
+            var bytes = Py.Bytes(data);
+            var frame = Checked(((delegate*<PyBytesArg*, int, int, int, int, nint>)Py.Fn("WrpCs_Luminanc_B20B155D", "ctor_001_LuminanceFrame"))(&bytes, w, h, stride, 270));
+            var reader = Checked(((delegate*<nint, nint>)Py.Fn(Reader, "ctor_020_BarCodeReader"))(frame));
+            Assert.Equal(Both, Found(reader));
+
+            // 270 degrees clockwise more make it upright: the regions are where the sample has the barcodes
+            var result = (global::Aspose.BarCode.BarCodeRecognition.BarCodeResult)new NetRef(Read(reader).Single(r =>
+                Text(((delegate*<nint, nint>)Py.Fn(Result, "get_CodeTypeName"))(r)) == "Code128")).Target;
+            Assert.True(Rectangle.Inflate(CodePlace, 2, 2).Contains(result.Region.Rectangle), result.Region.Rectangle.ToString());
+            Assert.True(result.Region.Rectangle.Width > CodePlace.Width / 2 && result.Region.Rectangle.Height > CodePlace.Height / 2);
+
+            var wrong = Py.Bytes(new byte[10]);
+            Assert.Equal(0, ((delegate*<PyBytesArg*, int, int, int, nint>)Py.Fn("WrpCs_Luminanc_B20B155D", "ctor_000_LuminanceFrame"))(&wrong, 4, 4, 4));
+            Assert.Equal("ArgumentException", Py.TakeError().Type);
+        }
+
+        [Fact]
+        public void ReaderSettingsSurviveXml()
+        {
+            var reader = NewReader(Sample.Value);
+            var qrOnly = Py.Var(new List<object> { new NetRef(Type("QR")) });
+            ((delegate*<nint, VariantArg*, void>)Py.Fn(Reader, "call_000_SetBarCodeReadType"))(reader, &qrOnly);
+            ((delegate*<nint, int, void>)Py.Fn(Reader, "set_Timeout"))(reader, 5000);
+            var file = new PyFile();
+            var arg = Py.Var(file);
+            Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn(Reader, "call_001_ExportToXml"))(reader, &arg));
+
+            var back = Py.Var(new PyFile(file.GetValue()));
+            var copy = Checked(((delegate*<VariantArg*, nint>)Py.Fn(Reader, "call_001_ImportFromXml"))(&back));
+            Assert.Equal(5000, ((delegate*<nint, int>)Py.Fn(Reader, "get_Timeout"))(copy));
+            var path = Py.Str(Sample.Value);
+            ((delegate*<nint, PyStringArg*, void>)Py.Fn(Reader, "call_003_SetBarCodeImage"))(copy, &path);
+            Assert.Equal(new[] { "QR: " + QrText }, Found(copy));
+        }
+
+        [Fact]
+        public void DecodeTypesByNameAndInSets()
+        {
+            var name = Py.Str("code128");
+            void* found = null, pin = null;
+            Assert.True(((delegate*<PyStringArg*, nint, void**, void**, bool>)Py.Fn(Types, "call_000_TryParse"))(&name, 0, &found, &pin));
+            Assert.Same(new NetRef(Type("Code128")).Target, new NetRef((nint)found).Target);
+
+            var unknown = Py.Str("Code129");
+            Assert.False(((delegate*<PyStringArg*, nint, void**, void**, bool>)Py.Fn(Types, "call_000_TryParse"))(&unknown, 0, &found, &pin));
+            Assert.Null(Py.Error);
+            Assert.False(((delegate*<PyStringArg*, nint, void**, void**, bool>)Py.Fn(Types, "call_000_Parse"))(&unknown, 0, &found, &pin));
+            Assert.Equal("ArgumentException", Py.TakeError().Type);
+
+            // a list of names and a group make a set; a set without one of its types
+            var names = Py.Str("QR, Types1D");
+            nint set;
+            Assert.Equal(1, ((delegate*<PyStringArg*, nint*, int>)Py.Fn("WrpCs_MultiDec_A86E4A9C", "call_000_TryParse"))(&names, &set));
+            var count = (delegate*<nint, int>)Py.Fn("WrpCs_MultiDec_A86E4A9C", "get_GetSingleTypesCount");
+            var without = Checked(((delegate*<nint, nint, nint>)Py.Fn("WrpCs_MultiDec_A86E4A9C", "call_000_Exclude"))(set, Type("QR")));
+            Assert.Equal(count(set) - 1, count(without));
+            Assert.True(((delegate*<nint, bool>)Py.Fn(Types, "call_000_Is1D"))(without));
+            Assert.False(((delegate*<nint, bool>)Py.Fn(Types, "call_000_Is1D"))(set));
+        }
+
+        [Fact]
         public void ReadingErrorsReachTheHost()
         {
             var text = Path.Combine(Path.GetTempPath(), $"not-an-image-{Guid.NewGuid():N}.png");
