@@ -1,0 +1,32 @@
+// Reading back what the example generated, through the reader wrappers as Python calls them.
+using System;
+using System.Collections.Generic;
+using PyHost;
+
+static unsafe class RecognitionJob
+{
+    /// <summary>Reads the image file for QR codes and Code128s (the types asked as a Python list) and prints each barcode found</summary>
+    public static void Run(string imagePath)
+    {
+        nint Type(string name) => ((delegate*<nint>)Py.Fn("WrpCs_DecodeTy_9BCC7FDB", "getsa_" + name))();
+        string Str(string cls, string prop, nint self) => (string)Py.Take(((delegate*<nint, nint>)Py.Fn(cls, "get_" + prop))(self));
+
+        var path = Py.Str(imagePath);
+        var types = Py.Var(new List<object> { new NetRef(Type("QR")), new NetRef(Type("Code128")) });
+        var reader = ((delegate*<PyStringArg*, VariantArg*, nint>)Py.Fn("WrpCs_BarCodeR_AC7598F0", "ctor_009_BarCodeReader"))(&path, &types);
+        var results = reader == 0 ? 0 : ((delegate*<nint, nint>)Py.Fn("WrpCs_BarCodeR_AC7598F0", "call_000_ReadBarCodes"))(reader);
+        if (results == 0)
+        {
+            Console.WriteLine($"cannot read {imagePath}: {Py.TakeError()}");
+            return;
+        }
+        var count = ((delegate*<nint, int>)Py.Fn("SiApiArray_C79CBDA4", "SqLength"))(results);
+        Console.WriteLine($"read back {count} barcode(s) from {System.IO.Path.GetFileName(imagePath)}");
+        for (int i = 0; i < count; i++)
+        {
+            var result = ((delegate*<nint, int, nint>)Py.Fn("SiApiArray_C79CBDA4", "SqGetItemNoCheck"))(results, i);
+            var confidence = ((delegate*<nint, int>)Py.Fn("WrpCs_BarCodeR_F891F56E", "get_Confidence"))(result);
+            Console.WriteLine($"  {Str("WrpCs_BarCodeR_F891F56E", "CodeTypeName", result)}: '{Str("WrpCs_BarCodeR_F891F56E", "CodeText", result)}' (confidence {confidence})");
+        }
+    }
+}
