@@ -14,9 +14,9 @@ namespace WrpInterop.Aspose.BarCode.Tests
     {
         private const string Reader = "WrpCs_BarCodeR_AC7598F0", Result = "WrpCs_BarCodeR_F891F56E", Types = "WrpCs_DecodeTy_9BCC7FDB";
         private const string QrText = "Aspose.BarCode for Python", CodeText = "ABC12345678";
-        /// <summary>Where the sample puts the QR code and the Code128</summary>
-        private static readonly Rectangle QrPlace = new Rectangle(20, 20, 220, 220), CodePlace = new Rectangle(320, 60, 330, 120);
-        private static readonly Lazy<string> Sample = new(MakeSample);
+        private static readonly Lazy<(string Path, Rectangle Qr, Rectangle Code)> Sample = new(MakeSample);
+        private static Rectangle QrPlace => Sample.Value.Qr;
+        private static Rectangle CodePlace => Sample.Value.Code;
 
         public RecognitionTests()
         {
@@ -24,24 +24,40 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Py.TakeError();
         }
 
-        // ---- the sample: a QR code and a Code128 from the generator, side by side ----
+        // ---- the sample: a QR code (error level H) and a Code128 from the project's generator, side by side ----
 
-        private static Bitmap Generated(string encodeType, string text, Size size) => Images.Generate(encodeType, text, size);
-
-        private static string MakeSample()
+        private static Bitmap Generated(string encodeType, string text, int qrErrorLevel = -1)
         {
-            using var canvas = new Bitmap(680, 260);
+            const string generator = "WrpCs_BarcodeG_6288C95C";
+            var arg = Py.Str(text);
+            var type = ((delegate*<nint>)Py.Fn("WrpCs_EncodeTy_47285B0F", "getsa_" + encodeType))();
+            var g = Checked(((delegate*<nint, PyStringArg*, nint>)Py.Fn(generator, "ctor_001_BarcodeGenerator"))(type, &arg));
+            if (qrErrorLevel >= 0)
+            {
+                var parameters = Checked(((delegate*<nint, nint>)Py.Fn(generator, "get_Parameters"))(g));
+                var barcode = Checked(((delegate*<nint, nint>)Py.Fn("WrpCs_BaseGene_04021F4E", "get_Barcode"))(parameters));
+                var qr = Checked(((delegate*<nint, nint>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "get_QR"))(barcode));
+                ((delegate*<nint, int, void>)Py.Fn("WrpCs_QrParame_935677B8", "set_QrErrorLevel"))(qr, qrErrorLevel);
+            }
+            return (Bitmap)Py.Take(Checked(((delegate*<nint, nint>)Py.Fn(generator, "call_000_GenerateBarCodeImage"))(g)));
+        }
+
+        private static (string, Rectangle, Rectangle) MakeSample()
+        {
+            using var qr = Generated("QR", QrText, qrErrorLevel: 3);
+            using var code = Generated("Code128", CodeText);
+            var qrPlace = new Rectangle(new Point(20, 20), qr.Size);
+            var codePlace = new Rectangle(new Point(qrPlace.Right + 40, 30), code.Size);
+            using var canvas = new Bitmap(codePlace.Right + 20, Math.Max(qrPlace.Bottom, codePlace.Bottom) + 20);
             using (var g = Graphics.FromImage(canvas))
             {
                 g.Clear(Color.White);
-                using var qr = Generated("QR", QrText, QrPlace.Size);
-                using var code = Generated("Code128", CodeText, CodePlace.Size);
-                g.DrawImage(qr, QrPlace.Location);
-                g.DrawImage(code, CodePlace.Location);
+                g.DrawImageUnscaled(qr, qrPlace.Location);
+                g.DrawImageUnscaled(code, codePlace.Location);
             }
             var path = Path.Combine(Path.GetTempPath(), $"recognition-{Guid.NewGuid():N}.png");
             canvas.Save(path, ImageFormat.Png);
-            return path;
+            return (path, qrPlace, codePlace);
         }
 
         // ---- calls as the extension makes them ----
@@ -91,21 +107,21 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [Fact]
         public void QrAndCode128FromPathFileObjectAndBitmap()
         {
-            var fromPath = NewReader(Sample.Value);
+            var fromPath = NewReader(Sample.Value.Path);
             Assert.Equal(Both, Found(fromPath));
             Assert.Equal(2, ((delegate*<nint, int>)Py.Fn(Reader, "get_FoundCount"))(fromPath));
 
-            var file = Py.Var(new PyFile(File.ReadAllBytes(Sample.Value)));
+            var file = Py.Var(new PyFile(File.ReadAllBytes(Sample.Value.Path)));
             Assert.Equal(Both, Found(Checked(((delegate*<VariantArg*, nint>)Py.Fn(Reader, "ctor_011_BarCodeReader"))(&file))));
 
-            var bitmap = Handle(new Bitmap(Sample.Value));
+            var bitmap = Handle(new Bitmap(Sample.Value.Path));
             Assert.Equal(Both, Found(Checked(((delegate*<nint, nint>)Py.Fn(Reader, "ctor_001_BarCodeReader"))(bitmap))));
         }
 
         [Fact]
         public void OnlyTheDecodeTypesAskedForAreReported()
         {
-            var path = Py.Str(Sample.Value);
+            var path = Py.Str(Sample.Value.Path);
             var qrOnly = Py.Var(new List<object> { new NetRef(Type("QR")) });
             var reader = Checked(((delegate*<PyStringArg*, VariantArg*, nint>)Py.Fn(Reader, "ctor_009_BarCodeReader"))(&path, &qrOnly));
             Assert.Equal(new[] { "QR: " + QrText }, Found(reader));
@@ -128,27 +144,42 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [Fact]
         public void RectanglesRestrictTheSearch()
         {
-            var bitmap = Handle(new Bitmap(Sample.Value));
-            var codeArea = new VariantArg { Kind = Origin.ClrObj, Value = Handle(Rectangle.Inflate(CodePlace, 10, 10)) };
+            var bitmap = Handle(new Bitmap(Sample.Value.Path));
+            var codeArea = new VariantArg { Kind = Origin.ClrObj, Value = Handle(Rectangle.Inflate(CodePlace, 5, 5)) };
             var reader = Checked(((delegate*<nint, VariantArg*, nint, nint>)Py.Fn(Reader, "ctor_005_BarCodeReader"))(bitmap, &codeArea, Type("AllSupportedTypes")));
             Assert.Equal(new[] { "Code128: " + CodeText }, Found(reader));
 
             // rectangles as a Python list, partly outside the image; the decode types as a tuple
-            var areas = Py.Var(new List<object> { new NetRef(Handle(new Rectangle(-50, -50, 320, 320))), new NetRef(Handle(new Rectangle(900, 0, 10, 10))) });
+            var areas = Py.Var(new List<object> { new NetRef(Handle(new Rectangle(-50, -50, QrPlace.Right + 60, QrPlace.Bottom + 60))), new NetRef(Handle(new Rectangle(5000, 0, 10, 10))) });
             var types = Py.Var(new object[] { new NetRef(Type("QR")), new NetRef(Type("Code128")) });
             reader = Checked(((delegate*<nint, VariantArg*, VariantArg*, nint>)Py.Fn(Reader, "ctor_006_BarCodeReader"))(bitmap, &areas, &types));
             Assert.Equal(new[] { "QR: " + QrText }, Found(reader));
         }
 
         [Fact]
-        public void ExtendedParametersOfTheResults()
+        public void RegionAndExtendedParametersOfTheResults()
         {
-            var results = Read(NewReader(Sample.Value));
+            var results = Read(NewReader(Sample.Value.Path));
             nint Get(string cls, string prop, nint self) => Checked(((delegate*<nint, nint>)Py.Fn(cls, "get_" + prop))(self));
             nint ByType(string name) => results.Single(r => Text(((delegate*<nint, nint>)Py.Fn(Result, "get_CodeTypeName"))(r)) == name);
+            var qrResult = ByType("QR");
 
-            var qr = Get("WrpCs_BarCodeE_4C5EBDBF", "QR", Get(Result, "Extended", ByType("QR")));
-            Assert.Equal(2, ((delegate*<nint, int>)Py.Fn("WrpCs_QRExtend_BB829E59", "get_Version"))(qr));
+            // the QR code's region: inside its place, most of it, upright, around its centre
+            var region = Get(Result, "Region", qrResult);
+            var rect = (Rectangle)Py.Take(Get("WrpCs_BarCodeR_FB10BF46", "Rectangle", region));
+            Assert.True(QrPlace.Contains(rect) && rect.Width > QrPlace.Width / 2 && rect.Height > QrPlace.Height / 2, $"{rect} in {QrPlace}");
+            Assert.Equal(0.0, ((delegate*<nint, double>)Py.Fn("WrpCs_BarCodeR_FB10BF46", "get_Angle"))(region), 3);
+            var quadrangle = Get("WrpCs_BarCodeR_FB10BF46", "Quadrangle", region);
+            Assert.Equal(rect.Location, (Point)Py.Take(Get("WrpCs_Quadrang_B7C27E55", "LeftTop", quadrangle)));
+            var centre = new VariantArg { Kind = Origin.ClrObj, Value = Handle(new Point(QrPlace.X + QrPlace.Width / 2, QrPlace.Y + QrPlace.Height / 2)) };
+            Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn("WrpCs_Quadrang_B7C27E55", "call_000_Contains"))(quadrangle, &centre));
+            // ZXing's points: the three finder patterns and the alignment pattern
+            Assert.Equal(4, ((delegate*<nint, int>)Py.Fn("SiApiArray_77E5614F", "SqLength"))(Get("WrpCs_BarCodeR_FB10BF46", "Points", region)));
+
+            // its version and error level as the generator made them (25 bytes at level H need version 4)
+            var qr = Get("WrpCs_BarCodeE_4C5EBDBF", "QR", Get(Result, "Extended", qrResult));
+            Assert.Equal(4, ((delegate*<nint, int>)Py.Fn("WrpCs_QRExtend_BB829E59", "get_Version"))(qr));
+            Assert.Equal(3, ((delegate*<nint, int>)Py.Fn("WrpCs_QRExtend_BB829E59", "get_ErrorLevel"))(qr));
             Assert.Equal(-1, ((delegate*<nint, int>)Py.Fn("WrpCs_QRExtend_BB829E59", "get_StructuredAppendModeBarCodeIndex"))(qr));
 
             var code = ByType("Code128");
@@ -163,6 +194,8 @@ namespace WrpInterop.Aspose.BarCode.Tests
             // letters in code set B, then the even run of digits packed in code set C
             Assert.Equal(new[] { "2:ABC", "3:12345678" }, runs);
             Assert.Equal(CodeText, Text(Get("WrpCs_OneDExte_281FC461", "Value", Get("WrpCs_BarCodeE_4C5EBDBF", "OneD", Get(Result, "Extended", code)))));
+            var codeRect = (Rectangle)Py.Take(Get("WrpCs_BarCodeR_FB10BF46", "Rectangle", Get(Result, "Region", code)));
+            Assert.True(CodePlace.Contains(codeRect) && codeRect.Height > CodePlace.Height / 2, $"{codeRect} in {CodePlace}");
         }
 
         [Fact]
@@ -176,7 +209,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal("customer 12#0", Text(decode(decoder, &field)));
 
             // the decoder held by the reader's settings is the Python object itself
-            var settings = Get("WrpCs_BarcodeS_E437B156", "AustraliaPost", Get(Reader, "BarcodeSettings", NewReader(Sample.Value)));
+            var settings = Get("WrpCs_BarcodeS_E437B156", "AustraliaPost", Get(Reader, "BarcodeSettings", NewReader(Sample.Value.Path)));
             var arg = new VariantArg { Kind = Origin.PythonSrc, Value = py };
             ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_Australi_C4FE63A1", "set_CustomerInformationDecoder"))(settings, &arg);
             var back = default(VariantArg);
@@ -195,7 +228,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
         public void TurnedLuminanceFrameIsReadUpright()
         {
             // the sample turned a quarter clockwise, as 8-bit rows 3 bytes longer than the image is wide
-            using var turned = new Bitmap(Sample.Value);
+            using var turned = new Bitmap(Sample.Value.Path);
             turned.RotateFlip(RotateFlipType.Rotate90FlipNone);
             int w = turned.Width, h = turned.Height, stride = w + 3;
             var data = new byte[stride * h];
@@ -208,10 +241,10 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(Both, Found(reader));
 
             // 270 degrees clockwise more make it upright: the regions are where the sample has the barcodes
-            var result = (global::Aspose.BarCode.BarCodeRecognition.BarCodeResult)new NetRef(Read(reader).Single(r =>
-                Text(((delegate*<nint, nint>)Py.Fn(Result, "get_CodeTypeName"))(r)) == "Code128")).Target;
-            Assert.True(Rectangle.Inflate(CodePlace, 2, 2).Contains(result.Region.Rectangle), result.Region.Rectangle.ToString());
-            Assert.True(result.Region.Rectangle.Width > CodePlace.Width / 2 && result.Region.Rectangle.Height > CodePlace.Height / 2);
+            var code = Read(reader).Single(r => Text(((delegate*<nint, nint>)Py.Fn(Result, "get_CodeTypeName"))(r)) == "Code128");
+            var region = Checked(((delegate*<nint, nint>)Py.Fn(Result, "get_Region"))(code));
+            var rect = (Rectangle)Py.Take(Checked(((delegate*<nint, nint>)Py.Fn("WrpCs_BarCodeR_FB10BF46", "get_Rectangle"))(region)));
+            Assert.True(CodePlace.Contains(rect) && rect.Width > CodePlace.Width / 2 && rect.Height > CodePlace.Height / 2, $"{rect} in {CodePlace}");
 
             var wrong = Py.Bytes(new byte[10]);
             Assert.Equal(0, ((delegate*<PyBytesArg*, int, int, int, nint>)Py.Fn("WrpCs_Luminanc_B20B155D", "ctor_000_LuminanceFrame"))(&wrong, 4, 4, 4));
@@ -221,7 +254,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [Fact]
         public void ReaderSettingsSurviveXml()
         {
-            var reader = NewReader(Sample.Value);
+            var reader = NewReader(Sample.Value.Path);
             var qrOnly = Py.Var(new List<object> { new NetRef(Type("QR")) });
             ((delegate*<nint, VariantArg*, void>)Py.Fn(Reader, "call_000_SetBarCodeReadType"))(reader, &qrOnly);
             ((delegate*<nint, int, void>)Py.Fn(Reader, "set_Timeout"))(reader, 5000);
@@ -232,7 +265,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var back = Py.Var(new PyFile(file.GetValue()));
             var copy = Checked(((delegate*<VariantArg*, nint>)Py.Fn(Reader, "call_001_ImportFromXml"))(&back));
             Assert.Equal(5000, ((delegate*<nint, int>)Py.Fn(Reader, "get_Timeout"))(copy));
-            var path = Py.Str(Sample.Value);
+            var path = Py.Str(Sample.Value.Path);
             ((delegate*<nint, PyStringArg*, void>)Py.Fn(Reader, "call_003_SetBarCodeImage"))(copy, &path);
             Assert.Equal(new[] { "QR: " + QrText }, Found(copy));
         }
@@ -280,25 +313,6 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var empty = Checked(((delegate*<nint>)Py.Fn(Reader, "ctor_000_BarCodeReader"))());
             Assert.Equal(0, ((delegate*<nint, nint>)Py.Fn(Reader, "call_000_ReadBarCodes"))(empty));
             Assert.Equal("InvalidOperationException", Py.TakeError().Type);
-        }
-    }
-
-    /// <summary>TEMPORARY: images made with ZXing until the generator is merged</summary>
-    internal static class Images
-    {
-        internal static Bitmap Generate(string encodeType, string text, Size size)
-        {
-            var writer = new ZXing.BarcodeWriterPixelData
-            {
-                Format = encodeType == "QR" ? ZXing.BarcodeFormat.QR_CODE : ZXing.BarcodeFormat.CODE_128,
-                Options = new ZXing.Common.EncodingOptions { Width = size.Width, Height = size.Height, Margin = 4 },
-            };
-            var px = writer.Write(text);
-            var bmp = new Bitmap(px.Width, px.Height, PixelFormat.Format32bppArgb);
-            var data = bmp.LockBits(new Rectangle(0, 0, px.Width, px.Height), ImageLockMode.WriteOnly, bmp.PixelFormat);
-            System.Runtime.InteropServices.Marshal.Copy(px.Pixels, 0, data.Scan0, px.Pixels.Length);
-            bmp.UnlockBits(data);
-            return bmp;
         }
     }
 }
