@@ -9,18 +9,20 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
 {
     public static class WrpCs_BarcodeS_DCC10361
 	{
-        public static unsafe void get_ScanWindowSizes(nint arg_self, PyCollectionArg* argRes)
+        public static unsafe nint get_ScanWindowSizes(nint arg_self)
         {
             try 
             {
-                ProtoObjectMarshaler.FromProtoInhInstance((((BarcodeSvmDetectorSettings)(GenericMarshaler.ToObjInstance(arg_self))).ScanWindowSizes), argRes);
+                return GenericMarshaler.FromObjInstance((((BarcodeSvmDetectorSettings)(GenericMarshaler.ToObjInstance(arg_self))).ScanWindowSizes));
             }
             catch (PyInterruptContextException)
             {
+                return 0;
             }
             catch (Exception __unhandled_exception)
             {
                 ExchangeHost.ReportException(__unhandled_exception);
+                return 0;
             }
         }
 
@@ -208,7 +210,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         {
             try 
             {
-                object arg = GenericMarshaler.ToVarInstance(arg_0);
+                object arg = GenericMarshaler.ToDualGensInstance(arg_0);
                 
                 if (arg == null)
                 {

@@ -78,6 +78,21 @@ namespace Aspose.BarCode.BarCodeRecognition
         public AustraliaPostCustomerInformationDecoder CustomerInformationDecoder { get; set; }
     }
 
+    /// <summary>Settings of a learned barcode-region detector (a holder: ZXing has no such detector)</summary>
+    public class BarcodeSvmDetectorSettings
+    {
+        public System.Collections.Generic.List<int> ScanWindowSizes { get; set; } = new System.Collections.Generic.List<int> { 10, 15, 20 };
+        public float SimilarityCoef { get; set; } = 0.9f;
+        public float RegionLikelihoodThresholdPercent { get; set; } = 0.9f;
+        public bool SkipDiagonalSearch { get; set; }
+
+        // presets are new objects at every call, so that changing one does not change the preset
+        public static BarcodeSvmDetectorSettings HighPerformance => new BarcodeSvmDetectorSettings { SkipDiagonalSearch = true };
+        public static BarcodeSvmDetectorSettings NormalQuality => new BarcodeSvmDetectorSettings();
+        public static BarcodeSvmDetectorSettings HighQuality => new BarcodeSvmDetectorSettings { ScanWindowSizes = { 25 } };
+        public static BarcodeSvmDetectorSettings MaxQuality => new BarcodeSvmDetectorSettings { ScanWindowSizes = { 25, 30 }, SimilarityCoef = 0.8f };
+    }
+
     /// <summary>An 8-bit luminance image, rows <see cref="RowStride"/> bytes apart</summary>
     public class LuminanceFrame
     {
