@@ -169,24 +169,32 @@ namespace Aspose.BarCode.BarCodeRecognition
                 var zxing = Zxing(asked);
                 var image = new Image(mLuminance, mWidth, mHeight);
                 var whole = new Rectangle(0, 0, mWidth, mHeight);
-                var areas = mAreas == null || mAreas.Length == 0 ? new[] { whole } : mAreas.Select(a => Rectangle.Intersect(a, whole));
+                var areas = mAreas == null || mAreas.Length == 0
+                    ? new[] { whole } : mAreas.Select(a => a.IsEmpty ? whole : Rectangle.Intersect(a, whole));
+                // small areas are also searched at three times their size, where modules of one or two pixels become readable
+                var enlarge = (QualitySettings ?? QualitySettings.NormalQuality).BarcodeQuality != BarcodeQualityMode.Low;
                 foreach (var area in areas.Where(a => a.Width > 0 && a.Height > 0))
                 {
-                    if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
-                        break;
-                    var source = new RGBLuminanceSource(image.Crop(area), area.Width, area.Height, RGBLuminanceSource.BitmapFormat.Gray8);
-                    foreach (var r in zxing.DecodeMultiple(source) ?? Array.Empty<Result>())
+                    foreach (var scale in enlarge && area.Width <= SmallSide && area.Height <= SmallSide ? new[] { 1, 3 } : new[] { 1 })
                     {
-                        var result = ResultReading.ToResult(r, asked, area.Location, this, image);
-                        if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
-                                && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
-                            found.Add(result);
+                        if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
+                            break;
+                        var source = new RGBLuminanceSource(image.Crop(area, scale), area.Width * scale, area.Height * scale, RGBLuminanceSource.BitmapFormat.Gray8);
+                        foreach (var r in zxing.DecodeMultiple(source) ?? Array.Empty<Result>())
+                        {
+                            var result = ResultReading.ToResult(r, asked, area.Location, scale, this, image);
+                            if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
+                                    && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
+                                found.Add(result);
+                        }
                     }
                 }
             }
             mFound = found.ToArray();
             return mFound;
         }
+
+        private const int SmallSide = 400;
 
         private BarcodeReaderGeneric Zxing(List<SingleDecodeType> asked)
         {

@@ -25,13 +25,16 @@ namespace Aspose.BarCode.BarCodeRecognition
         internal int Width { get; }
         internal int Height { get; }
 
-        internal byte[] Crop(Rectangle area)
+        /// <summary>The pixels of `area`, each repeated `scale` times across and down</summary>
+        internal byte[] Crop(Rectangle area, int scale = 1)
         {
-            if (area.Width == Width && area.Height == Height)
+            if (area.Width == Width && area.Height == Height && scale == 1)
                 return Luminance;
-            var part = new byte[area.Width * area.Height];
-            for (int y = 0; y < area.Height; y++)
-                Buffer.BlockCopy(Luminance, (area.Y + y) * Width + area.X, part, y * area.Width, area.Width);
+            int w = area.Width * scale;
+            var part = new byte[w * area.Height * scale];
+            for (int y = 0; y < area.Height * scale; y++)
+                for (int x = 0; x < w; x++)
+                    part[y * w + x] = Luminance[(area.Y + y / scale) * Width + area.X + x / scale];
             return part;
         }
 
@@ -95,10 +98,11 @@ namespace Aspose.BarCode.BarCodeRecognition
     internal static class ResultReading
     {
         /// <summary>The result, or null when its symbology was not asked for</summary>
-        internal static BarCodeResult ToResult(Result r, List<SingleDecodeType> asked, Point offset, BarCodeReader reader, Image image)
+        internal static BarCodeResult ToResult(Result r, List<SingleDecodeType> asked, Point offset, int scale, BarCodeReader reader, Image image)
         {
             var meta = r.ResultMetadata ?? new Dictionary<ResultMetadataType, object>();
-            var pdf = Meta(meta, ResultMetadataType.PDF417_EXTRA_METADATA) as PDF417ResultMetadata;
+            // ZXing gives PDF417 metadata for every PDF417; a macro PDF417 has a file id
+            var pdf = Meta(meta, ResultMetadataType.PDF417_EXTRA_METADATA) is PDF417ResultMetadata { FileId: not null } macro ? macro : null;
             var symbology = Meta(meta, ResultMetadataType.SYMBOLOGY_IDENTIFIER) as string;
             // FNC1 in first position: ]C1 (Code128), ]Q3 (QR), ]d2 (DataMatrix)
             var gs1 = symbology is "]C1" or "]Q3" or "]d2";
@@ -108,7 +112,7 @@ namespace Aspose.BarCode.BarCodeRecognition
                 return null;
 
             var points = (r.ResultPoints ?? Array.Empty<ResultPoint>()).Where(p => p != null)
-                .Select(p => new Point((int)Math.Round(p.X) + offset.X, (int)Math.Round(p.Y) + offset.Y)).ToArray();
+                .Select(p => new Point((int)Math.Round(p.X / scale) + offset.X, (int)Math.Round(p.Y / scale) + offset.Y)).ToArray();
             if (points.Length == 0)
                 points = new[] { offset };
             var text = r.Text ?? "";
