@@ -142,6 +142,28 @@ namespace WrpInterop.Aspose.BarCode.Tests
         }
 
         [Fact]
+        public void SmallModulesAndLookAlikeTypes()
+        {
+            // the generator's DataMatrix has 2-pixel modules; a PDF417 without macro fields is no MacroPdf417.
+            // ZXing's DataMatrix detector looks from the middle of the area searched: a rectangle is given around each symbol
+            using var matrix = Generated("DataMatrix", "tiny");
+            using var pdf = Generated("Pdf417", "plain PDF417");
+            var matrixPlace = new Rectangle(new Point(20, 20), matrix.Size);
+            var pdfPlace = new Rectangle(new Point(matrixPlace.Right + 20, 20), pdf.Size);
+            using var canvas = new Bitmap(pdfPlace.Right + 20, Math.Max(matrixPlace.Bottom, pdfPlace.Bottom) + 20);
+            using (var g = Graphics.FromImage(canvas))
+            {
+                g.Clear(Color.White);
+                g.DrawImageUnscaled(matrix, matrixPlace.Location);
+                g.DrawImageUnscaled(pdf, pdfPlace.Location);
+            }
+            var areas = Py.Var(new object[] { new NetRef(Handle(matrixPlace)), new NetRef(Handle(pdfPlace)) });
+            var types = Py.Var(new List<object> { new NetRef(Type("MacroPdf417")), new NetRef(Type("Pdf417")), new NetRef(Type("DataMatrix")) });
+            var reader = Checked(((delegate*<nint, VariantArg*, VariantArg*, nint>)Py.Fn(Reader, "ctor_006_BarCodeReader"))(Handle(canvas), &areas, &types));
+            Assert.Equal(new[] { "DataMatrix: tiny", "Pdf417: plain PDF417" }, Found(reader));
+        }
+
+        [Fact]
         public void RectanglesRestrictTheSearch()
         {
             var bitmap = Handle(new Bitmap(Sample.Value.Path));

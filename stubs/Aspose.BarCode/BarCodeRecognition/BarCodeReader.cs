@@ -164,30 +164,21 @@ namespace Aspose.BarCode.BarCodeRecognition
             var watch = Stopwatch.StartNew();
             var asked = mReadType.Singles.Where(t => t.Format != null).ToList();
             var found = new List<BarCodeResult>();
-            if (asked.Count > 0)
+            var image = new Image(mLuminance, mWidth, mHeight);
+            var whole = new Rectangle(0, 0, mWidth, mHeight);
+            var areas = mAreas == null || mAreas.Length == 0
+                ? new[] { whole } : mAreas.Select(a => a.IsEmpty ? whole : Rectangle.Intersect(a, whole));
+            foreach (var (reader, area, scale) in Passes(asked, areas.Where(a => a.Width > 0 && a.Height > 0)))
             {
-                var zxing = Zxing(asked);
-                var image = new Image(mLuminance, mWidth, mHeight);
-                var whole = new Rectangle(0, 0, mWidth, mHeight);
-                var areas = mAreas == null || mAreas.Length == 0
-                    ? new[] { whole } : mAreas.Select(a => a.IsEmpty ? whole : Rectangle.Intersect(a, whole));
-                // small areas are also searched at three times their size, where modules of one or two pixels become readable
-                var enlarge = (QualitySettings ?? QualitySettings.NormalQuality).BarcodeQuality != BarcodeQualityMode.Low;
-                foreach (var area in areas.Where(a => a.Width > 0 && a.Height > 0))
+                if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
+                    break;
+                var source = new RGBLuminanceSource(image.Crop(area, scale), area.Width * scale, area.Height * scale, RGBLuminanceSource.BitmapFormat.Gray8);
+                foreach (var r in reader.DecodeMultiple(source) ?? Array.Empty<Result>())
                 {
-                    foreach (var scale in enlarge && area.Width <= SmallSide && area.Height <= SmallSide ? new[] { 1, 3 } : new[] { 1 })
-                    {
-                        if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
-                            break;
-                        var source = new RGBLuminanceSource(image.Crop(area, scale), area.Width * scale, area.Height * scale, RGBLuminanceSource.BitmapFormat.Gray8);
-                        foreach (var r in zxing.DecodeMultiple(source) ?? Array.Empty<Result>())
-                        {
-                            var result = ResultReading.ToResult(r, asked, area.Location, scale, this, image);
-                            if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
-                                    && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
-                                found.Add(result);
-                        }
-                    }
+                    var result = ResultReading.ToResult(r, asked, area.Location, scale, this, image);
+                    if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
+                            && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
+                        found.Add(result);
                 }
             }
             mFound = found.ToArray();
@@ -195,6 +186,24 @@ namespace Aspose.BarCode.BarCodeRecognition
         }
 
         private const int SmallSide = 400;
+
+        /// <summary>
+        /// The searches of a reading: each area with every asked format; unless the quality is Low, small areas also at three
+        /// times their size, where modules of one or two pixels become readable
+        /// </summary>
+        private IEnumerable<(BarcodeReaderGeneric, Rectangle, int)> Passes(List<SingleDecodeType> asked, IEnumerable<Rectangle> areas)
+        {
+            if (asked.Count == 0)
+                yield break;
+            var reader = Zxing(asked);
+            var thorough = (QualitySettings ?? QualitySettings.NormalQuality).BarcodeQuality != BarcodeQualityMode.Low;
+            foreach (var area in areas)
+            {
+                yield return (reader, area, 1);
+                if (thorough && area.Width <= SmallSide && area.Height <= SmallSide)
+                    yield return (reader, area, 3);
+            }
+        }
 
         private BarcodeReaderGeneric Zxing(List<SingleDecodeType> asked)
         {
