@@ -63,7 +63,7 @@ namespace Aspose.BarCode.BarCodeRecognition
 
         public BarcodeSettings BarcodeSettings { get; } = new BarcodeSettings();
 
-        /// <summary>Milliseconds a reading may take; 0 is no limit. Areas not yet searched when it runs out are skipped.</summary>
+        /// <summary>Milliseconds a reading may take; 0 is no limit. Searches not yet begun when it runs out are skipped.</summary>
         public int Timeout { get; set; }
 
         public BaseDecodeType BarCodeReadType
@@ -153,7 +153,7 @@ namespace Aspose.BarCode.BarCodeRecognition
             mAreas = areas;
         }
 
-        /// <summary>Stops a reading that is under way (after the area being searched)</summary>
+        /// <summary>Stops a reading that is under way (after the search in progress)</summary>
         public void Abort() => mAborted = true;
 
         public BarCodeResult[] ReadBarCodes()
