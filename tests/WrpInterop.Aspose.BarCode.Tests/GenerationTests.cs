@@ -63,7 +63,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [Theory]
         [InlineData("QR", "Hello, 世界")]
         [InlineData("Code128", "ABC-123")]
-        public void GeneratesFromCodetextAndParametersToAPathAndAStream(string encodeType, string codetext)
+        public void GeneratesFromCodetextAndParametersToAPathAndAPythonFile(string encodeType, string codetext)
         {
             var generator = NewGenerator(encodeType, codetext);
             SetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", BarcodeParameters(generator)), 3);
@@ -79,12 +79,12 @@ namespace WrpInterop.Aspose.BarCode.Tests
             {
                 File.Delete(path);
             }
-            var stream = new MemoryStream();
-            var streamArg = Py.Var(new NetRef(ExchangeTests.Handle(stream)));
-            ((delegate*<nint, VariantArg*, int, void>)Py.Fn(Generator, "call_000_Save"))(generator, &streamArg, Bmp);
+            var file = new PyFile();
+            var fileArg = Py.Var(file);
+            ((delegate*<nint, VariantArg*, int, void>)Py.Fn(Generator, "call_000_Save"))(generator, &fileArg, Bmp);
             Assert.Null(Py.Error);
-            Assert.Equal((byte)'B', stream.ToArray()[0]);
-            var image = new Bitmap(new MemoryStream(stream.ToArray()));
+            Assert.Equal((byte)'B', file.GetValue()[0]);
+            var image = new Bitmap(new MemoryStream(file.GetValue()));
             Assert.Equal(codetext, Decode(image));
             Assert.Equal(0, (image.Width - 20) % 3);
         }
@@ -109,15 +109,29 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var qr = Get("WrpCs_BarcodeP_D31B05BD", "QR", barcode);
             ((delegate*<nint, int, void>)Py.Fn("WrpCs_QrParame_935677B8", "set_QrErrorLevel"))(qr, 3);
             Assert.Equal(3, ((delegate*<nint, int>)Py.Fn("WrpCs_QrParame_935677B8", "get_QrErrorLevel"))(qr));
+            ((delegate*<nint, int, void>)Py.Fn("WrpCs_QrParame_935677B8", "set_QrVersion"))(qr, 5);
             var width = Get("WrpCs_BaseGene_04021F4E", "ImageWidth", parameters);
             ((delegate*<nint, float, void>)Py.Fn("WrpCs_Unit_63CCB7D0", "set_Inches"))(width, 2.5f);
             Assert.Equal(240f, GetPixels(width));
 
             var image = (Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(generator));
             Assert.Equal(240, image.Width);
+            Assert.Equal(10 + 37 * 5 + 10, image.Height);   // version 5: 37 square modules of (240 - 20) / 37 pixels
             Assert.Equal(System.Drawing.Color.White.ToArgb(), image.GetPixel(0, 0).ToArgb());
             Assert.Contains(System.Drawing.Color.Red.ToArgb(), new[] { 60, 120, 180 }.Select(x => image.GetPixel(x, image.Height / 2).ToArgb()));
             Assert.Equal("colours", Decode(image));
+        }
+
+        [Theory]
+        [InlineData(120, 100, 50, 1f, 255, 0, 255, 0)]
+        [InlineData(300, 100, 25, 0.5f, 128, 128, 0, 128)]
+        [InlineData(-60, 50, 100, 0f, 0, 255, 255, 255)]
+        public void HslaColourConvertsToRgba(int h, int s, int l, float a, int alpha, int r, int g, int b)
+        {
+            const string hsla = "WrpCs_HslaColo_6E32956C";
+            var colour = ((delegate*<int, int, int, float, nint>)Py.Fn(hsla, "ctor_000_HslaColor"))(h, s, l, a);
+            var rgba = (Color)Py.Take(((delegate*<nint, nint>)Py.Fn(hsla, "call_000_ConvertHslaToRgba"))(colour));
+            Assert.Equal(System.Drawing.Color.FromArgb(alpha, r, g, b), rgba);
         }
 
         [Fact]
@@ -159,6 +173,13 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(0, ((delegate*<nint, int>)Py.Fn(level, "btp_IsAssignable"))(other));
             Assert.Equal(0, ((delegate*<nint, int*, int>)Py.Fn(level, "btp_ReInterpretObj"))(ExchangeTests.Handle("H"), &value));
             Assert.Equal("InvalidCastException", Py.TakeError().Type);
+
+            // the Pdf417ErrorLevel copy built keeps [UnmanagedCallersOnly]: the host calls it through an unmanaged pointer
+            const string pdfLevel = "WrpCs_Pdf417Er_4B844681";
+            Assert.Equal(1, ((delegate* unmanaged<int, nint*, int>)Py.Fn(pdfLevel, "btp_AsUniEnum"))(8, &boxed));
+            arg = Py.Var(new NetRef(boxed));
+            Assert.Equal(1, ((delegate* unmanaged<VariantArg*, int*, int>)Py.Fn(pdfLevel, "btp_CastTo"))(&arg, &value));
+            Assert.Equal(8, value);
         }
     
         [Fact]
@@ -169,24 +190,35 @@ namespace WrpInterop.Aspose.BarCode.Tests
             SetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", barcode), 4);
             var blue = Color(System.Drawing.Color.Blue);
             ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "set_BarColor"))(barcode, &blue);
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-            try
-            {
-                var pathArg = Py.Str(path);
-                Assert.Equal(1, ((delegate*<nint, PyStringArg*, int>)Py.Fn(Generator, "call_000_ExportToXml"))(generator, &pathArg));
-                var back = ((delegate*<PyStringArg*, nint>)Py.Fn(Generator, "call_000_ImportFromXml"))(&pathArg);
-                Assert.Null(Py.Error);
-                Assert.Equal("exported\u001Dtext", Py.Take(Get(Generator, "CodeText", back)));
-                Assert.Equal("Pdf417", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", Get(Generator, "BarcodeType", back))));
-                var backBarcode = BarcodeParameters(back);
-                Assert.Equal(4f, GetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", backBarcode)));
-                Assert.Equal(System.Drawing.Color.Blue.ToArgb(), ((Color)Py.Take(Get("WrpCs_BarcodeP_D31B05BD", "BarColor", backBarcode))).ToArgb());
-                Assert.Equal("exported\u001Dtext", Decode((Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(back))));
-            }
-            finally
-            {
-                File.Delete(path);
-            }
+            var file = new PyFile();
+            var fileArg = Py.Var(file);
+            Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn(Generator, "call_001_ExportToXml"))(generator, &fileArg));
+            var readArg = Py.Var(new PyFile(file.GetValue()));
+            var back = ((delegate*<VariantArg*, nint>)Py.Fn(Generator, "call_001_ImportFromXml"))(&readArg);
+            Assert.Null(Py.Error);
+            Assert.Equal("exported\u001Dtext", Py.Take(Get(Generator, "CodeText", back)));
+            Assert.Equal("Pdf417", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", Get(Generator, "BarcodeType", back))));
+            var backBarcode = BarcodeParameters(back);
+            Assert.Equal(4f, GetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", backBarcode)));
+            Assert.Equal(System.Drawing.Color.Blue.ToArgb(), ((Color)Py.Take(Get("WrpCs_BarcodeP_D31B05BD", "BarColor", backBarcode))).ToArgb());
+            Assert.Equal("exported\u001Dtext", Decode((Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(back))));
+
+            var reader = Py.Var(new PyFile(System.Text.Encoding.UTF8.GetBytes("<BarCodeReader/>")));
+            Assert.Equal(0, ((delegate*<VariantArg*, nint>)Py.Fn(Generator, "call_001_ImportFromXml"))(&reader));
+            Assert.Equal("InvalidDataException", Py.TakeError().Type);
+        }
+
+        [Fact]
+        public void CodetextWithAnEncodingKeepsItsBytes()
+        {
+            var generator = NewGenerator("QR", "");
+            var text = Py.Str("Grüße");
+            var encoding = Py.Str("utf-8");
+            ((delegate*<nint, PyStringArg*, PyStringArg*, int, void>)Py.Fn(Generator, "call_002_SetCodeText"))(generator, &text, &encoding, 1);
+            Assert.Equal("Grüße", Py.Take(Get(Generator, "CodeText", generator)));
+            var image = (Bitmap)Py.Take(((delegate*<nint, nint>)Py.Fn(Generator, "call_000_GenerateBarCodeImage"))(generator));
+            var bytes = new byte[] { 0xEF, 0xBB, 0xBF }.Concat(System.Text.Encoding.UTF8.GetBytes("Grüße")).ToArray();
+            Assert.Equal(System.Text.Encoding.Latin1.GetString(bytes), Decode(image));
         }
 
         [Theory]
@@ -203,6 +235,20 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var error = Py.TakeError();
             Assert.Equal(type, error.Type);
             Assert.Contains(message, error.Message);
+        }
+
+        [Fact]
+        public void AllEncodeTypesServedAsASequence()
+        {
+            const string array = "SiApiArray_34014FDE";
+            var all = ((delegate*<nint>)Py.Fn("WrpCs_EncodeTy_47285B0F", "getsa_AllEncodeTypes"))();
+            Assert.Equal(85, ((delegate*<nint, int>)Py.Fn(array, "SqLength"))(all));
+            nint item;
+            var getItem = (delegate*<nint, int, nint*, int>)Py.Fn(array, "SqGetItem");
+            Assert.Equal(0, getItem(all, 0, &item));
+            Assert.Equal("None", Py.Take(Get("WrpCs_BaseEnco_1E21D8F1", "TypeName", item)));
+            Assert.Equal(1, ((delegate*<nint, nint, int>)Py.Fn(array, "SqContains"))(all, EncodeType("MSI")));
+            Assert.Equal(2, getItem(all, 85, &item));   // IndexError
         }
 
         [Fact]
