@@ -104,8 +104,8 @@ namespace Aspose.BarCode.BarCodeRecognition
             // ZXing gives PDF417 metadata for every PDF417; a macro PDF417 has a file id
             var pdf = Meta(meta, ResultMetadataType.PDF417_EXTRA_METADATA) is PDF417ResultMetadata { FileId: not null } macro ? macro : null;
             var symbology = Meta(meta, ResultMetadataType.SYMBOLOGY_IDENTIFIER) as string;
-            // FNC1 in first position: ]C1 (Code128), ]Q3 (QR), ]d2 (DataMatrix)
-            var gs1 = symbology is "]C1" or "]Q3" or "]d2";
+            // FNC1 in first position: ]C1 (Code128), ]Q3 (QR), ]d2 (DataMatrix; ZXing.Net gives ]d1 there, so also its first codeword, 232)
+            var gs1 = symbology is "]C1" or "]Q3" or "]d2" || (r.BarcodeFormat == BarcodeFormat.DATA_MATRIX && r.RawBytes?.FirstOrDefault() == 232);
             var type = asked.FirstOrDefault(t => t.Format == r.BarcodeFormat && t.IsGS1 == gs1
                 && (t != DecodeType.MacroPdf417 || pdf != null) && (t != DecodeType.Pdf417 || pdf == null || !asked.Contains(DecodeType.MacroPdf417)));
             if (type == null)
