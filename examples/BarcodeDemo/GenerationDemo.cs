@@ -6,8 +6,8 @@ using PyHost;
 
 static unsafe class GenerationDemo
 {
-    /// <summary>Generates a QR code of the text with 4-pixel modules, saves it as PNG into a Python BytesIO and describes the image</summary>
-    public static void Run(string text)
+    /// <summary>Generates a QR code of the text with 4-pixel modules, saves it as PNG into a Python BytesIO, describes the image and gives the BytesIO</summary>
+    public static PyFile Run(string text)
     {
         const string generator = "WrpCs_BarcodeG_6288C95C";
         var qr = ((delegate*<nint>)Py.Fn("WrpCs_EncodeTy_47285B0F", "getsa_QR"))();
@@ -24,9 +24,10 @@ static unsafe class GenerationDemo
         if (Py.TakeError() is PyError error)
         {
             Console.WriteLine($"QR code not generated: {error.Type}: {error.Message}");
-            return;
+            return null;
         }
         using var image = new Bitmap(new MemoryStream(file.GetValue()));
         Console.WriteLine($"QR code of \"{text}\": {image.Width}x{image.Height} px PNG, {file.GetValue().Length} bytes in a Python file object");
+        return file;
     }
 }

@@ -63,7 +63,7 @@ namespace Aspose.BarCode.BarCodeRecognition
 
         public BarcodeSettings BarcodeSettings { get; } = new BarcodeSettings();
 
-        /// <summary>Milliseconds a reading may take; 0 is no limit. Areas not yet searched when it runs out are skipped.</summary>
+        /// <summary>Milliseconds a reading may take; 0 is no limit. Searches not yet begun when it runs out are skipped.</summary>
         public int Timeout { get; set; }
 
         public BaseDecodeType BarCodeReadType
@@ -153,7 +153,7 @@ namespace Aspose.BarCode.BarCodeRecognition
             mAreas = areas;
         }
 
-        /// <summary>Stops a reading that is under way (after the area being searched)</summary>
+        /// <summary>Stops a reading that is under way (after the search in progress)</summary>
         public void Abort() => mAborted = true;
 
         public BarCodeResult[] ReadBarCodes()
@@ -164,27 +164,45 @@ namespace Aspose.BarCode.BarCodeRecognition
             var watch = Stopwatch.StartNew();
             var asked = mReadType.Singles.Where(t => t.Format != null).ToList();
             var found = new List<BarCodeResult>();
-            if (asked.Count > 0)
+            var image = new Image(mLuminance, mWidth, mHeight);
+            var whole = new Rectangle(0, 0, mWidth, mHeight);
+            var areas = mAreas == null || mAreas.Length == 0
+                ? new[] { whole } : mAreas.Select(a => a.IsEmpty ? whole : Rectangle.Intersect(a, whole));
+            foreach (var (reader, area, scale) in Passes(asked, areas.Where(a => a.Width > 0 && a.Height > 0)))
             {
-                var zxing = Zxing(asked);
-                var whole = new Rectangle(0, 0, mWidth, mHeight);
-                var areas = mAreas == null || mAreas.Length == 0 ? new[] { whole } : mAreas.Select(a => Rectangle.Intersect(a, whole));
-                foreach (var area in areas.Where(a => a.Width > 0 && a.Height > 0))
+                if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
+                    break;
+                var source = new RGBLuminanceSource(image.Crop(area, scale), area.Width * scale, area.Height * scale, RGBLuminanceSource.BitmapFormat.Gray8);
+                foreach (var r in reader.DecodeMultiple(source) ?? Array.Empty<Result>())
                 {
-                    if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
-                        break;
-                    var source = new RGBLuminanceSource(Crop(area), area.Width, area.Height, RGBLuminanceSource.BitmapFormat.Gray8);
-                    foreach (var r in zxing.DecodeMultiple(source) ?? Array.Empty<Result>())
-                    {
-                        var result = ResultReading.ToResult(r, asked, area.Location, this);
-                        if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
-                                && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
-                            found.Add(result);
-                    }
+                    var result = ResultReading.ToResult(r, asked, area.Location, scale, this, image);
+                    if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
+                            && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
+                        found.Add(result);
                 }
             }
             mFound = found.ToArray();
             return mFound;
+        }
+
+        private const int SmallSide = 400;
+
+        /// <summary>
+        /// The searches of a reading: each area with every asked format; unless the quality is Low, small areas also at three
+        /// times their size, where modules of one or two pixels become readable
+        /// </summary>
+        private IEnumerable<(BarcodeReaderGeneric, Rectangle, int)> Passes(List<SingleDecodeType> asked, IEnumerable<Rectangle> areas)
+        {
+            if (asked.Count == 0)
+                yield break;
+            var reader = Zxing(asked);
+            var thorough = (QualitySettings ?? QualitySettings.NormalQuality).BarcodeQuality != BarcodeQualityMode.Low;
+            foreach (var area in areas)
+            {
+                yield return (reader, area, 1);
+                if (thorough && area.Width <= SmallSide && area.Height <= SmallSide)
+                    yield return (reader, area, 3);
+            }
         }
 
         private BarcodeReaderGeneric Zxing(List<SingleDecodeType> asked)
@@ -198,16 +216,6 @@ namespace Aspose.BarCode.BarCodeRecognition
             reader.Options.AssumeCode39CheckDigit = check;
             reader.Options.AssumeMSICheckDigit = check;
             return reader;
-        }
-
-        private byte[] Crop(Rectangle area)
-        {
-            if (area.Width == mWidth && area.Height == mHeight)
-                return mLuminance;
-            var part = new byte[area.Width * area.Height];
-            for (int y = 0; y < area.Height; y++)
-                Buffer.BlockCopy(mLuminance, (area.Y + y) * mWidth + area.X, part, y * area.Width, area.Width);
-            return part;
         }
 
         /// <summary>8-bit luminance of the image's pixels, transparent parts as white</summary>
