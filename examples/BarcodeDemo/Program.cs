@@ -15,4 +15,5 @@ unsafe
     ProtocolDemo.Run(text);
     RecognitionJob.Run(GenerationDemo.Run(text));
     LicenseJob.Run(text);
+    ComplexJob.Run(text);
 }
