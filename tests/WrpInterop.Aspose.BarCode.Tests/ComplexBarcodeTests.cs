@@ -183,20 +183,30 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(185, read.OptionalElements.WeightPounds);
         }
 
+        /// <summary>"+", the data and its HIBC modulo-43 check character</summary>
+        private static string HibcSealed(string data)
+        {
+            const string Set = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ-. $/+%";
+            return "+" + data + Set[("+" + data).Sum(c => Set.IndexOf(c)) % 43];
+        }
+
         [Fact]
         public void MalformedStringsGiveNone()
         {
             var hibc = Constructed(Handle(Hibc()));
+            Assert.Equal(HibcSealed("A123PROD421/$$020270331LOT7/SSN-99/16D20250115/Q12"), hibc);
             var swiss = Constructed(Handle(new SwissQRCodetext(new SwissQRBill { Account = "CH44", Reference = "210000000003139471430009017" })));
             var cases = new[]
             {
                 ("call_000_TryDecodeSwissQR", "SPC\n0200\n1"),
                 ("call_000_TryDecodeSwissQR", swiss.Replace("\nQRR\n", "\nNON\n")),
+                ("call_000_TryDecodeSwissQR", swiss.Replace("\nQRR\n210000000003139471430009017", "\nSCOR\nRF19539007547034")),
                 ("call_000_TryDecodeMailmark", "41038400001234EF61AH8T   X"[..23]),
                 ("call_000_TryDecodeMailmark2D", "JGB 011123456X00000005QA499ZZ1A0QA11QZ       "),
                 ("call_000_TryDecodeHIBCLIC", hibc.Substring(0, hibc.Length - 1) + (hibc[^1] == 'A' ? 'B' : 'A')),
-                ("call_000_TryDecodeHIBCLIC", "+A123PROD42/$$9LOT7" + "X"),
-                ("call_000_TryDecodeHIBCPAS", "+/B/X7A999C"),
+                ("call_000_TryDecodeHIBCLIC", HibcSealed("A123PROD421/$$9LOT7")),
+                ("call_000_TryDecodeHIBCLIC", HibcSealed("A123PROD421/$$020270331LOT7/Q12/SSN-99")),
+                ("call_000_TryDecodeHIBCPAS", HibcSealed("/B/X7A999")),
                 ("call_000_TryDecodeUSADriveId", "@\n\u001E\rANSI 6360141001" + "01DL00319999"),
                 ("call_000_TryDecodeMaxiCode", "52403214X\u001D056\u001D999\u001D"),
             };
@@ -217,7 +227,8 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var longItem = new MailmarkCodetext { Class = "0", ItemID = 123456789 };
             var slashInLot = Hibc();
             slashInLot.SecondaryAndAdditionalData.LotNumber = "A/B";
-            foreach (var codetext in new object[] { conflicting, lowercasePostalCode, longItem, slashInLot, new HIBCPASCodetext() })
+            var unknownReference = new SwissQRCodetext(new SwissQRBill { Reference = "INVOICE-17" });
+            foreach (var codetext in new object[] { conflicting, unknownReference, lowercasePostalCode, longItem, slashInLot, new HIBCPASCodetext() })
             {
                 Assert.Equal(0, Call(Codetext, "call_000_GetConstructedCodetext", Handle(codetext)));
                 Assert.Equal("ArgumentException", Py.TakeError().Type);

@@ -38,6 +38,10 @@ namespace Aspose.BarCode.ComplexBarcode
             var b = Bill;
             if (b.AlternativeSchemes.Count > 2)
                 throw new ArgumentException("a QR bill holds at most two alternative schemes");
+            if (b.Amount < 0)
+                throw new ArgumentException($"the amount cannot be negative: {b.Amount}");
+            if (ReferenceType(b.Reference ?? "") == null)
+                throw new ArgumentException($"\"{b.Reference}\" is neither a QR reference (27 digits) nor a creditor reference (RF, check digits)");
             var lines = new List<string> { "SPC", "02" + CodetextFields.Digits((int)b.Version, 2, "Version"), "1", b.Account ?? "" };
             lines.AddRange(b.Creditor.ToLines());
             lines.AddRange(Enumerable.Repeat("", 7));
@@ -65,7 +69,7 @@ namespace Aspose.BarCode.ComplexBarcode
             decimal amount = 0;
             if (lines[18].Length != 0 && !decimal.TryParse(lines[18], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out amount))
                 throw new ArgumentException($"the amount \"{lines[18]}\" is not a number");
-            if (ReferenceType(lines[28]) != lines[27])
+            if (ReferenceType(lines[28]) is not { } type || type != lines[27])
                 throw new ArgumentException($"the reference \"{lines[28]}\" is not of type \"{lines[27]}\"");
 
             var bill = new SwissQRBill
@@ -84,13 +88,14 @@ namespace Aspose.BarCode.ComplexBarcode
             Bill.CopyFrom(bill);
         }
 
+        /// <summary>"NON" for none, "SCOR" for a creditor reference with right check digits, "QRR" for 27 digits, else null</summary>
         private static string ReferenceType(string reference)
         {
             if (reference.Length == 0)
                 return "NON";
             if (reference.StartsWith("RF"))
-                return "SCOR";
-            return reference.Length == 27 && reference.All(char.IsAsciiDigit) ? "QRR" : "?";
+                return reference.Length > 4 && SwissQRBill.Mod97(reference.Substring(4) + reference.Substring(0, 4)) == 1 ? "SCOR" : null;
+            return reference.Length == 27 && reference.All(char.IsAsciiDigit) ? "QRR" : null;
         }
     }
 
@@ -139,9 +144,16 @@ namespace Aspose.BarCode.ComplexBarcode
             var body = new string((creditorReference ?? "").Where(c => !char.IsWhiteSpace(c)).ToArray()).ToUpperInvariant();
             if (body.Length == 0 || body.Length > 21 || !body.All(char.IsAsciiLetterOrDigit))
                 throw new ArgumentException($"a creditor reference has 1 to 21 letters or digits, not \"{creditorReference}\"");
-            var digits = string.Concat((body + "RF00").Select(c => char.IsAsciiDigit(c) ? c.ToString() : (c - 'A' + 10).ToString()));
-            var check = 98 - (int)(BigInteger.Parse(digits, CultureInfo.InvariantCulture) % 97);
-            Reference = "RF" + check.ToString("00", CultureInfo.InvariantCulture) + body;
+            Reference = "RF" + (98 - Mod97(body + "RF00")).ToString("00", CultureInfo.InvariantCulture) + body;
+        }
+
+        /// <summary>ISO 7064 MOD 97-10 of letters and digits (A = 10 ... Z = 35); -1 for any other character</summary>
+        internal static int Mod97(string s)
+        {
+            if (!s.All(char.IsAsciiLetterOrDigit))
+                return -1;
+            var digits = string.Concat(s.ToUpperInvariant().Select(c => char.IsAsciiDigit(c) ? c.ToString() : (c - 'A' + 10).ToString()));
+            return (int)(BigInteger.Parse(digits, CultureInfo.InvariantCulture) % 97);
         }
 
         internal void CopyFrom(SwissQRBill other)
