@@ -275,6 +275,17 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var error = Py.TakeError();
             Assert.Equal("PyInvalidOperationException", error.Type);
             Assert.Contains("ValueError: no ticket yet", error.Message);
+
+            // the holder that the extension binds to a Python subclass (btp_GetTpExtraBind) serves the interface's wrapper
+            var bind = (Func<object>)Target(((delegate*<nint>)Py.Fn(Codetext, "btp_GetTpExtraBind"))());
+            var holder = bind();
+            var self = Py.New(ticket);
+            holder.GetType().GetMethod("SetHandle").Invoke(holder, new object[] { self });
+            var text = Py.Str("TICKET-43");
+            ((delegate*<nint, PyStringArg*, void>)Py.Fn(Codetext, "call_000_InitFromString"))(Handle(holder), &text);
+            Assert.Equal("TICKET-43", Constructed(Handle(holder)));
+            Assert.Same(EncodeTypes.DataMatrix, Target(Call(Codetext, "call_000_GetBarcodeType", Handle(holder))));
+            Assert.Null(Py.Error);
         }
 
         [Fact]
