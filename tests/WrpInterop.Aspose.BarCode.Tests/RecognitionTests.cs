@@ -318,6 +318,21 @@ namespace WrpInterop.Aspose.BarCode.Tests
         }
 
         [Fact]
+        public void SvmDetectorWindowSizesFromAPythonList()
+        {
+            const string svm = "WrpCs_BarcodeS_DCC10361";
+            var settings = Checked(((delegate*<nint>)Py.Fn(svm, "getsa_HighQuality"))());
+            var sizes = Py.Var(new List<object> { 12L, 24L, 48L });
+            ((delegate*<nint, VariantArg*, void>)Py.Fn(svm, "set_ScanWindowSizes"))(settings, &sizes);
+            Assert.Null(Py.Error);
+            // the mended getter gives the .NET list itself
+            var list = (List<int>)new NetRef(Checked(((delegate*<nint, nint>)Py.Fn(svm, "get_ScanWindowSizes"))(settings))).Target;
+            Assert.Equal(new[] { 12, 24, 48 }, list);
+            var preset = Checked(((delegate*<nint>)Py.Fn(svm, "getsa_HighQuality"))());
+            Assert.NotEqual(list, (List<int>)new NetRef(Checked(((delegate*<nint, nint>)Py.Fn(svm, "get_ScanWindowSizes"))(preset))).Target);
+        }
+
+        [Fact]
         public void ReadingErrorsReachTheHost()
         {
             var text = Path.Combine(Path.GetTempPath(), $"not-an-image-{Guid.NewGuid():N}.png");
