@@ -1,6 +1,7 @@
 // Reading back what the example generated, through the reader wrappers as Python calls them.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using PyHost;
 
 static unsafe class RecognitionJob
@@ -32,7 +33,10 @@ static unsafe class RecognitionJob
         {
             var result = ((delegate*<nint, int, nint>)Py.Fn("SiApiArray_C79CBDA4", "SqGetItemNoCheck"))(results, i);
             var confidence = ((delegate*<nint, int>)Py.Fn("WrpCs_BarCodeR_F891F56E", "get_Confidence"))(result);
-            Console.WriteLine($"  {Str("WrpCs_BarCodeR_F891F56E", "CodeTypeName", result)}: '{Str("WrpCs_BarCodeR_F891F56E", "CodeText", result)}' (confidence {confidence})");
+            var region = ((delegate*<nint, nint>)Py.Fn("WrpCs_BarCodeR_F891F56E", "get_Region"))(result);
+            var rect = (Rectangle)Py.Take(((delegate*<nint, nint>)Py.Fn("WrpCs_BarCodeR_FB10BF46", "get_Rectangle"))(region));
+            Console.WriteLine($"  {Str("WrpCs_BarCodeR_F891F56E", "CodeTypeName", result)}: '{Str("WrpCs_BarCodeR_F891F56E", "CodeText", result)}'"
+                + $" at {rect.Width}x{rect.Height} px from ({rect.X}, {rect.Y}), confidence {confidence}");
         }
     }
 }
