@@ -58,8 +58,18 @@ namespace WrpInterop.Aspose.BarCode.Tests
             return (Bitmap)Target(Call(Generator, "call_000_GenerateBarCodeImage", generator));
         }
 
-        private static string ReadBack(Bitmap image, BaseDecodeType type) =>
-            Assert.Single(new BarCodeReader(image, type).ReadBarCodes()).CodeText;
+        /// <summary>The one barcode of the decode type that the reader's wrappers find in the image</summary>
+        private static string ReadBack(Bitmap image, string decodeType)
+        {
+            const string BarCodeReader = "WrpCs_BarCodeR_AC7598F0", Results = "SiApiArray_C79CBDA4";
+            var type = ((delegate*<nint>)Py.Fn("WrpCs_DecodeTy_9BCC7FDB", "getsa_" + decodeType))();
+            var reader = ((delegate*<nint, nint, nint>)Py.Fn(BarCodeReader, "ctor_003_BarCodeReader"))(Handle(image), type);
+            var results = Call(BarCodeReader, "call_000_ReadBarCodes", reader);
+            Assert.Equal(1, ((delegate*<nint, int>)Py.Fn(Results, "SqLength"))(results));
+            nint result;
+            Assert.Equal(0, ((delegate*<nint, int, nint*, int>)Py.Fn(Results, "SqGetItem"))(results, 0, &result));
+            return (string)Py.Take(Call("WrpCs_BarCodeR_F891F56E", "get_CodeText", result));
+        }
 
         /// <summary>The public properties of two codetexts, compared all the way down (lists item by item)</summary>
         private static void AssertSameFields(object expected, object actual, string path = "", params string[] skip)
@@ -240,12 +250,12 @@ namespace WrpInterop.Aspose.BarCode.Tests
         {
             var bill = new SwissQRBill { Account = "CH4431999123000889012", Amount = 12.5m, Currency = "EUR", Reference = "210000000003139471430009017" };
             (bill.Creditor.Name, bill.Creditor.PostalCode, bill.Creditor.Town, bill.Creditor.CountryCode) = ("Muster AG", "8000", "Zürich", "CH");
-            var swiss = ReadBack(Draw(new NetRef(Handle(new SwissQRCodetext(bill)))), DecodeType.QR);
+            var swiss = ReadBack(Draw(new NetRef(Handle(new SwissQRCodetext(bill)))), "QR");
             Assert.Equal(bill, ((SwissQRCodetext)Decode("call_000_TryDecodeSwissQR", swiss)).Bill);
 
             var hibc = Hibc();
             hibc.BarcodeType = EncodeTypes.Code128;
-            var read = Decode("call_000_TryDecodeHIBCLIC", ReadBack(Draw(new NetRef(Handle(hibc))), DecodeType.Code128));
+            var read = Decode("call_000_TryDecodeHIBCLIC", ReadBack(Draw(new NetRef(Handle(hibc))), "Code128"));
             AssertSameFields(hibc, read, "", "BarcodeType");
 
             // a symbology that ZXing does not write (the 4-state Mailmark) fails in the generator
@@ -265,7 +275,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
         public void PythonCodetextDrawnByTheGenerator()
         {
             var ticket = new PyTicket();
-            Assert.Equal("TICKET-42", ReadBack(Draw(ticket), DecodeType.DataMatrix));
+            Assert.Equal("TICKET-42", ReadBack(Draw(ticket), "DataMatrix"));
 
             // .NET calls the Python object through the interface's holder; a raised Python exception comes back as the error
             var arg = Py.Var(ticket);
