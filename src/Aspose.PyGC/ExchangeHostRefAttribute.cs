@@ -10,9 +10,6 @@ namespace Aspose.PyGC
     {
         public ExchangeHostRefAttribute(string host)
         {
-            Host = host;
         }
-
-        public string Host { get; }
     }
 }

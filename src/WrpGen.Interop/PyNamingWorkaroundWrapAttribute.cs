@@ -10,9 +10,6 @@ namespace Aspose.WrpGen.Interop
     {
         public PyNamingWorkaroundWrapAttribute(bool renamed)
         {
-            Renamed = renamed;
         }
-
-        public bool Renamed { get; }
     }
 }

@@ -42,19 +42,27 @@ namespace WrpInterop.Aspose.BarCode.Tests
             return (Bitmap)Py.Take(Checked(((delegate*<nint, nint>)Py.Fn(generator, "call_000_GenerateBarCodeImage"))(g)));
         }
 
+        /// <summary>Two images on one white canvas: the first at (20, 20), the second `gap` pixels right of it and `top` pixels down</summary>
+        private static (Bitmap, Rectangle, Rectangle) SideBySide(Bitmap first, Bitmap second, int gap, int top)
+        {
+            var firstPlace = new Rectangle(new Point(20, 20), first.Size);
+            var secondPlace = new Rectangle(new Point(firstPlace.Right + gap, top), second.Size);
+            var canvas = new Bitmap(secondPlace.Right + 20, Math.Max(firstPlace.Bottom, secondPlace.Bottom) + 20);
+            using (var g = Graphics.FromImage(canvas))
+            {
+                g.Clear(Color.White);
+                g.DrawImageUnscaled(first, firstPlace.Location);
+                g.DrawImageUnscaled(second, secondPlace.Location);
+            }
+            return (canvas, firstPlace, secondPlace);
+        }
+
         private static (string, Rectangle, Rectangle) MakeSample()
         {
             using var qr = Generated("QR", QrText, qrErrorLevel: 3);
             using var code = Generated("Code128", CodeText);
-            var qrPlace = new Rectangle(new Point(20, 20), qr.Size);
-            var codePlace = new Rectangle(new Point(qrPlace.Right + 40, 30), code.Size);
-            using var canvas = new Bitmap(codePlace.Right + 20, Math.Max(qrPlace.Bottom, codePlace.Bottom) + 20);
-            using (var g = Graphics.FromImage(canvas))
-            {
-                g.Clear(Color.White);
-                g.DrawImageUnscaled(qr, qrPlace.Location);
-                g.DrawImageUnscaled(code, codePlace.Location);
-            }
+            var (canvas, qrPlace, codePlace) = SideBySide(qr, code, 40, 30);
+            using var _ = canvas;
             var path = Path.Combine(Path.GetTempPath(), $"recognition-{Guid.NewGuid():N}.png");
             canvas.Save(path, ImageFormat.Png);
             return (path, qrPlace, codePlace);
@@ -148,15 +156,8 @@ namespace WrpInterop.Aspose.BarCode.Tests
             // ZXing's DataMatrix detector looks from the middle of the area searched: a rectangle is given around each symbol
             using var matrix = Generated("DataMatrix", "tiny");
             using var pdf = Generated("Pdf417", "plain PDF417");
-            var matrixPlace = new Rectangle(new Point(20, 20), matrix.Size);
-            var pdfPlace = new Rectangle(new Point(matrixPlace.Right + 20, 20), pdf.Size);
-            using var canvas = new Bitmap(pdfPlace.Right + 20, Math.Max(matrixPlace.Bottom, pdfPlace.Bottom) + 20);
-            using (var g = Graphics.FromImage(canvas))
-            {
-                g.Clear(Color.White);
-                g.DrawImageUnscaled(matrix, matrixPlace.Location);
-                g.DrawImageUnscaled(pdf, pdfPlace.Location);
-            }
+            var (canvas, matrixPlace, pdfPlace) = SideBySide(matrix, pdf, 20, 20);
+            using var _ = canvas;
             var areas = Py.Var(new object[] { new NetRef(Handle(matrixPlace)), new NetRef(Handle(pdfPlace)) });
             var types = Py.Var(new List<object> { new NetRef(Type("MacroPdf417")), new NetRef(Type("Pdf417")), new NetRef(Type("DataMatrix")) });
             var reader = Checked(((delegate*<nint, VariantArg*, VariantArg*, nint>)Py.Fn(Reader, "ctor_006_BarCodeReader"))(Handle(canvas), &areas, &types));

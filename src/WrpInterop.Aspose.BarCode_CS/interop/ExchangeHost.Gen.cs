@@ -195,7 +195,7 @@ namespace Aspose.WrpGen.Interop
             void* tmpObj = null;
             nint bind = m_getTpExtraBindOfCallback.Value(nliOffset, notThrowErr, &tmpObj);
             object target = bind == 0 ? null : GCHandle.FromIntPtr(bind).Target;
-            m_pyXdecRefCallback.Value((nint)tmpObj);
+            PyXdecRef((nint)tmpObj);
             return target;
         }
 
