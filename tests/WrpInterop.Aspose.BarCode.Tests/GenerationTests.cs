@@ -87,6 +87,16 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var image = new Bitmap(new MemoryStream(file.GetValue()));
             Assert.Equal(codetext, Decode(image));
             Assert.Equal(0, (image.Width - 20) % 3);
+
+            // a file whose write() raises: the OSError reaches the host, and the generator still saves
+            var failing = Py.Var(new PyFile { Failing = "write" });
+            ((delegate*<nint, VariantArg*, int, void>)Py.Fn(Generator, "call_000_Save"))(generator, &failing, Png);
+            var error = Py.TakeError();
+            Assert.Equal("PyIOException", error.Type);
+            Assert.Contains("OSError", error.Message);
+            fileArg = Py.Var(file = new PyFile());
+            ((delegate*<nint, VariantArg*, int, void>)Py.Fn(Generator, "call_000_Save"))(generator, &fileArg, Bmp);
+            Assert.Equal(codetext, Decode(file.GetValue()));
         }
 
         [Fact]

@@ -143,8 +143,12 @@ namespace Aspose.BarCode.Generation
 
         public void Save(Stream stream, BarCodeImageFormat format)
         {
+            // libgdiplus writes from native frames, which an exception of the caller's stream cannot pass: draw into memory first
+            var drawn = new MemoryStream();
             using (var image = GenerateBarCodeImage())
-                image.Save(stream, ToImageFormat(format));
+                image.Save(drawn, ToImageFormat(format));
+            drawn.Position = 0;
+            drawn.CopyTo(stream);
         }
 
         public void Save(string filename, BarCodeImageFormat format)
