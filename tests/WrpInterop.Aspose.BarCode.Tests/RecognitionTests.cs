@@ -26,12 +26,21 @@ namespace WrpInterop.Aspose.BarCode.Tests
 
         // ---- the sample: a QR code (error level H) and a Code128 from the project's generator, side by side ----
 
-        private static Bitmap Generated(string encodeType, string text, int qrErrorLevel = -1)
+        private static Bitmap Generated(string encodeType, string text, int qrErrorLevel = -1, bool lightOnDark = false)
         {
             const string generator = "WrpCs_BarcodeG_6288C95C";
             var arg = Py.Str(text);
             var type = ((delegate*<nint>)Py.Fn("WrpCs_EncodeTy_47285B0F", "getsa_" + encodeType))();
             var g = Checked(((delegate*<nint, PyStringArg*, nint>)Py.Fn(generator, "ctor_001_BarcodeGenerator"))(type, &arg));
+            if (lightOnDark)
+            {
+                var parameters = Checked(((delegate*<nint, nint>)Py.Fn(generator, "get_Parameters"))(g));
+                var barcode = Checked(((delegate*<nint, nint>)Py.Fn("WrpCs_BaseGene_04021F4E", "get_Barcode"))(parameters));
+                var black = Py.Var(new NetRef(Handle(Color.Black)));
+                var white = Py.Var(new NetRef(Handle(Color.White)));
+                ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BaseGene_04021F4E", "set_BackColor"))(parameters, &black);
+                ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "set_BarColor"))(barcode, &white);
+            }
             if (qrErrorLevel >= 0)
             {
                 var parameters = Checked(((delegate*<nint, nint>)Py.Fn(generator, "get_Parameters"))(g));
@@ -219,6 +228,27 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(CodeText, Text(Get("WrpCs_OneDExte_281FC461", "Value", Get("WrpCs_BarCodeE_4C5EBDBF", "OneD", Get(Result, "Extended", code)))));
             var codeRect = (Rectangle)Py.Take(Get("WrpCs_BarCodeR_FB10BF46", "Rectangle", Get(Result, "Region", code)));
             Assert.True(CodePlace.Contains(codeRect) && codeRect.Height > CodePlace.Height / 2, $"{codeRect} in {CodePlace}");
+        }
+
+        [Fact]
+        public void LightOnDarkIsReadWithInverseImageEnabled()
+        {
+            const string night = "NIGHT SHIFT 3";
+            using var qr = Generated("QR", night, lightOnDark: true);
+            var reader = Checked(((delegate*<nint, nint, nint>)Py.Fn(Reader, "ctor_003_BarCodeReader"))(Handle(qr), Type("QR")));
+            var quality = Checked(((delegate*<nint, nint>)Py.Fn(Reader, "get_QualitySettings"))(reader));
+            ((delegate*<nint, int, void>)Py.Fn("WrpCs_QualityS_E5641CCF", "set_InverseImage"))(quality, 2);
+            var found = Read(reader);
+            Assert.Equal(night, Text(((delegate*<nint, nint>)Py.Fn(Result, "get_CodeText"))(Assert.Single(found))));
+            var region = Checked(((delegate*<nint, nint>)Py.Fn(Result, "get_Region"))(found[0]));
+            var rect = (Rectangle)Py.Take(Checked(((delegate*<nint, nint>)Py.Fn("WrpCs_BarCodeR_FB10BF46", "get_Rectangle"))(region)));
+            Assert.True(new Rectangle(Point.Empty, qr.Size).Contains(rect) && rect.Width > qr.Width / 2, $"{rect} in {qr.Size}");
+
+            // every type with the MaxQuality preset (InverseImage Enabled): ZXing's readers that throw on it find nothing
+            using var matrix = Generated("DataMatrix", night, lightOnDark: true);
+            reader = Checked(((delegate*<nint, nint, nint>)Py.Fn(Reader, "ctor_003_BarCodeReader"))(Handle(matrix), Type("AllSupportedTypes")));
+            ((delegate*<nint, nint, void>)Py.Fn(Reader, "set_QualitySettings"))(reader, Checked(((delegate*<nint>)Py.Fn("WrpCs_QualityS_E5641CCF", "getsa_MaxQuality"))()));
+            Assert.Equal(new[] { "DataMatrix: " + night }, Found(reader));
         }
 
         [Fact]

@@ -168,14 +168,14 @@ namespace Aspose.BarCode.BarCodeRecognition
             var whole = new Rectangle(0, 0, mWidth, mHeight);
             var areas = mAreas == null || mAreas.Length == 0
                 ? new[] { whole } : mAreas.Select(a => a.IsEmpty ? whole : Rectangle.Intersect(a, whole));
-            foreach (var (reader, area, scale) in Passes(asked, areas.Where(a => a.Width > 0 && a.Height > 0)))
+            foreach (var (reader, area, scale, searched) in Passes(asked, areas.Where(a => a.Width > 0 && a.Height > 0), image))
             {
                 if (mAborted || (Timeout > 0 && watch.ElapsedMilliseconds > Timeout))
                     break;
-                var source = new RGBLuminanceSource(image.Crop(area, scale), area.Width * scale, area.Height * scale, RGBLuminanceSource.BitmapFormat.Gray8);
+                var source = new RGBLuminanceSource(searched.Crop(area, scale), area.Width * scale, area.Height * scale, RGBLuminanceSource.BitmapFormat.Gray8);
                 foreach (var r in reader.DecodeMultiple(source) ?? Array.Empty<Result>())
                 {
-                    var result = ResultReading.ToResult(r, asked, area.Location, scale, this, image);
+                    var result = ResultReading.ToResult(r, asked, area.Location, scale, this, searched);
                     if (result != null && !found.Any(f => f.CodeType == result.CodeType && f.CodeText == result.CodeText
                             && Rectangle.Inflate(f.Region.Rectangle, 2, 2).IntersectsWith(result.Region.Rectangle)))
                         found.Add(result);
@@ -189,20 +189,24 @@ namespace Aspose.BarCode.BarCodeRecognition
 
         /// <summary>
         /// The searches of a reading: each area with every asked format; unless the quality is Low, small areas also at three
-        /// times their size, where modules of one or two pixels become readable
+        /// times their size, where modules of one or two pixels become readable. With InverseImage Enabled, each search again
+        /// in the inverted image, where light bars on a dark background are dark on light.
         /// </summary>
-        private IEnumerable<(BarcodeReaderGeneric, Rectangle, int)> Passes(List<SingleDecodeType> asked, IEnumerable<Rectangle> areas)
+        private IEnumerable<(BarcodeReaderGeneric, Rectangle, int, Image)> Passes(List<SingleDecodeType> asked, IEnumerable<Rectangle> areas, Image image)
         {
             if (asked.Count == 0)
                 yield break;
             var reader = Zxing(asked);
-            var thorough = (QualitySettings ?? QualitySettings.NormalQuality).BarcodeQuality != BarcodeQualityMode.Low;
+            var quality = QualitySettings ?? QualitySettings.NormalQuality;
+            var thorough = quality.BarcodeQuality != BarcodeQualityMode.Low;
+            var images = quality.InverseImage == InverseImageMode.Enabled ? new[] { image, image.Inverted() } : new[] { image };
             foreach (var area in areas)
-            {
-                yield return (reader, area, 1);
-                if (thorough && area.Width <= SmallSide && area.Height <= SmallSide)
-                    yield return (reader, area, 3);
-            }
+                foreach (var searched in images)
+                {
+                    yield return (reader, area, 1, searched);
+                    if (thorough && area.Width <= SmallSide && area.Height <= SmallSide)
+                        yield return (reader, area, 3, searched);
+                }
         }
 
         private BarcodeReaderGeneric Zxing(List<SingleDecodeType> asked)
@@ -212,7 +216,6 @@ namespace Aspose.BarCode.BarCodeRecognition
             var reader = new BarcodeReaderGeneric { AutoRotate = quality.BarcodeQuality == BarcodeQualityMode.High };
             reader.Options.PossibleFormats = asked.Select(t => t.Format.Value).Distinct().ToList();
             reader.Options.TryHarder = quality.BarcodeQuality != BarcodeQualityMode.Low;
-            reader.Options.TryInverted = quality.InverseImage == InverseImageMode.Enabled;
             reader.Options.AssumeCode39CheckDigit = check;
             reader.Options.AssumeMSICheckDigit = check;
             return reader;

@@ -25,6 +25,9 @@ namespace Aspose.BarCode.BarCodeRecognition
         internal int Width { get; }
         internal int Height { get; }
 
+        /// <summary>The image with light and dark swapped</summary>
+        internal Image Inverted() => new Image(Luminance.Select(l => (byte)(255 - l)).ToArray(), Width, Height);
+
         /// <summary>The pixels of `area`, each repeated `scale` times across and down</summary>
         internal byte[] Crop(Rectangle area, int scale = 1)
         {
@@ -77,12 +80,14 @@ namespace Aspose.BarCode.BarCodeRecognition
             try
             {
                 var source = new RGBLuminanceSource(Crop(area), area.Width, area.Height, RGBLuminanceSource.BitmapFormat.Gray8);
-                dimension = new ZXing.QrCode.Internal.Detector(new HybridBinarizer(source).BlackMatrix).detect().Bits.Width;
+                dimension = new ZXing.QrCode.Internal.Detector(new HybridBinarizer(source).BlackMatrix).detect()?.Bits.Width ?? 0;
             }
             catch (ReaderException)
             {
                 return guess;
             }
+            if (dimension == 0)
+                return guess;
             qr.Version = (QRVersion)((dimension - 17) / 4);
             double ux = tr.X - tl.X, uy = tr.Y - tl.Y, vx = bl.X - tl.X, vy = bl.Y - tl.Y;
             // the centres are (dimension - 7) modules apart along each edge
