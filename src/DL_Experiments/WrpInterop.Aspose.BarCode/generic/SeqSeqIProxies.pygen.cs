@@ -375,7 +375,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    end += thisObj.Length + 1;
+                    end += thisObj.Length;
                 }
                 if(end > thisObj.Length)
                 {
