@@ -478,7 +478,7 @@ namespace Aspose.WrpGen.Interop
 
                 if (end < 0)
                 {
-                    end += arr.Count + 1;
+                    end += arr.Count;
                 }
 
                 if (end > arr.Count)
