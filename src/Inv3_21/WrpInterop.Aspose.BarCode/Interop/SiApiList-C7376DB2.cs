@@ -527,7 +527,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -536,7 +536,7 @@ namespace Aspose.WrpGen.Generic
                     for (; seqIndex < length; seqIndex++)
                     {
                         list.RemoveAt(listIndex);
-                        listIndex += step;
+                        listIndex += step > 0 ? step - 1 : step;
                     }
                 }
             }
@@ -622,7 +622,7 @@ namespace Aspose.WrpGen.Generic
 
                 if(end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {
