@@ -619,7 +619,7 @@ public static int		IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, 
 
 			if (end < 0)
 			{
-				end += list.Count + 1;
+				end += list.Count;
 			}
 
 			if (end > list.Count) end = list.Count;
