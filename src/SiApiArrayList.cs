@@ -460,7 +460,7 @@ internal static class SiApiArrayList
             }
             if (end < 0)
             {
-                end = list.Count + 1 + end;
+                end = list.Count + end;
             }
             if (end > list.Count)
             {

@@ -186,6 +186,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             Assert.Equal(0, ((delegate*<nint, int, VariantArg*, int>)Py.Fn("SiApiArrayList", "SqSetItem"))(h, 0, &y));
             Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn("SiApiArrayList", "SqContains"))(h, &z));
             Assert.Equal(2, ((delegate*<nint, int, int, int, int, VariantArg*, int>)Py.Fn("SiApiArrayList", "IndexBy"))(h, 0, 0, 0, 0, &z));
+            Assert.Equal(-1, ((delegate*<nint, int, int, int, int, VariantArg*, int>)Py.Fn("SiApiArrayList", "IndexBy"))(h, 0, 0, 1, -1, &c));
             Assert.Equal(1, ((delegate*<nint, VariantArg*, int>)Py.Fn("SiApiArrayList", "Remove"))(h, &z));
             Assert.Equal(0, ((delegate*<nint, VariantArg*, int>)Py.Fn("SiApiArrayList", "Remove"))(h, &z));
             ((delegate*<nint, int, void>)Py.Fn("SiApiArrayList", "Sort"))(h, 1);
