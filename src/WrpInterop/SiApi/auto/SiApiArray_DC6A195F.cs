@@ -238,7 +238,7 @@ namespace Aspose.WrpGen.Generic
                     end = _this.Length;
                 if (end < 0)
                 {
-                    end += _this.Length + 1;
+                    end += _this.Length;
                 }
                 if (end > _this.Length)
                     end = _this.Length;
