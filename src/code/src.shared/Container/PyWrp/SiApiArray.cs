@@ -305,7 +305,7 @@ namespace Aspose.WrpGen.Interop
 
 				if (end < 0)
 				{
-					end += instance.Length + 1;
+					end += instance.Length;
 				}
 
 				if (end > instance.Length)
