@@ -634,7 +634,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if(end < 0)
                 {
-                    end += (_self!.Count + 1);
+                    end += _self!.Count;
                 }
 
                 if(end > _self!.Count)
