@@ -332,13 +332,13 @@ namespace Aspose.WrpGen.Generic {
 				var hnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<string>)(hnd.Target);
 				if (step == -1) {
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				} else {
 					var i = 0;
 					var index = start;
 					for (; i < length; i++) {
 						list.RemoveAt(index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 					}
 				}
 			} catch (PyInterruptContextException pyInterruptError) {

@@ -496,7 +496,7 @@ public static class SiApiList_090D88D0
             List<SingleDecodeType> list = (List<SingleDecodeType>)handle.Target;
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
                 return;
             }
             int i = 0;
@@ -504,7 +504,7 @@ public static class SiApiList_090D88D0
             while (i < length)
             {
                 list.RemoveAt(index);
-                index += step;
+                index += step > 0 ? step - 1 : step;
                 ++i;
             }
         }
@@ -578,7 +578,7 @@ public static class SiApiList_090D88D0
             }
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count)
             {

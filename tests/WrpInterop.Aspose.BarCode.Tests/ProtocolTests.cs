@@ -279,9 +279,11 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [InlineData("SiApiArrayList", 6, 3, -1)]
         [InlineData("SiApiCntList", 2, 3, 1)]
         [InlineData("SiApiCntList", 9, 4, -3)]
+        [InlineData("SiApiList_A4A29720", 2, 3, 1)]
+        [InlineData("SiApiList_A4A29720", 6, 3, -1)]
         public void SliceDeletedFromPython(string protocol, int start, int length, int step)
         {
-            var list = new ArrayList(Enumerable.Range(0, 10).ToArray());
+            IList list = protocol == "SiApiList_A4A29720" ? Enumerable.Range(0, 10).ToList() : new ArrayList(Enumerable.Range(0, 10).ToArray());
             var deleted = Enumerable.Range(0, length).Select(i => start + i * step).ToHashSet();
             var expected = Enumerable.Range(0, 10).Where(i => !deleted.Contains(i)).Cast<object>().ToList();
             ((delegate*<nint, int, int, int, void>)Py.Fn(protocol, "MpRemoveItems"))(ExchangeTests.Handle(list), start, length, step);

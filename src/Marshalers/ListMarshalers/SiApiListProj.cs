@@ -528,14 +528,14 @@ public static int MpSetItems(IntPtr listPtr, VariantArg *srcPtr, int start, int 
 
 			if (step == -1)
 			{
-				list.RemoveRange(start, length);
+				list.RemoveRange(start - length + 1, length);
 			}
 			else
 			{
 				for(int i = 0; i < length; ++i)
 				{
 					list.RemoveAt(start);
-					start += step;
+					start += step > 0 ? step - 1 : step;
 				}
 			}
 

@@ -412,11 +412,11 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<SubfileProperties>)listHandle.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
-                    for (int loop = 0, index = start; loop < length; ++loop, index += step)
+                    for (int loop = 0, index = start; loop < length; ++loop, index += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(index);
                     }

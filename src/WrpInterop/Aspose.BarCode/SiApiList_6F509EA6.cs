@@ -491,12 +491,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 
                 int count = 0;
-                for (int pos = start; count < length; ++count, pos += step)
+                for (int pos = start; count < length; ++count, pos += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(pos);
                 }

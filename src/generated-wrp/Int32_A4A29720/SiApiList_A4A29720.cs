@@ -470,13 +470,13 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<int>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (var i = 0; i < length; ++i)
                 {
                     list.RemoveAt(start);
-                    start += step;
+                    start += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

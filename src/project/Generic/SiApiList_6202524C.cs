@@ -544,7 +544,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (step == -1)
                 {
-                    _self!.RemoveRange(start, length);
+                    _self!.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
@@ -552,7 +552,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0; i < length; i++)
                     {
                         _self!.RemoveAt(_indx);
-                        _indx += step;
+                        _indx += step > 0 ? step - 1 : step;
                     }
                 }
             }

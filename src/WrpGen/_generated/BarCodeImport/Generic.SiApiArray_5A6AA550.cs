@@ -181,7 +181,7 @@ public static class SiApiArray_5A6AA550 {
                     end = __arr.Length;
                 }
                 if (end < 0) {
-                    end += __arr.Length + 1;
+                    end += __arr.Length;
                 }
                 if (end > __arr.Length) {
                     end = __arr.Length;

@@ -226,7 +226,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (BaseEncodeType[])GCHandle.FromIntPtr(listPtr).Target;
 				if (start < 0) { start += list.Length; if (start < 0) { start = 0; } }
 				if (hasEnd == 0) { end = list.Length; }
-				if (end < 0) { end += list.Length + 1; }
+				if (end < 0) { end += list.Length; }
 				if (end > list.Length) { end = list.Length; }
 				return (start >= end) ? -1 : Array.IndexOf(list, (BaseEncodeType)GenericMarshaler.ToObjInstance(iarg_0), start, end - start);
 			}

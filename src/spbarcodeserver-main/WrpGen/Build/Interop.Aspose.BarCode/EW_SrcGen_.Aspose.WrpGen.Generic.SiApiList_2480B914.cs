@@ -343,11 +343,11 @@ namespace Aspose.WrpGen.Generic
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, Int32 step) {
 			try {
 				List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType> list = (List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType>)GCHandle.FromIntPtr(listPtr).Target;
-				if (step == -1) list.RemoveRange(start, length);
+				if (step == -1) list.RemoveRange(start - length + 1, length);
 				else {
 					for (int i = 0, j = start; i < length; i++) {
 						list.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 				return;
@@ -394,7 +394,7 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType> list = (List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType>)GCHandle.FromIntPtr(listPtr).Target;
 				if (start < 0) { start += list.Count; if (start < 0) start = 0; }
 				if (hasEnd == 0) end = list.Count;
-				if (end < 0) { end += list.Count + 1; }
+				if (end < 0) { end += list.Count; }
 				if (end > list.Count) end = list.Count;
 				if (start < end)
 					return list.IndexOf((Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(iarg_0), start, end - start);
