@@ -20,7 +20,7 @@ static unsafe class GenerationDemo
 
         var file = new PyFile();
         var fileArg = Py.Var(file);
-        ((delegate*<nint, VariantArg*, int, void>)Py.Fn(generator, "call_000_Save"))(gen, &fileArg, 3 /* Png */);
+        ((delegate*<nint, VariantArg*, int, void>)Py.Fn(generator, "call_000_Save"))(gen, &fileArg, (int)Aspose.BarCode.Generation.BarCodeImageFormat.Png);
         if (Py.TakeError() is PyError error)
         {
             Console.WriteLine($"QR code not generated: {error.Type}: {error.Message}");

@@ -2,7 +2,7 @@
 // recognition types (decode types and rectangles given to a reader as Python lists or tuples) and the Python classes
 // that implement AustraliaPostCustomerInformationDecoder.
 //
-// Generic table slots (runtime.md §5, G2 numbering): GetItem of a Python list at 0 BaseDecodeType, 1 SingleDecodeType,
+// Generic table slots (G2 numbering): GetItem of a Python list at 0 BaseDecodeType, 1 SingleDecodeType,
 // 4 Rectangle; of a Python sequence at 5, 6 and 9. A list lends the item's .NET handle; a sequence also gives a new
 // reference to the item object, which the caller releases. A failure returns -2 (IndexError) or -3 with the error set.
 // PyToCsReglTpFx slot 0: AustraliaPostCustomerInformationDecoder.Decode of a Python object.

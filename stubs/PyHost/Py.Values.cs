@@ -62,8 +62,7 @@ namespace PyHost
         [UnmanagedCallersOnly]
         private static nint CbSysVersion(int* v)
         {
-            var n = v[0];
-            return New(n switch { 2 => new Version(v[1], v[2]), 3 => new Version(v[1], v[2], v[3]), _ => new Version(v[1], v[2], v[3], v[4]) });
+            return New(v[0] switch { 2 => new Version(v[1], v[2]), 3 => new Version(v[1], v[2], v[3]), _ => new Version(v[1], v[2], v[3], v[4]) });
         }
 
         /// <summary>A str's characters as UTF-16, in a buffer object that the caller releases</summary>

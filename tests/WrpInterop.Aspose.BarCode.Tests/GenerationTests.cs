@@ -16,7 +16,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
     public unsafe class GenerationTests
     {
         private const string Generator = "WrpCs_BarcodeG_6288C95C";
-        private const int Png = 3, Bmp = 0;
+        private const int Png = (int)global::Aspose.BarCode.Generation.BarCodeImageFormat.Png, Bmp = (int)global::Aspose.BarCode.Generation.BarCodeImageFormat.Bmp;
 
         public GenerationTests()
         {
@@ -42,7 +42,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
 
         private static float GetPixels(nint unit) => ((delegate*<nint, float>)Py.Fn("WrpCs_Unit_63CCB7D0", "get_Pixels"))(unit);
 
-        private static VariantArg Color(Color color) => Py.Var(new NetRef(ExchangeTests.Handle(color)));
+        private static VariantArg ColorArg(Color color) => Py.Var(new NetRef(ExchangeTests.Handle(color)));
 
         /// <summary>The text that ZXing reads from an image, or null</summary>
         internal static string Decode(Bitmap image)
@@ -113,7 +113,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var generator = NewGenerator("QR", "colours");
             var parameters = Get(Generator, "Parameters", generator);
             var barcode = BarcodeParameters(generator);
-            var red = Color(System.Drawing.Color.Red);
+            var red = ColorArg(System.Drawing.Color.Red);
             ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "set_BarColor"))(barcode, &red);
             Assert.Equal(System.Drawing.Color.Red, Py.Take(Get("WrpCs_BarcodeP_D31B05BD", "BarColor", barcode)));
             var qr = Get("WrpCs_BarcodeP_D31B05BD", "QR", barcode);
@@ -198,7 +198,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             var generator = NewGenerator("Pdf417", "exported\u001Dtext");
             var barcode = BarcodeParameters(generator);
             SetPixels(Get("WrpCs_BarcodeP_D31B05BD", "XDimension", barcode), 4);
-            var blue = Color(System.Drawing.Color.Blue);
+            var blue = ColorArg(System.Drawing.Color.Blue);
             ((delegate*<nint, VariantArg*, void>)Py.Fn("WrpCs_BarcodeP_D31B05BD", "set_BarColor"))(barcode, &blue);
             var file = new PyFile();
             var fileArg = Py.Var(file);

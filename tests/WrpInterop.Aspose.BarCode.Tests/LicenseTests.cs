@@ -118,7 +118,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             ((delegate*<nint, PyStringArg*, void>)Py.Fn(cls, "set_Name"))(self, &name);
             ((delegate*<nint, int, void>)Py.Fn(cls, "set_Type"))(self, (int)global::Aspose.BarCode.XmlSerializationType.Attribute);
             Assert.Equal("Codetext", Py.Take(((delegate*<nint, nint>)Py.Fn(cls, "get_Name"))(self)));
-            Assert.Equal(1, ((delegate*<nint, int>)Py.Fn(cls, "get_Type"))(self));
+            Assert.Equal((int)global::Aspose.BarCode.XmlSerializationType.Attribute, ((delegate*<nint, int>)Py.Fn(cls, "get_Type"))(self));
 
             var getDefault = (delegate*<nint, nint>)Py.Fn(cls, "get_DefaultValue");
             var setDefault = (delegate*<nint, VariantArg*, void>)Py.Fn(cls, "set_DefaultValue");

@@ -237,7 +237,7 @@ namespace WrpInterop.Aspose.BarCode.Tests
             using var qr = Generated("QR", night, lightOnDark: true);
             var reader = Checked(((delegate*<nint, nint, nint>)Py.Fn(Reader, "ctor_003_BarCodeReader"))(Handle(qr), Type("QR")));
             var quality = Checked(((delegate*<nint, nint>)Py.Fn(Reader, "get_QualitySettings"))(reader));
-            ((delegate*<nint, int, void>)Py.Fn("WrpCs_QualityS_E5641CCF", "set_InverseImage"))(quality, 2);
+            ((delegate*<nint, int, void>)Py.Fn("WrpCs_QualityS_E5641CCF", "set_InverseImage"))(quality, (int)global::Aspose.BarCode.BarCodeRecognition.InverseImageMode.Enabled);
             var found = Read(reader);
             Assert.Equal(night, Text(((delegate*<nint, nint>)Py.Fn(Result, "get_CodeText"))(Assert.Single(found))));
             var region = Checked(((delegate*<nint, nint>)Py.Fn(Result, "get_Region"))(found[0]));
@@ -366,15 +366,15 @@ namespace WrpInterop.Aspose.BarCode.Tests
         [Fact]
         public void ReadingErrorsReachTheHost()
         {
-            var text = Path.Combine(Path.GetTempPath(), $"not-an-image-{Guid.NewGuid():N}.png");
-            File.WriteAllText(text, "these bytes are no picture");
-            var arg = Py.Str(text);
+            var path = Path.Combine(Path.GetTempPath(), $"not-an-image-{Guid.NewGuid():N}.png");
+            File.WriteAllText(path, "these bytes are no picture");
+            var arg = Py.Str(path);
             Assert.Equal(0, ((delegate*<PyStringArg*, nint>)Py.Fn(Reader, "ctor_008_BarCodeReader"))(&arg));
             var error = Py.TakeError();
             Assert.Equal("ArgumentException", error.Type);
             Assert.Contains("not an image", error.Message);
 
-            var missing = Py.Str(text + ".gone");
+            var missing = Py.Str(path + ".gone");
             Assert.Equal(0, ((delegate*<PyStringArg*, nint>)Py.Fn(Reader, "ctor_008_BarCodeReader"))(&missing));
             Assert.Equal("FileNotFoundException", Py.TakeError().Type);
 

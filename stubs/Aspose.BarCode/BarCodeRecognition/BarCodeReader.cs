@@ -196,7 +196,7 @@ namespace Aspose.BarCode.BarCodeRecognition
         {
             if (asked.Count == 0)
                 yield break;
-            var reader = Zxing(asked);
+            var reader = ZxingReader(asked);
             var quality = QualitySettings ?? QualitySettings.NormalQuality;
             var thorough = quality.BarcodeQuality != BarcodeQualityMode.Low;
             var images = quality.InverseImage == InverseImageMode.Enabled ? new[] { image, image.Inverted() } : new[] { image };
@@ -209,7 +209,7 @@ namespace Aspose.BarCode.BarCodeRecognition
                 }
         }
 
-        private BarcodeReaderGeneric Zxing(List<SingleDecodeType> asked)
+        private BarcodeReaderGeneric ZxingReader(List<SingleDecodeType> asked)
         {
             var quality = QualitySettings ?? QualitySettings.NormalQuality;
             var check = BarcodeSettings.ChecksumValidation == ChecksumValidation.On;
