@@ -392,7 +392,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
                 var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
-                var _srcTarget = (*srcPtr).Kind == (int)VariantObjKind.OrgnGc 
+                var _srcTarget = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis 
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)!).Target; 
 
@@ -470,7 +470,7 @@ namespace Aspose.WrpGen.Generic
                 
                 var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
-                var _srcTarget = (*srcPtr).Kind == (int)VariantObjKind.OrgnGc 
+                var _srcTarget = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis 
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)!).Target; 
 

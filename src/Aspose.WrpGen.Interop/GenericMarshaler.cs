@@ -238,15 +238,15 @@ namespace Aspose.WrpGen.Interop
             {
                 return null;
             }
-            if (arg->Kind == (ushort)VariantObjKind.OrgnGc)
+            if (arg->Kind == (ushort)PyProtoObjectOrigins.ClrObjGenesis)
             {
                 return (TIface)ToNotNullInstance(arg->Value);
             }
-            if (arg->Kind == (ushort)VariantObjKind.OrgnAg)
+            if (arg->Kind == (ushort)PyProtoObjectOrigins.ClrValGenesis)
             {
                 return ((TIface)((ISiApiStruct)ToNotNullInstance(arg->Value)).Target);
             }
-            if (arg->Kind == (ushort)VariantObjKind.TwinAg)
+            if (arg->Kind == (ushort)PyProtoObjectOrigins.PythonSrc)
             {
                 return ToPyObjHolder<TImpl>(arg->Value, isNewRef: true);
             }
@@ -259,7 +259,7 @@ namespace Aspose.WrpGen.Interop
             {
                 return new VariantArg
                 {
-                    Kind = (ushort)VariantObjKind.OrgnGc,
+                    Kind = (ushort)PyProtoObjectOrigins.ClrObjGenesis,
                     Value = nint.Zero,
                 };
             }
@@ -267,24 +267,24 @@ namespace Aspose.WrpGen.Interop
             {
                 return new VariantArg
                 {
-                    Kind = (ushort)VariantObjKind.TwinAg,
+                    Kind = (ushort)PyProtoObjectOrigins.PythonSrc,
                     Value = pyObj.PyObjId,
                 };
             }
             return new VariantArg
             {
-                Kind = (ushort)VariantObjKind.OrgnGc,
+                Kind = (ushort)PyProtoObjectOrigins.ClrObjGenesis,
                 Value = FromNotNullInstance(arg),
             };
         }
 
         internal static unsafe object ToDualGensNotNullInstance(VariantArg* arg)
         {
-            if (arg->Kind == (ushort)VariantObjKind.OrgnGc)
+            if (arg->Kind == (ushort)PyProtoObjectOrigins.ClrObjGenesis)
             {
                 return GCHandle.FromIntPtr(arg->Value).Target;
             }
-            if (arg->Kind == (ushort)VariantObjKind.OrgnAg)
+            if (arg->Kind == (ushort)PyProtoObjectOrigins.ClrValGenesis)
             {
                 return (((ISiApiStruct)GCHandle.FromIntPtr(arg->Value).Target).Target);
             }
@@ -344,11 +344,11 @@ namespace Aspose.WrpGen.Interop
             {
                 return default(T);
             }
-            if (arg->Kind == (ushort)VariantObjKind.OrgnGc)
+            if (arg->Kind == (ushort)PyProtoObjectOrigins.ClrObjGenesis)
             {
                 return (T)GCHandle.FromIntPtr(arg->Value).Target;
             }
-            if (arg->Kind == (ushort)VariantObjKind.OrgnAg)
+            if (arg->Kind == (ushort)PyProtoObjectOrigins.ClrValGenesis)
             {
                 return ((SiApiStruct<T>)GCHandle.FromIntPtr(arg->Value).Target).Value;
             }

@@ -281,7 +281,7 @@ internal static class SiApiArrayList
         try
         {
             var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
-            var o = (*srcPtr).Kind == VariantArgKind.PyNotNull
+            var o = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -344,7 +344,7 @@ internal static class SiApiArrayList
         try
         {
             var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
-            var o = (*srcPtr).Kind == VariantArgKind.PyNotNull
+            var o = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -517,11 +517,11 @@ internal static class SiApiArrayList
     {
         switch (arg->Kind)
         {
-            case VariantArgKind.PyNotNull:
+            case (int)PyProtoObjectOrigins.ClrObjGenesis:
                 return (PyArray)GenericMarshaler.ToObjInstance(arg->Value);
-            case VariantArgKind.PyList:
+            case (int)PyProtoObjectOrigins.PythonSrc:
                 return HlpList.CreateListFromPyList(arg->Value, origin);
-            case VariantArgKind.PySequence:
+            case (int)PyProtoObjectOrigins.PythonSequence:
                 return HlpList.CreateListFromPySequence(arg->Value, origin);
             default:
                 throw new System.NotSupportedException();

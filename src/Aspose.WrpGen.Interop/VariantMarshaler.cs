@@ -84,18 +84,4 @@ namespace Aspose.WrpGen.Interop
             return retVal;
         }
     }
-
-    /// <summary>
-    /// <see cref="VariantArg.Kind"/> codes under the names that the list protocols give them
-    /// </summary>
-    internal static class VariantArgKind
-    {
-        internal const int PyNotNull = (int)PyProtoObjectOrigins.ClrObjGenesis;
-        internal const int Exch = (int)PyProtoObjectOrigins.ClrObjGenesis;
-        internal const int Dirt = (int)PyProtoObjectOrigins.ClrValGenesis;
-        internal const int PyList = (int)PyProtoObjectOrigins.PythonSrc;
-        internal const int Twin = (int)PyProtoObjectOrigins.PythonSrc;
-        internal const int PySequence = (int)PyProtoObjectOrigins.PythonSequence;
-        internal const int Twins = (int)PyProtoObjectOrigins.PythonSequence;
-    }
 }

@@ -149,13 +149,13 @@ namespace Aspose.WrpGen.Interop
 
         internal static unsafe IList? ToProtoList(VariantArg* arg)
         {
-            if(arg->Kind == (int)VariantArgKind.Exch) // copy
+            if(arg->Kind == (int)PyProtoObjectOrigins.ClrObjGenesis) // copy
                 return (IList?)GenericMarshaler.ToObjInstance(arg->Value);
-            if(arg->Kind == (int)VariantArgKind.Twin) // a twin object for the python object
+            if(arg->Kind == (int)PyProtoObjectOrigins.PythonSrc) // a twin object for the python object
                 return GenericMarshaler.ToPyObjHolder<WrpCntList>(arg->Value, true);
-            else if (arg->Kind == (int)VariantArgKind.Twins) // a read-only twin
+            else if (arg->Kind == (int)PyProtoObjectOrigins.PythonSequence) // a read-only twin
                 return GenericMarshaler.ToPyObjHolder<WrpSqCntList>(arg->Value, true);
-            else if(arg->Kind == (int)VariantArgKind.Dirt) // object copy
+            else if(arg->Kind == (int)PyProtoObjectOrigins.ClrValGenesis) // object copy
                 return (IList?)((ISiApiStruct)GenericMarshaler.ToObjInstance(arg->Value)).Target;
             throw new NotImplementedException();
         }
