@@ -29,9 +29,9 @@ namespace Aspose.WrpGen.Interop
             if (ex_reporter == null)
                 throw new AggregateException("Proxy call failed", ex);
 
-            var type = WriteStrUnraisable(ex.GetType().Name ?? String.Empty);
-            var strBytes = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
-            ex_reporter(type, strBytes);
+            var exType = WriteStrUnraisable(ex.GetType().Name ?? String.Empty);
+            var exMessage = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
+            ex_reporter(exType, exMessage);
         }
         /// <summary>
         /// Generic exception reporting only for exceptions which can occured with no matter the exchange implementation was installed or not 
@@ -40,9 +40,9 @@ namespace Aspose.WrpGen.Interop
         {
             if (ex_reporter != null)
             {
-                var type = WriteStrUnraisable(ex.GetType().Name ?? String.Empty);
-                var strBytes = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
-                ex_reporter(type, strBytes);
+                var exType = WriteStrUnraisable(ex.GetType().Name ?? String.Empty);
+                var exMessage = WriteStrUnraisable(ExceptionFormatter.FlattenMessage(ex));
+                ex_reporter(exType, exMessage);
             }
         }
         
@@ -188,7 +188,7 @@ namespace Aspose.WrpGen.Interop
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate /* PyIntern* */ nint GetTpExtraBindOfDelegate(int nliOffset, int notThrowErr, void** tmpObj);
         private static Lazy<GetTpExtraBindOfDelegate> m_getTpExtraBindOfCallback =
-            new Lazy<GetTpExtraBindOfDelegate>(() => GetPyStaticCallback<GetTpExtraBindOfDelegate>(PyCallbackCategories.TpFuncs, 0));
+            new Lazy<GetTpExtraBindOfDelegate>(() => GetPyStaticCallback<GetTpExtraBindOfDelegate>(PyCallbackCategories.TpFuncs, (int)PyTpFuncCallbackKinds.GetTpExtraBindOf));
         /// <summary>The object bound to the extension type at `nliOffset` (a converter of a System.Drawing value); null, with the Python error set unless `notThrowErr`, when none is</summary>
         internal unsafe static object GetTpExtraBindOfCallback(int nliOffset, int notThrowErr)
         {
@@ -202,17 +202,17 @@ namespace Aspose.WrpGen.Interop
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate /* PyIntern* */ nint GetTpExtraTieDelegate(nint ucso, int notThrowErr, void** tmpObj);
         private static Lazy<GetTpExtraTieDelegate> m_getTpExtraTieCallback =
-            new Lazy<GetTpExtraTieDelegate>(() => GetPyStaticCallback<GetTpExtraTieDelegate>(PyCallbackCategories.TpFuncs, 1));
+            new Lazy<GetTpExtraTieDelegate>(() => GetPyStaticCallback<GetTpExtraTieDelegate>(PyCallbackCategories.TpFuncs, (int)PyTpFuncCallbackKinds.GetTpExtraTie));
 
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate nint/* UCSO */ FromObjAndPyTypeDelegate(nint ucso, VariantArg* arg);
         private static Lazy<FromObjAndPyTypeDelegate> m_fromObjAndPyTypeCallback =
-            new Lazy<FromObjAndPyTypeDelegate>(() => GetPyStaticCallback<FromObjAndPyTypeDelegate>(PyCallbackCategories.TpFuncs, 2));
+            new Lazy<FromObjAndPyTypeDelegate>(() => GetPyStaticCallback<FromObjAndPyTypeDelegate>(PyCallbackCategories.TpFuncs, (int)PyTpFuncCallbackKinds.FromObjAndPyType));
 
         [System.Runtime.InteropServices.UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private delegate nint /* UCSO */ FromEnumAndPyTypeDelegate(nint ucso, nint arg);
         private static Lazy<FromEnumAndPyTypeDelegate> m_fromEnumAndPyTypeCallback =
-            new Lazy<FromEnumAndPyTypeDelegate>(() => GetPyStaticCallback<FromEnumAndPyTypeDelegate>(PyCallbackCategories.TpFuncs, 3));
+            new Lazy<FromEnumAndPyTypeDelegate>(() => GetPyStaticCallback<FromEnumAndPyTypeDelegate>(PyCallbackCategories.TpFuncs, (int)PyTpFuncCallbackKinds.FromEnumAndPyType));
 
         /// <summary>
         /// callbacks from `PyStatic` type, which known by exchange before instalation any callbacks
@@ -258,8 +258,8 @@ namespace Aspose.WrpGen.Interop
         internal static IntPtr BoxStcTarget(IntPtr handle/* GcHandle */)
         {
             GCHandle gch = GCHandle.FromIntPtr(handle);
-            ISiApiStruct hp = (ISiApiStruct)gch.Target;
-            GCHandle newGCH = GCHandle.Alloc(hp.Target);
+            ISiApiStruct boxed = (ISiApiStruct)gch.Target;
+            GCHandle newGCH = GCHandle.Alloc(boxed.Target);
             return GCHandle.ToIntPtr(newGCH);
         }
 

@@ -44,21 +44,21 @@ namespace Aspose.WrpGen.Interop
         };
 
         private static readonly Lazy<WritePyDecimalDelegate> m_writePyDecimal = new Lazy<WritePyDecimalDelegate>(() =>
-            ExchangeHost.GetPyStaticCallback<WritePyDecimalDelegate>(PyCallbackCategories.Write, 7), true);
+            ExchangeHost.GetPyStaticCallback<WritePyDecimalDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.Decimal), true);
         private static readonly Lazy<WritePyDateTimeDelegate> m_writePyDateTime = new Lazy<WritePyDateTimeDelegate>(() =>
-            ExchangeHost.GetPyStaticCallback<WritePyDateTimeDelegate>(PyCallbackCategories.Write, 8), true);
+            ExchangeHost.GetPyStaticCallback<WritePyDateTimeDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.DateTime), true);
         private static readonly Lazy<WritePyDateTimeOffsetDelegate> m_writePyDateTimeOffset = new Lazy<WritePyDateTimeOffsetDelegate>(() =>
-            ExchangeHost.GetPyStaticCallback<WritePyDateTimeOffsetDelegate>(PyCallbackCategories.Write, 9), true);
+            ExchangeHost.GetPyStaticCallback<WritePyDateTimeOffsetDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.DateTimeOffset), true);
         private static readonly Lazy<WritePyTimeSpanDelegate> m_writePyTimeSpan = new Lazy<WritePyTimeSpanDelegate>(() =>
-            ExchangeHost.GetPyStaticCallback<WritePyTimeSpanDelegate>(PyCallbackCategories.Write, 10), true);
+            ExchangeHost.GetPyStaticCallback<WritePyTimeSpanDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.TimeSpan), true);
         private static readonly Lazy<WritePyTimeZoneDelegate> m_writePyTimeZone = new Lazy<WritePyTimeZoneDelegate>(() =>
-            ExchangeHost.GetPyStaticCallback<WritePyTimeZoneDelegate>(PyCallbackCategories.Write, 11), true);
+            ExchangeHost.GetPyStaticCallback<WritePyTimeZoneDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.TimeZone), true);
         private static readonly Lazy<WritePyGuidDelegate> m_writePyGuid = new Lazy<WritePyGuidDelegate>(() =>
-            ExchangeHost.GetPyStaticCallback<WritePyGuidDelegate>(PyCallbackCategories.Write, 12), true);
+            ExchangeHost.GetPyStaticCallback<WritePyGuidDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.Guid), true);
         private static readonly Lazy<WritePyCharDelegate> m_writePyChar = new Lazy<WritePyCharDelegate>(() =>
-            ExchangeHost.GetPyStaticCallback<WritePyCharDelegate>(PyCallbackCategories.Write, 13), true);
+            ExchangeHost.GetPyStaticCallback<WritePyCharDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.Char), true);
         private static readonly Lazy<WriteSysVersionDelegate> m_writePySysVersion = new Lazy<WriteSysVersionDelegate>(() =>
-           ExchangeHost.GetPyStaticCallback<WriteSysVersionDelegate>(PyCallbackCategories.Write, 14), true);
+           ExchangeHost.GetPyStaticCallback<WriteSysVersionDelegate>(PyCallbackCategories.Write, (int)PyWriteCallbackKinds.SysVersion), true);
 
         internal const int GuidBytesCount = 16;
 
@@ -68,7 +68,7 @@ namespace Aspose.WrpGen.Interop
             {
                 return new Decimal(BitConverter.Int64BitsToDouble((((Int64)arg[1]) << 32) | *arg));
             }
-            return new Decimal(unchecked((Int32)arg[0]), unchecked((Int32)arg[1]), unchecked((Int32)arg[2]), (arg[3] >> 31) == 1, (byte)(arg[3] >> GuidBytesCount));
+            return new Decimal(unchecked((Int32)arg[0]), unchecked((Int32)arg[1]), unchecked((Int32)arg[2]), (arg[3] >> 31) == 1, (byte)(arg[3] >> 16));
         }
 
         internal static unsafe nint FromDecimal(Decimal arg)
@@ -357,12 +357,12 @@ namespace Aspose.WrpGen.Interop
 
         internal static unsafe char[] CreateCharArrayFromPyUnicode(IntPtr obj, PyExceptionOrigin origin)
         {
-            void* uniPtr = null;
+            void* bytesObj = null;
             try
             {
                 int len = 0;
                 ushort* uTf16Ptr = null;
-                if (PyApiUcol.GetUnicodeBytes.Value(obj, &uniPtr, &len, &uTf16Ptr) <= 0)
+                if (PyApiUcol.GetUnicodeBytes.Value(obj, &bytesObj, &len, &uTf16Ptr) <= 0)
                 {
                     throw PyExceptionFactory.FromOrigin(origin);
                 }
@@ -375,7 +375,7 @@ namespace Aspose.WrpGen.Interop
             }
             finally
             {
-                ExchangeHost.PyXdecRef(new nint(uniPtr));
+                ExchangeHost.PyXdecRef(new nint(bytesObj));
             }
         }
 

@@ -16,8 +16,7 @@ namespace Aspose.WrpGen.Interop
                     throw new ArgumentNullException(nameof(obj_ptr));
 
                 var type = obj.GetType();
-                var result = GenericMarshaler.FromString(type.FullName ?? type.Name, PyExceptionOrigin.PyInterrupt);
-                *strPtr = result.ToPointer();
+                *strPtr = GenericMarshaler.FromString(type.FullName ?? type.Name, PyExceptionOrigin.PyInterrupt).ToPointer();
                 return 1;
             }
             // proxy wants to interrupt current operation 
@@ -102,8 +101,7 @@ namespace Aspose.WrpGen.Interop
                 if (result == instance.GetType().ToString())
                     return 0;
 
-                var strHandle = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-                *strPtr = strHandle.ToPointer();
+                *strPtr = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt).ToPointer();
                 return 1;
             }
             // proxy wants to interrupt current operation 
@@ -126,8 +124,7 @@ namespace Aspose.WrpGen.Interop
                 if (result == instance.GetTypeOf().ToString())
                     return 0;
 
-                var strHandle = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt);
-                *strPtr = strHandle.ToPointer();
+                *strPtr = GenericMarshaler.FromString(result, PyExceptionOrigin.PyInterrupt).ToPointer();
                 return 1;
             }
             // proxy wants to interrupt current operation 

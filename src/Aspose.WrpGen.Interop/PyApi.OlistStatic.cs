@@ -5,19 +5,19 @@ namespace Aspose.WrpGen.Interop;
 
 internal static class PyApiOlist
 {
-    internal unsafe static Lazy<GetItemDelegate> GetItem = new(() => ExchangeHost.GetPyStaticCallback<GetItemDelegate>(PyCallbackCategories.Olist, 0), true);
+    internal unsafe static Lazy<GetItemDelegate> GetItem = new(() => ExchangeHost.GetPyStaticCallback<GetItemDelegate>(PyCallbackCategories.Olist, (int)PyOlistCallbackKinds.GetItem), true);
 
-    internal static Lazy<SetItemDelegate> SetItem = new(() => ExchangeHost.GetPyStaticCallback<SetItemDelegate>(PyCallbackCategories.Olist, 1), true);
+    internal static Lazy<SetItemDelegate> SetItem = new(() => ExchangeHost.GetPyStaticCallback<SetItemDelegate>(PyCallbackCategories.Olist, (int)PyOlistCallbackKinds.SetItem), true);
 
-    internal static Lazy<AddDelegate> Add = new(() => ExchangeHost.GetPyStaticCallback<AddDelegate>(PyCallbackCategories.Olist, 2), true);
+    internal static Lazy<AddDelegate> Add = new(() => ExchangeHost.GetPyStaticCallback<AddDelegate>(PyCallbackCategories.Olist, (int)PyOlistCallbackKinds.Add), true);
 
-    internal static Lazy<InsertDelegate> Insert = new(() => ExchangeHost.GetPyStaticCallback<InsertDelegate>(PyCallbackCategories.Olist, 3), true);
+    internal static Lazy<InsertDelegate> Insert = new(() => ExchangeHost.GetPyStaticCallback<InsertDelegate>(PyCallbackCategories.Olist, (int)PyOlistCallbackKinds.Insert), true);
 
-    internal static Lazy<RemoveDelegate> Remove = new(() => ExchangeHost.GetPyStaticCallback<RemoveDelegate>(PyCallbackCategories.Olist, 4), true);
+    internal static Lazy<RemoveDelegate> Remove = new(() => ExchangeHost.GetPyStaticCallback<RemoveDelegate>(PyCallbackCategories.Olist, (int)PyOlistCallbackKinds.Remove), true);
 
-    internal static Lazy<ContainsDelegate> Contains = new(() => ExchangeHost.GetPyStaticCallback<ContainsDelegate>(PyCallbackCategories.Olist, 5), true);
+    internal static Lazy<ContainsDelegate> Contains = new(() => ExchangeHost.GetPyStaticCallback<ContainsDelegate>(PyCallbackCategories.Olist, (int)PyOlistCallbackKinds.Contains), true);
 
-    internal static Lazy<IndexOfDelegate> IndexOf = new(() => ExchangeHost.GetPyStaticCallback<IndexOfDelegate>(PyCallbackCategories.Olist, 6), true);
+    internal static Lazy<IndexOfDelegate> IndexOf = new(() => ExchangeHost.GetPyStaticCallback<IndexOfDelegate>(PyCallbackCategories.Olist, (int)PyOlistCallbackKinds.IndexOf), true);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
     internal unsafe delegate int GetItemDelegate(IntPtr listId, int index, VariantArg* value);

@@ -177,7 +177,7 @@ namespace Aspose.WrpGen.Interop
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 
 				Array instance = (Array)handle.Target;
-				Object srcTgt = srcPtr->Kind != 0? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+				Object srcTgt = srcPtr->Kind != (int)PyProtoObjectOrigins.ClrObjGenesis? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
 				if (ReferenceEquals(instance, srcTgt))
 				{
 					if (step < 0)
@@ -206,20 +206,18 @@ namespace Aspose.WrpGen.Interop
 					return 0;
 				}
 
-				var enmRead = enmReader;
-
 				for(Int32 idx = 0, pos = start; idx < length; idx++)
 				{
-					if (!enmRead.MoveNext())
+					if (!enmReader.MoveNext())
 					{
 						throw new ArgumentException("the length of extended slice not equal to sequence length");
 					}
 
-					instance.SetValue(enmRead.Current, pos);
+					instance.SetValue(enmReader.Current, pos);
 					pos += step;
 				}
 
-				if (enmRead.MoveNext())
+				if (enmReader.MoveNext())
 				{
 					throw new ArgumentException("the length of extended slice not equal to sequence length");
 				}
@@ -422,19 +420,19 @@ namespace Aspose.WrpGen.Interop
 		/// <summary> assign from a container reference </summary>
 		internal static Array ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if(arg->Kind == 0)
+			if(arg->Kind == (int)PyProtoObjectOrigins.ClrObjGenesis)
 			{
 				// [kind: Object]
 				return (Array)GenericMarshaler.ToObjInstance(arg->Value);
 			}
 
-			if(arg->Kind == 2)
+			if(arg->Kind == (int)PyProtoObjectOrigins.PythonSrc)
 			{
 				// [kind: List]
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
 
-			if(arg->Kind == 3)
+			if(arg->Kind == (int)PyProtoObjectOrigins.PythonSequence)
 			{
 				// [kind: Sequence]
 				return CreateArrayFromPySequence(arg->Value, origin);

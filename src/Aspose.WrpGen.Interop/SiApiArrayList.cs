@@ -1,6 +1,6 @@
+using System.Collections;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using PyArray = System.Collections.ArrayList;
 
 namespace Aspose.WrpGen.Interop;
 
@@ -10,7 +10,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             return list.Count;
         }
         catch (PyInterruptContextException)
@@ -28,7 +28,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            ((PyArray)GCHandle.FromIntPtr(listPtr).Target).Add(VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt));
+            ((ArrayList)GCHandle.FromIntPtr(listPtr).Target).Add(VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt));
         }
         catch (PyInterruptContextException) { }
         catch (System.Exception ex) { ExchangeHost.ReportException(ex); }
@@ -38,7 +38,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             var count = list.Count;
             list.Remove(VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt));
             return (list.Count < count) ? 1 : 0;
@@ -58,7 +58,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             list.Clear();
         }
         catch (PyInterruptContextException) { }
@@ -69,7 +69,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             return list.Contains(VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt)) ? 1 : 0;
         }
         catch (PyInterruptContextException)
@@ -87,7 +87,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
 
             if (index < 0 || index >= list.Count)
                 return 2;
@@ -110,7 +110,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             return VariantMarshaler.FromVariant(list[index], PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
@@ -128,7 +128,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
 
             if (index < 0 || index >= list.Count)
                 return 2;
@@ -151,7 +151,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            ((PyArray)GCHandle.FromIntPtr(listPtr).Target)[index] = VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt);
+            ((ArrayList)GCHandle.FromIntPtr(listPtr).Target)[index] = VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException) { }
         catch (System.Exception ex) { ExchangeHost.ReportException(ex); }
@@ -161,7 +161,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             if (index < 0)
                 index = list.Count + index;
 
@@ -181,7 +181,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             if (index < 0 || index >= list.Count)
                 return 2;
 
@@ -203,7 +203,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             if (list.Count == 0)
                 return 1;
 
@@ -232,11 +232,11 @@ internal static class SiApiArrayList
         }
     }
 
-    static void TryEnsureCapacity(System.Collections.ArrayList list, int incCapacity)
+    static void TryEnsureCapacity(System.Collections.ArrayList list, int capacity)
     {
-        if (list.Capacity < incCapacity)
+        if (list.Capacity < capacity)
         {
-            list.Capacity = incCapacity;
+            list.Capacity = capacity;
         }
     }
 
@@ -244,14 +244,14 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             TryEnsureCapacity(list, list.Count + incCapacity);
         }
         catch (PyInterruptContextException) { }
         catch (System.Exception ex) { ExchangeHost.ReportException(ex); }
     }
 
-    static void InplaceRepeat(PyArray list, int value)
+    static void InplaceRepeat(ArrayList list, int value)
     {
         if (value <= 0)
         {
@@ -280,7 +280,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             var o = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
@@ -332,7 +332,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             InplaceRepeat(list, value);
         }
         catch (PyInterruptContextException) { }
@@ -343,7 +343,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             var o = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
@@ -400,7 +400,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             if (step == 1)
             {
                 list.RemoveRange(start, length);
@@ -421,7 +421,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             list.Reverse();
         }
         catch (PyInterruptContextException) { }
@@ -432,7 +432,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             if (reverse == 1)
                 list.Sort(ReverseComparer.Instance);
             else
@@ -446,7 +446,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
 
             if (start < 0)
             {
@@ -490,7 +490,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var list = (PyArray)GCHandle.FromIntPtr(listPtr).Target;
+            var list = (ArrayList)GCHandle.FromIntPtr(listPtr).Target;
             var value = VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt);
             int count = 0;
             for (int i = 0; i < list.Count; i++)
@@ -513,12 +513,12 @@ internal static class SiApiArrayList
         }
     }
 
-    internal unsafe static PyArray ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+    internal unsafe static ArrayList ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
         switch (arg->Kind)
         {
             case (int)PyProtoObjectOrigins.ClrObjGenesis:
-                return (PyArray)GenericMarshaler.ToObjInstance(arg->Value);
+                return (ArrayList)GenericMarshaler.ToObjInstance(arg->Value);
             case (int)PyProtoObjectOrigins.PythonSrc:
                 return HlpList.CreateListFromPyList(arg->Value, origin);
             case (int)PyProtoObjectOrigins.PythonSequence:
@@ -532,7 +532,7 @@ internal static class SiApiArrayList
     public static int btp_IsAssignable(nint obj)
     {
         var src = GenericMarshaler.ToNotNullInstance(obj);
-        if (src is not PyArray)
+        if (src is not ArrayList)
             return 0;
 
         return 1;
@@ -549,7 +549,7 @@ internal static class SiApiArrayList
                 return 1;
             }
 
-            if (src is PyArray s)
+            if (src is ArrayList s)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(s).ToPointer();
                 return 1;
@@ -575,7 +575,7 @@ internal static class SiApiArrayList
         try
         {
             var src = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (src is PyArray s)
+            if (src is ArrayList s)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(s).ToPointer();
                 return 1;
@@ -600,7 +600,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            var src = (PyArray)GenericMarshaler.ToObjInstance(arg_0);
+            var src = (ArrayList)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer();
             return 1;
         }
@@ -619,7 +619,7 @@ internal static class SiApiArrayList
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(PyArray)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ArrayList)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

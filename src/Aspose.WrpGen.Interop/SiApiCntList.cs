@@ -253,7 +253,7 @@ namespace Aspose.WrpGen.Interop
             try
             {
                 var arr = (IList)GCHandle.FromIntPtr(listPtr).Target;
-                object src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 if (ReferenceEquals(arr, src))
                 {
@@ -337,7 +337,7 @@ namespace Aspose.WrpGen.Interop
             try
             {
                 var arr = (IList)GCHandle.FromIntPtr(listPtr).Target;
-                object src = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                object src = (*srcPtr).Kind != (int)PyProtoObjectOrigins.ClrObjGenesis ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
                 if (ReferenceEquals(arr, src))
                 {

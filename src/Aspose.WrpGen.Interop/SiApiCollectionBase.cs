@@ -73,19 +73,19 @@ namespace Aspose.WrpGen.Interop
 		/// <summary> assign from a container reference </summary>
 		internal static CollectionBase ToProtoCollection(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if(arg->Kind == 0)
+			if(arg->Kind == (int)PyProtoObjectOrigins.ClrObjGenesis)
 			{
 				// [kind: Object]
 				return (CollectionBase)GenericMarshaler.ToObjInstance(arg->Value);
 			}
 
-			if(arg->Kind == 2)
+			if(arg->Kind == (int)PyProtoObjectOrigins.PythonSrc)
 			{
 				// [kind: List]
 				return CreateCollectionFromPyList(arg->Value, origin);
 			}
 
-			if(arg->Kind == 3)
+			if(arg->Kind == (int)PyProtoObjectOrigins.PythonSequence)
 			{
 				// [kind: Sequence]
 				return CreateCollectionFromPySequence(arg->Value, origin);

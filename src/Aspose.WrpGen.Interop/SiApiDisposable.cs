@@ -8,8 +8,7 @@ namespace Aspose.WrpGen.Interop
 
         internal static unsafe int btp_IsAssignable(VariantArg* obj)
         {
-            dynamic? vObj = GenericMarshaler.ToDualGensNotNullInstance(obj);
-            return vObj is IDisposable ? 1 : 0;
+            return GenericMarshaler.ToDualGensNotNullInstance(obj) is IDisposable ? 1 : 0;
         }
 
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
@@ -23,7 +22,7 @@ namespace Aspose.WrpGen.Interop
                 }
                 else
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(result_0 as IDisposable).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(result_0).ToPointer();
                 }
             }
 
@@ -58,7 +57,7 @@ namespace Aspose.WrpGen.Interop
                 var arg0 = GenericMarshaler.ToDualGensNotNullInstance(arg_0);
                 if (arg0 is IDisposable)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(arg0 as IDisposable).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
                     return 1;
                 }
                 return 0;

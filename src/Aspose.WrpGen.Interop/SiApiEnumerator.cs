@@ -20,19 +20,19 @@ namespace Aspose.WrpGen.Interop
                 if(enm.MoveNext())
                 {
                     *value = VariantMarshaler.FromVariant(enm.Current, PyExceptionOrigin.PyInterrupt).ToPointer();
-                    return 0;
+                    return (int)MoveNextResult.Ok;
                 }    
             }
             catch (PyInterruptContextException)
             {
-                return 2;
+                return (int)MoveNextResult.Error;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return 2;
+                return (int)MoveNextResult.Error;
             }
-            return 1; // end of enumeration
+            return (int)MoveNextResult.Eof; // end of enumeration
         }
 
         internal unsafe static int btp_IsAssignable(VariantArg* obj)
@@ -123,9 +123,9 @@ namespace Aspose.WrpGen.Interop
             void* cur = null;
             VariantArg carg = default;
             var opStatus = PyApiOenumerator.MoveNext.Value(PyObjId, &cur, &carg);
-            if (opStatus == 2)
+            if (opStatus == (int)MoveNextResult.Error)
                 throw PyExceptionFactory.CallbackInvalidOperation();
-            if (opStatus == 1)
+            if (opStatus == (int)MoveNextResult.Eof)
                 return false;
             Current = VariantMarshaler.ToVariant(&carg, PyExceptionOrigin.PyCallback);
             ExchangeHost.PyXdecRef(new IntPtr(cur));

@@ -20,8 +20,8 @@ namespace Aspose.WrpGen.Interop
             }
             set
             {
-                var varg = VariantMarshaler.FromVariant(value, PyExceptionOrigin.PyCallback);
-                var opStatus = PyApiOlist.SetItem.Value(PyObjId, index, varg);
+                var valuePtr = VariantMarshaler.FromVariant(value, PyExceptionOrigin.PyCallback);
+                var opStatus = PyApiOlist.SetItem.Value(PyObjId, index, valuePtr);
                 if (opStatus < 0)
                     throw PyExceptionFactory.FromListCallbackPyResult(opStatus);
             }

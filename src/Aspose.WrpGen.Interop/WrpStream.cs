@@ -43,7 +43,7 @@ namespace Aspose.WrpGen.Interop
         #endregion
 
 
-        #region IValueTypeHolder
+        #region Stream overrides
 
         /// <inheritdoc />
         public override bool CanRead

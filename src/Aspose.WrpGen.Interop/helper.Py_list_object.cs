@@ -1,4 +1,4 @@
-using PyArray = System.Collections.ArrayList;
+using System.Collections;
 
 namespace Aspose.WrpGen.Interop;
 
@@ -20,7 +20,7 @@ internal static class HlpList
         return cont;
     }
 
-    internal unsafe static PyArray CreateListFromPySequence(nint seq, PyExceptionOrigin origin)
+    internal unsafe static ArrayList CreateListFromPySequence(nint seq, PyExceptionOrigin origin)
     {
         var n = PyApiUcol.SequenceLength.Value(seq);
         if (n < 0)
@@ -28,7 +28,7 @@ internal static class HlpList
             throw PyExceptionFactory.FromOrigin(origin);
         }
 
-        var dstList = new PyArray(n);
+        var dstList = new ArrayList(n);
         for (int i = 0; i < n; i++)
         {
             VariantArg srcItem = default;
@@ -41,7 +41,7 @@ internal static class HlpList
         return dstList;
     }
 
-    internal unsafe static PyArray CreateListFromPyList(nint listPtr, PyExceptionOrigin origin)
+    internal unsafe static ArrayList CreateListFromPyList(nint listPtr, PyExceptionOrigin origin)
     {
         var length = PyApiUcol.ListLength.Value(listPtr);
         if (length < 0)
@@ -49,7 +49,7 @@ internal static class HlpList
             throw PyExceptionFactory.FromOrigin(origin);
         }
 
-        var dstList = new PyArray(length);
+        var dstList = new ArrayList(length);
         for (int i = 0; i < length; i++)
         {
             VariantArg srcItem = default;

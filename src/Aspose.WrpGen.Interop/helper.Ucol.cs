@@ -4,49 +4,48 @@ using System.Runtime.InteropServices;
 namespace Aspose.WrpGen.Interop;
 
 using ListId = System.IntPtr;
-using Int_size_t = System.Int32;
 using IteratorId = System.IntPtr;
 
 internal static class PyApiUcol
 {
     internal static Lazy<LengthDelegate> ListLength = new(
-        () => ExchangeHost.GetPyStaticCallback<LengthDelegate>(PyCallbackCategories.Ucol, 0), true);
+        () => ExchangeHost.GetPyStaticCallback<LengthDelegate>(PyCallbackCategories.Ucol, (int)PyUColCallbackKinds.ListLength), true);
 
     internal static Lazy<RemoveAtDelegate> RemoveAt = new(
-        () => ExchangeHost.GetPyStaticCallback<RemoveAtDelegate>(PyCallbackCategories.Ucol, 1), true);
+        () => ExchangeHost.GetPyStaticCallback<RemoveAtDelegate>(PyCallbackCategories.Ucol, (int)PyUColCallbackKinds.RemoveAt), true);
 
     internal static Lazy<ClearDelegate> Clear = new(
-        () => ExchangeHost.GetPyStaticCallback<ClearDelegate>(PyCallbackCategories.Ucol, 2), true);
+        () => ExchangeHost.GetPyStaticCallback<ClearDelegate>(PyCallbackCategories.Ucol, (int)PyUColCallbackKinds.Clear), true);
 
     internal unsafe static Lazy<SqLengthDelegate> SequenceLength = new(
-        () => ExchangeHost.GetPyStaticCallback<SqLengthDelegate>(PyCallbackCategories.Ucol, 3), true);
+        () => ExchangeHost.GetPyStaticCallback<SqLengthDelegate>(PyCallbackCategories.Ucol, (int)PyUColCallbackKinds.SequenceLength), true);
 
     internal unsafe static Lazy<GetEnumeratorDelegate> GetEnumerator = new(
-        () => ExchangeHost.GetPyStaticCallback<GetEnumeratorDelegate>(PyCallbackCategories.Ucol, 4), true);
+        () => ExchangeHost.GetPyStaticCallback<GetEnumeratorDelegate>(PyCallbackCategories.Ucol, (int)PyUColCallbackKinds.GetEnumerator), true);
     internal unsafe static Lazy<ObjectLengthDelegate> ObjectLength = new(
-        () => ExchangeHost.GetPyStaticCallback<ObjectLengthDelegate>(PyCallbackCategories.Ucol, 5), true);
+        () => ExchangeHost.GetPyStaticCallback<ObjectLengthDelegate>(PyCallbackCategories.Ucol, (int)PyUColCallbackKinds.ObjectLength), true);
     internal unsafe static Lazy<GetUnicodeBytesDelegate> GetUnicodeBytes = new(
-        () => ExchangeHost.GetPyStaticCallback<GetUnicodeBytesDelegate>(PyCallbackCategories.Ucol, 7), true);
+        () => ExchangeHost.GetPyStaticCallback<GetUnicodeBytesDelegate>(PyCallbackCategories.Ucol, (int)PyUColCallbackKinds.GetUnicodeBytes), true);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate Int_size_t GetUnicodeBytesDelegate(IntPtr strId, void** bytesPtr, int* strSize,
+    internal unsafe delegate int GetUnicodeBytesDelegate(IntPtr strId, void** bytesPtr, int* strSize,
             ushort** bufferPtr);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal delegate Int_size_t LengthDelegate(ListId listId);
+    internal delegate int LengthDelegate(ListId listId);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal delegate Int_size_t RemoveAtDelegate(ListId listId, Int_size_t index);
+    internal delegate int RemoveAtDelegate(ListId listId, int index);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal delegate Int_size_t ClearDelegate(ListId listId);
+    internal delegate int ClearDelegate(ListId listId);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal delegate Int_size_t SqLengthDelegate(ListId listId);
+    internal delegate int SqLengthDelegate(ListId listId);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
     internal delegate IteratorId GetEnumeratorDelegate(IntPtr objId);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal delegate Int_size_t ObjectLengthDelegate(ListId listId);
+    internal delegate int ObjectLengthDelegate(ListId listId);
 }
