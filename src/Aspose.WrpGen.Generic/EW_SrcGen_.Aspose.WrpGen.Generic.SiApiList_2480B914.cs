@@ -239,7 +239,7 @@ namespace Aspose.WrpGen.Generic
 			IEnumerator<Aspose.BarCode.BarCodeRecognition.SingleDecodeType> iterSrc = null;
 			try {
 				List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType> list = (List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType>)GCHandle.FromIntPtr(listPtr).Target;
-				object srcObj = (*srcPtr).Kind == 0
+				object srcObj = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
 					? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)					// generic object
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;	// struct value
 				/* special case: list += list */
@@ -294,7 +294,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType> list = (List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType>)listHandle.Target;
 				/* special case: list[...] = list  */
-				object srcObj = (*srcPtr).Kind == 0
+				object srcObj = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
 					? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)					// generic object
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;	// struct value
 				if (list == srcObj) {
@@ -375,11 +375,11 @@ namespace Aspose.WrpGen.Generic
 		}
 		public static void Sort(IntPtr listPtr, int reverse) {
 			try {
-				List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType> tmpList = (List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType>)GCHandle.FromIntPtr(listPtr).Target;
+				List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType> list = (List<Aspose.BarCode.BarCodeRecognition.SingleDecodeType>)GCHandle.FromIntPtr(listPtr).Target;
 				if (reverse == 1)
-					tmpList.Sort(btp_mHiToLoSort);
+					list.Sort(btp_mHiToLoSort);
 				else
-					tmpList.Sort();
+					list.Sort();
 				return;
 			}
 			catch (PyInterruptContextException) {

@@ -13,7 +13,7 @@ namespace Aspose.WrpGen.Generic
 
 		private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(delegate
 		{
-			return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(0, 0);
+			return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
 		}, isThreadSafe: true);
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
@@ -22,14 +22,14 @@ namespace Aspose.WrpGen.Generic
 		internal unsafe static int GetItem(nint listId, int index, out global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType value)
 		{
 			nint oarg_ = default(nint);
-			int num = GetItemField.Value(listId, index, &oarg_);
-			if (num == 0)
+			int retCode = GetItemField.Value(listId, index, &oarg_);
+			if (retCode == 0)
 			{
 				value = (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(oarg_);
 				return 0;
 			}
 			value = null;
-			return num;
+			return retCode;
 		}
 	}
 }

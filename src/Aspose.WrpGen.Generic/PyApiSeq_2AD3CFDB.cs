@@ -13,7 +13,7 @@ namespace Aspose.WrpGen.Generic
 
 		private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(delegate
 		{
-			return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(9, 0);
+			return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
 		}, isThreadSafe: true);
 
 		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
@@ -25,8 +25,8 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				VariantArg oarg_ = default(VariantArg);
-				int num = GetItemField.Value(listId, index, &item, &oarg_);
-				if (num == 0)
+				int retCode = GetItemField.Value(listId, index, &item, &oarg_);
+				if (retCode == 0)
 				{
 					value = GenericMarshaler.ToStcInstance<global::System.Drawing.Rectangle>(&oarg_);
 				}
@@ -34,14 +34,13 @@ namespace Aspose.WrpGen.Generic
 				{
 					value = default(global::System.Drawing.Rectangle);
 				}
-				return num;
+				return retCode;
 			}
 			finally
 			{
-				void* ptr = item;
-				if ((nint)ptr != 0)
+				if (item != null)
 				{
-					ExchangeHost.PyXdecRef(new IntPtr(ptr));
+					ExchangeHost.PyXdecRef(new IntPtr(item));
 				}
 			}
 		}

@@ -13,8 +13,7 @@ namespace Aspose.WrpGen.Generic
         static readonly Lazy<Dictionary<Type, Func<object, object>>>
         mFactories = new Lazy<Dictionary<Type, Func<object, object>>>(() =>
         {
-            var factories = new Dictionary<Type, Func<object, object>>();
-            return factories;
+            return new Dictionary<Type, Func<object, object>>();
         }, System.Threading.LazyThreadSafetyMode.ExecutionAndPublication);
 
 

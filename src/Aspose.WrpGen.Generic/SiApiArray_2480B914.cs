@@ -34,11 +34,10 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])GCHandle.FromIntPtr(listPtr).Target;
-				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType singleDecodeType = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(iarg_0);
+				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType value = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(iarg_0);
 				for (int i = 0; i < array.Length; i++)
 				{
-					global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType singleDecodeType2 = array[i];
-					if (EqualityComparer<global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType>.Default.Equals(singleDecodeType2, singleDecodeType))
+					if (EqualityComparer<global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType>.Default.Equals(array[i], value))
 					{
 						return 1;
 					}
@@ -81,8 +80,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				GCHandle val = GCHandle.FromIntPtr(listPtr);
-				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])val.Target;
+				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])listHandle.Target;
 				return GenericMarshaler.FromObjInstance(array[index]);
 			}
 			catch (PyInterruptContextException)
@@ -137,20 +136,20 @@ namespace Aspose.WrpGen.Generic
 			IEnumerator<global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType> enumerator = null;
 			try
 			{
-				GCHandle val = GCHandle.FromIntPtr(listPtr);
-				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] mParent = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])val.Target;
-				object obj = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				if (mParent == obj)
+				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])listHandle.Target;
+				object obj = ((*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+				if (array == obj)
 				{
 					if (step < 0)
 					{
-						Array.Reverse(mParent);
+						Array.Reverse(array);
 					}
 					else
 					{
-						for (int i = 0; i < mParent.Length; i++)
+						for (int i = 0; i < array.Length; i++)
 						{
-							mParent[i] = mParent[i];
+							array[i] = array[i];
 						}
 					}
 				}
@@ -167,15 +166,15 @@ namespace Aspose.WrpGen.Generic
 						return 0;
 					}
 					int j = 0;
-					int num = start;
+					int arrayIndex = start;
 					for (; j < length; j++)
 					{
 						if (!enumerator.MoveNext())
 						{
 							throw new ArgumentException("the length of extended slice not equal to sequence length");
 						}
-						mParent[num] = enumerator.Current;
-						num += step;
+						array[arrayIndex] = enumerator.Current;
+						arrayIndex += step;
 					}
 					if (enumerator.MoveNext())
 					{
@@ -277,19 +276,18 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				GCHandle val = GCHandle.FromIntPtr(listPtr);
-				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])val.Target;
-				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType singleDecodeType = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(iarg_0);
-				int num = 0;
+				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])listHandle.Target;
+				global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType value = (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(iarg_0);
+				int count = 0;
 				for (int i = 0; i < array.Length; i++)
 				{
-					global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType singleDecodeType2 = array[i];
-					if (EqualityComparer<global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType>.Default.Equals(singleDecodeType2, singleDecodeType))
+					if (EqualityComparer<global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType>.Default.Equals(array[i], value))
 					{
-						num++;
+						count++;
 					}
 				}
-				return num;
+				return count;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -303,13 +301,13 @@ namespace Aspose.WrpGen.Generic
 
 		internal static global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
 		{
-			int num = PyApiUcol.SequenceLength.Value(obj);
-			if (num < 0)
+			int length = PyApiUcol.SequenceLength.Value(obj);
+			if (length < 0)
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = new global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[num];
-			for (int i = 0; i < num; i++)
+			global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = new global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[length];
+			for (int i = 0; i < length; i++)
 			{
 				if (PyApiSeq_2480B914.GetItem(obj, i, out global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType value) < 0)
 				{
@@ -322,13 +320,13 @@ namespace Aspose.WrpGen.Generic
 
 		internal static global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
 		{
-			int num = PyApiUcol.ListLength.Value(obj);
-			if (num < 0)
+			int length = PyApiUcol.ListLength.Value(obj);
+			if (length < 0)
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = new global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[num];
-			for (int i = 0; i < num; i++)
+			global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] array = new global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[length];
+			for (int i = 0; i < length; i++)
 			{
 				if (PyApiList_2480B914.GetItem(obj, i, out global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType value) < 0)
 				{
@@ -341,15 +339,15 @@ namespace Aspose.WrpGen.Generic
 
 		internal unsafe static global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis)
 			{
 				return (global::Aspose.BarCode.BarCodeRecognition.SingleDecodeType[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == 2)
+			if ((*arg).Kind == (int)PyProtoObjectOrigins.PythonSrc)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == 3)
+			if ((*arg).Kind == (int)PyProtoObjectOrigins.PythonSequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

@@ -8,13 +8,13 @@ namespace Aspose.WrpGen.Generic
 	{
 		internal static global::System.Drawing.Rectangle[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
 		{
-			int num = PyApiUcol.SequenceLength.Value(obj);
-			if (num < 0)
+			int length = PyApiUcol.SequenceLength.Value(obj);
+			if (length < 0)
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			global::System.Drawing.Rectangle[] array = new global::System.Drawing.Rectangle[num];
-			for (int i = 0; i < num; i++)
+			global::System.Drawing.Rectangle[] array = new global::System.Drawing.Rectangle[length];
+			for (int i = 0; i < length; i++)
 			{
 				if (PyApiSeq_2AD3CFDB.GetItem(obj, i, out global::System.Drawing.Rectangle value) < 0)
 				{
@@ -27,13 +27,13 @@ namespace Aspose.WrpGen.Generic
 
 		internal static global::System.Drawing.Rectangle[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
 		{
-			int num = PyApiUcol.ListLength.Value(obj);
-			if (num < 0)
+			int length = PyApiUcol.ListLength.Value(obj);
+			if (length < 0)
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			global::System.Drawing.Rectangle[] array = new global::System.Drawing.Rectangle[num];
-			for (int i = 0; i < num; i++)
+			global::System.Drawing.Rectangle[] array = new global::System.Drawing.Rectangle[length];
+			for (int i = 0; i < length; i++)
 			{
 				if (PyApiList_2AD3CFDB.GetItem(obj, i, out global::System.Drawing.Rectangle value) < 0)
 				{
@@ -46,15 +46,15 @@ namespace Aspose.WrpGen.Generic
 
 		internal unsafe static global::System.Drawing.Rectangle[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis)
 			{
 				return (global::System.Drawing.Rectangle[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == 2)
+			if ((*arg).Kind == (int)PyProtoObjectOrigins.PythonSrc)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == 3)
+			if ((*arg).Kind == (int)PyProtoObjectOrigins.PythonSequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

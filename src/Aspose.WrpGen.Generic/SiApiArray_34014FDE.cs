@@ -19,8 +19,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = GCHandle.FromIntPtr(listPtr);
-				return ((BaseEncodeType[])list.Target).Length;
+				var listHandle = GCHandle.FromIntPtr(listPtr);
+				return ((BaseEncodeType[])listHandle.Target).Length;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -83,8 +83,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = GCHandle.FromIntPtr(listPtr);
-				return GenericMarshaler.FromObjInstance(((BaseEncodeType[])list.Target)[index]);
+				var listHandle = GCHandle.FromIntPtr(listPtr);
+				return GenericMarshaler.FromObjInstance(((BaseEncodeType[])listHandle.Target)[index]);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -137,33 +137,33 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>SetItemsOrcInstHook</summary>
 		public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
 		{
-			IEnumerator<BaseEncodeType> gr0 = null;
+			IEnumerator<BaseEncodeType> srcEnumerator = null;
 			try
 			{
-				var list = GCHandle.FromIntPtr(listPtr);
-				var targ_0 = (BaseEncodeType[])list.Target;
-				object oarg_0 = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(((*srcPtr).Value))).Target;
-				if (targ_0 == oarg_0)
+				var listHandle = GCHandle.FromIntPtr(listPtr);
+				var list = (BaseEncodeType[])listHandle.Target;
+				object srcObj = ((*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(((*srcPtr).Value))).Target;
+				if (list == srcObj)
 				{
-					if (step < 0) { Array.Reverse(targ_0); }
+					if (step < 0) { Array.Reverse(list); }
 					else
 					{
-						for (int i = 0; i < targ_0.Length; i++) { targ_0[i] = targ_0[i]; }
+						for (int i = 0; i < list.Length; i++) { list[i] = list[i]; }
 					}
 				}
 				else
 				{
-					var enBefore = oarg_0 as IEnumerable<BaseEncodeType>;
-					if (enBefore is null) { return 0; }
-					var en0 = gr0 = enBefore.GetEnumerator();
-					if (en0 is null) { return 0; }
+					var srcEnumerable = srcObj as IEnumerable<BaseEncodeType>;
+					if (srcEnumerable is null) { return 0; }
+					srcEnumerator = srcEnumerable.GetEnumerator();
+					if (srcEnumerator is null) { return 0; }
 					for (int i = 0, k = start; i < length; i++)
 					{
-						if (!en0.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
-						targ_0[k] = en0.Current;
+						if (!srcEnumerator.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+						list[k] = srcEnumerator.Current;
 						k += step;
 					}
-					if (en0.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
+					if (srcEnumerator.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
 				}
 				return 1;
 			}
@@ -178,7 +178,7 @@ namespace Aspose.WrpGen.Generic
 			}
 			finally
 			{
-				if (gr0 is not null) { gr0.Dispose(); }
+				if (srcEnumerator is not null) { srcEnumerator.Dispose(); }
 			}
 		}
 		/// <summary>Reverse</summary>
@@ -186,8 +186,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = GCHandle.FromIntPtr(listPtr);
-				Array.Reverse((BaseEncodeType[])list.Target);
+				var listHandle = GCHandle.FromIntPtr(listPtr);
+				Array.Reverse((BaseEncodeType[])listHandle.Target);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -247,12 +247,12 @@ namespace Aspose.WrpGen.Generic
 			{
 				var list = (BaseEncodeType[])GCHandle.FromIntPtr(listPtr).Target;
 				var targ_0 = (BaseEncodeType)GenericMarshaler.ToObjInstance(iarg_0);
-				var v = 0;
+				var count = 0;
 				for(int i=0;i<list.Length;i++)
 				{
-					if(EqualityComparer<BaseEncodeType>.Default.Equals(list[i], targ_0)) { v++; }
+					if(EqualityComparer<BaseEncodeType>.Default.Equals(list[i], targ_0)) { count++; }
 				}
-				return v;
+				return count;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -269,9 +269,9 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var v = GenericMarshaler.ToDualGensInstance(iarg_0);
-				if (v is null) { *oarg_1 = GenericMarshaler.FromObjInstance(v); return 1; }
-				if (v is BaseEncodeType[] r) { *oarg_1 = GenericMarshaler.FromObjInstance(r); return 1; }
+				var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (obj is null) { *oarg_1 = GenericMarshaler.FromObjInstance(obj); return 1; }
+				if (obj is BaseEncodeType[] r) { *oarg_1 = GenericMarshaler.FromObjInstance(r); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)

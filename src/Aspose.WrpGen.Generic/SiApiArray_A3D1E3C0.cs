@@ -30,12 +30,12 @@ namespace Aspose.WrpGen.Generic {
     }
 
     internal static unsafe Aspose.BarCode.BarCodeRecognition.BaseDecodeType[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-      if ((*arg).Kind == 0)
+      if ((*arg).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis)
         // handle inputs from proto-v2, i.e. from c# list
         return (Aspose.BarCode.BarCodeRecognition.BaseDecodeType[])GenericMarshaler.ToObjInstance(arg->Value);
-      if (arg->Kind == 2)
+      if (arg->Kind == (int)PyProtoObjectOrigins.PythonSrc)
         return CreateArrayFromPyList(arg->Value, origin);
-      if (arg->Kind == 3)
+      if (arg->Kind == (int)PyProtoObjectOrigins.PythonSequence)
         return CreateArrayFromPySequence(arg->Value, origin);
       throw new NotSupportedException();
     }

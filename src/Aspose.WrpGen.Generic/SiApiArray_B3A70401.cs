@@ -92,11 +92,11 @@ namespace Aspose.WrpGen.Generic {
     }
 
     public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start,  int length, int step) {
-      IEnumerator<string> ie=null;
+      IEnumerator<string> srcEnumerator=null;
       try {
         GCHandle listH = GCHandle.FromIntPtr(listPtr);
         String[] list = (String[])listH.Target;
-        object src = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
+        object src = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         if (list == src) {
           if (step < 0)
@@ -104,14 +104,14 @@ namespace Aspose.WrpGen.Generic {
           else for (int i = 0; i < list.Length; ++i)
             list[i] = list[i];
         } else {
-          if (!(src is IEnumerable<String> ig)) return 0;
-          if ((ie = ig.GetEnumerator()) == null) return 0;
+          if (!(src is IEnumerable<String> srcEnumerable)) return 0;
+          if ((srcEnumerator = srcEnumerable.GetEnumerator()) == null) return 0;
           for (int i = 0, j = start; i < length; ++i, j += step) {
-            if (!ie.MoveNext())
+            if (!srcEnumerator.MoveNext())
               throw new ArgumentException("the length of extended slice not equal to sequence length");
-            list[j] = ie.Current;
+            list[j] = srcEnumerator.Current;
           }
-          if (ie.MoveNext())
+          if (srcEnumerator.MoveNext())
             throw new ArgumentException("the length of extended slice not equal to sequence length");
         }
         return 1;
@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Generic {
         ExchangeHost.ReportException(exn);
         return -1;
       } finally {
-        ie?.Dispose();
+        srcEnumerator?.Dispose();
       }
     }
 

@@ -131,12 +131,12 @@ namespace Aspose.WrpGen.Generic
 #region SqInterfaceExt
         public static unsafe int MpSetItems(System.IntPtr listPtr, Aspose.WrpGen.Interop.VariantArg* srcPtr,  int start, int length, int step)
         {
-            System.Collections.Generic.IEnumerator<Aspose.BarCode.BarCodeRecognition.BarCodeResult> eit = null;
+            System.Collections.Generic.IEnumerator<Aspose.BarCode.BarCodeRecognition.BarCodeResult> srcEnumerator = null;
             try
             {
                 var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.BarCode.BarCodeRecognition.BarCodeResult[])handle.Target;
-                object seq = (*srcPtr).Kind == 0 ?
+                object seq = (*srcPtr).Kind == (int)Aspose.WrpGen.Interop.PyProtoObjectOrigins.ClrObjGenesis ?
                     Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (list == seq)
@@ -153,17 +153,17 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    if ((eit = (seq as System.Collections.Generic.IEnumerable<Aspose.BarCode.BarCodeRecognition.BarCodeResult>)?.GetEnumerator()) == null)
+                    if ((srcEnumerator = (seq as System.Collections.Generic.IEnumerable<Aspose.BarCode.BarCodeRecognition.BarCodeResult>)?.GetEnumerator()) == null)
                         return 0;
                     var index = start;
                     for (int i = 0; i < length; i++)
                     {
-                        if (!eit.MoveNext())
+                        if (!srcEnumerator.MoveNext())
                             throw new System.ArgumentException("the length of extended slice not equal to sequence length");
-                        list[index] = (Aspose.BarCode.BarCodeRecognition.BarCodeResult)eit.Current;
+                        list[index] = srcEnumerator.Current;
                         index += step;
                     }
-                    if (eit.MoveNext())
+                    if (srcEnumerator.MoveNext())
                         throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                 }                
                 return 1;
@@ -179,8 +179,8 @@ namespace Aspose.WrpGen.Generic
             }
             finally
             {
-                if(eit != null)
-                   eit.Dispose();
+                if(srcEnumerator != null)
+                   srcEnumerator.Dispose();
             }
         }
 
@@ -350,8 +350,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.BarCode.BarCodeRecognition.BarCodeResult[])obj);
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.BarCode.BarCodeRecognition.BarCodeResult[])Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException )

@@ -11,19 +11,19 @@ namespace Aspose.WrpGen.Generic
                 if(instance.MoveNext())
                 {
                     *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(instance.Current);
-                    return 0;
+                    return (int)Aspose.WrpGen.Interop.MoveNextResult.Ok;
                 }
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException )
             {
-                return 2;
+                return (int)Aspose.WrpGen.Interop.MoveNextResult.Error;
             }
             catch(System.Exception ex )
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return 2;
+                return (int)Aspose.WrpGen.Interop.MoveNextResult.Error;
             }
-             return 1;
+             return (int)Aspose.WrpGen.Interop.MoveNextResult.Eof;
         }
 
         public static unsafe int btp_CastTo( Aspose.WrpGen.Interop.VariantArg* iarg_0, System.IntPtr* oarg_1)

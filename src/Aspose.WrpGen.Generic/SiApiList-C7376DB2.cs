@@ -350,17 +350,17 @@ namespace Aspose.WrpGen.Generic
 
         private static int GetLengthOf(object obj)
         {
-            if (obj is ICollection<AlternativeScheme> a)
+            if (obj is ICollection<AlternativeScheme> collection)
             {
-                return a.Count;
+                return collection.Count;
             }
-            if (obj is IReadOnlyCollection<AlternativeScheme> ar)
+            if (obj is IReadOnlyCollection<AlternativeScheme> readOnlyCollection)
             {
-                return ar.Count;
+                return readOnlyCollection.Count;
             }
-            if (obj is ICollection ad)
+            if (obj is ICollection nonGenericCollection)
             {
-                return ad.Count;
+                return nonGenericCollection.Count;
             }
             return 0;
         }
@@ -373,17 +373,17 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<AlternativeScheme>)listHandle.Target;
-                object srcList = srcPtr->Kind == 0
+                object srcObj = srcPtr->Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                if ((object)list == srcList)
+                if ((object)list == srcObj)
                 {
                     InplaceRepeat(list, 2);
                     return 1;
                 }
 
-                if (srcList is IEnumerable<AlternativeScheme> srcEnumerable)
+                if (srcObj is IEnumerable<AlternativeScheme> srcEnumerable)
                 {
                     srcEnumerator = srcEnumerable.GetEnumerator();
                     if(srcEnumerator == null)
@@ -393,14 +393,14 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    srcEnumerator = srcList as System.Collections.Generic.IEnumerator<AlternativeScheme>;
+                    srcEnumerator = srcObj as System.Collections.Generic.IEnumerator<AlternativeScheme>;
                     if(srcEnumerator == null)
                     {
                         return 0;
                     }
                 }
 
-                TryEnsureCapacity(list, list.Count + GetLengthOf(srcList));
+                TryEnsureCapacity(list, list.Count + GetLengthOf(srcObj));
                 while (srcEnumerator.MoveNext())
                 {
                     list.Add(srcEnumerator.Current);
@@ -450,7 +450,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<AlternativeScheme>)listHandle.Target;
-                var srcObj = srcPtr->Kind == 0
+                var srcObj = srcPtr->Kind == (int)PyProtoObjectOrigins.ClrObjGenesis
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
@@ -677,15 +677,15 @@ namespace Aspose.WrpGen.Generic
 
         internal unsafe static List<AlternativeScheme> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == (int)PyProtoObjectOrigins.ClrObjGenesis)
             {
                 return (List<AlternativeScheme>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2)
+            else if (arg->Kind == (int)PyProtoObjectOrigins.PythonSrc)
             {
                 return HlpList_C7376DB2.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == 3)
+            else if (arg->Kind == (int)PyProtoObjectOrigins.PythonSequence)
             {
                 return HlpList_C7376DB2.CreateListFromPySequence(arg->Value, origin);
             }

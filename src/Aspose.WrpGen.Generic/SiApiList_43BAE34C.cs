@@ -36,8 +36,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubfileProperties>)listHandle.Target;
-                SubfileProperties value = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0); 
-                list.Add(value);
+                list.Add((SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0));
             }
             catch (PyInterruptContextException) { }
             catch (Exception error) { ExchangeHost.ReportException(error); }
@@ -50,8 +49,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubfileProperties>)listHandle.Target;
                 int oldCount = list.Count;
-                SubfileProperties value = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0); 
-                list.Remove(value);
+                list.Remove((SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0));
                 return list.Count < oldCount ? 1 : 0; 
             }
             catch (PyInterruptContextException) { return -1; }
@@ -76,8 +74,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubfileProperties>)listHandle.Target;
-                SubfileProperties value = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0); 
-                return list.Contains(value) ? 1 : 0; 
+                return list.Contains((SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0)) ? 1 : 0; 
             }
             catch (PyInterruptContextException) { return -1; }
             catch (Exception error) { ExchangeHost.ReportException(error); return -1; }
@@ -122,8 +119,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return 2;
                 }
-                SubfileProperties value = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0); 
-                list[index] = value;
+                list[index] = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0);
                 return 0;
             }
             catch (PyInterruptContextException) { return 3; }
@@ -136,8 +132,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubfileProperties>)listHandle.Target;
-                SubfileProperties value = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0); 
-                list[index] = value;
+                list[index] = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception error) { ExchangeHost.ReportException(error); }
@@ -161,8 +156,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = list.Count;
                 }
-                SubfileProperties value = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0); 
-                list.Insert(index, value); 
+                list.Insert(index, (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0)); 
             }
             catch (PyInterruptContextException) { }
             catch (Exception error) { ExchangeHost.ReportException(error); }
@@ -282,7 +276,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubfileProperties>)listHandle.Target;
-                var src = (*srcPtr).Kind == 0 ?
+                var src = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (object.ReferenceEquals(list, src))
@@ -345,7 +339,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubfileProperties>)listHandle.Target;
-                var src = (*srcPtr).Kind == 0 ?
+                var src = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (object.ReferenceEquals(list, src))
@@ -487,8 +481,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (start < end)
                 {
-                    SubfileProperties value = (SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0); 
-                    return list.IndexOf(value, start, end - start); 
+                    return list.IndexOf((SubfileProperties)GenericMarshaler.ToObjInstance(iarg_0), start, end - start); 
                 }
             }
             catch (PyInterruptContextException) { return -1; }
@@ -574,16 +567,14 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            var src = GenericMarshaler.ToNotNullInstance(iarg_0);
-            return src is List<SubfileProperties> typed ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is List<SubfileProperties> ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             try
             {
-                var src = GenericMarshaler.ToObjInstance(iarg_0);
-                *oarg_1 = GenericMarshaler.FromObjInstance((List<SubfileProperties>)src);
+                *oarg_1 = GenericMarshaler.FromObjInstance((List<SubfileProperties>)GenericMarshaler.ToObjInstance(iarg_0));
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -15,9 +15,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);    
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);    
                 
-                return (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Count;
+                return (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Count;
             }
             catch (PyInterruptContextException) 
             { 
@@ -35,9 +35,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
-                (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Add((Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!);            }
+                (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Add((Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!);            }
             catch (PyInterruptContextException) 
             { 
             }
@@ -51,8 +51,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
-                var list = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                var list = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
                 var oldCount = list!.Count;
                 list!.Remove((Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!);
                 return list!.Count < oldCount ? 1 : 0;
@@ -73,9 +73,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
      
-                (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Clear();
+                (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Clear();
             }
             catch (PyInterruptContextException) 
             { 
@@ -90,9 +90,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 
-                return (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Contains((Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!) ? 1 : 0;
+                return (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Contains((Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!) ? 1 : 0;
             }
             catch (PyInterruptContextException) 
             { 
@@ -110,9 +110,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
  
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 if(index < 0 || index >= _self!.Count)
                 {
@@ -140,9 +140,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 return GenericMarshaler.FromObjInstance(_self![index])!;
             }
@@ -162,9 +162,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 if(index < 0 || index >= _self!.Count)
                 {
@@ -193,10 +193,10 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
  
-                (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)![index] = (Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!;
+                (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)![index] = (Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!;
             }
             catch (PyInterruptContextException) 
             { 
@@ -211,8 +211,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 if(index < 0)
                 {
@@ -242,8 +242,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 if(index < 0 || index >= _self!.Count)
                 {
@@ -273,8 +273,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 if(_self!.Count == 0)
                 {
@@ -330,8 +330,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 TryEnsureCapacity(_self!, _self!.Count + incCapacity);
 
@@ -389,8 +389,8 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>? srcEnumGen = null;
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 var _srcTarget = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis 
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
@@ -448,9 +448,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
         
-                InplaceRepeat((_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!, value); 
+                InplaceRepeat((listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!, value); 
             }
             catch (PyInterruptContextException) 
             { 
@@ -466,9 +466,9 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>? srcEnumGen = null;
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 var _srcTarget = (*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis 
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
@@ -538,9 +538,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
  
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
                 if (step == -1)
                 {
@@ -569,9 +569,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
-                (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Reverse();
+                (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Reverse();
             }
             catch (PyInterruptContextException) 
             { 
@@ -588,16 +588,16 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
  
                 if(reverse == 1)
                 {
-                    (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Sort(btp_mHiToLoSort);
+                    (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Sort(btp_mHiToLoSort);
                 }
                 else
                 {
-                    (_listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Sort();
+                    (listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)!.Sort();
                 }
             }
             catch (PyInterruptContextException) 
@@ -613,9 +613,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
                 
 
                 if(start < 0)
@@ -667,9 +667,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                GCHandle _listPtr = GCHandle.FromIntPtr(listPtr);
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 
-                var _self = _listPtr.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
+                var _self = listHandle.Target as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>;
 
 
                 var value = (Aspose.BarCode.ComplexBarcode.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0)!;
@@ -700,15 +700,15 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var _self = GenericMarshaler.ToDualGensInstance(iarg_0); 
-                if(_self == null)
+                var obj = GenericMarshaler.ToDualGensInstance(iarg_0); 
+                if(obj == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(_self)!;
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj)!;
                     return 1;
                 }
-                else if(_self is List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)
+                else if(obj is List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(_self)!;
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj)!;
                     return 1;
                 }
                 else
@@ -732,10 +732,10 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var _self = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>; 
-                if(_self != null)
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0) as List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord>; 
+                if(obj != null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(_self)!;
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj)!;
                     return 1;
                 }
                 else
@@ -756,9 +756,9 @@ namespace Aspose.WrpGen.Generic
         }
         public static int btp_IsAssignable(nint iarg_0)
         {
-            var _self = GenericMarshaler.ToNotNullInstance(iarg_0); 
+            var obj = GenericMarshaler.ToNotNullInstance(iarg_0); 
             
-            return _self is List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord> ? 1 : 0;
+            return obj is List<Aspose.BarCode.ComplexBarcode.HIBCPASRecord> ? 1 : 0;
         }
         public static unsafe int btp_ReInterpretObj(nint iarg_0, nint*oarg_1)
         {

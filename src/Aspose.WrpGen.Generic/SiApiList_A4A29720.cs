@@ -146,13 +146,13 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(default(Int32));
+                return default(Int32);
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
             }
-            return (Int32)(default(Int32));
+            return default(Int32);
         }
 
         public static Int32 SqSetItem(IntPtr listPtr, Int32 index, Int32 arg_0)
@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<int>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = ((*srcPtr).Kind == 0) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                var src = ((*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (ReferenceEquals(list, src))
                 {
@@ -410,7 +410,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<int>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = ((*srcPtr).Kind == 0) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                var src = ((*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (ReferenceEquals(src, list))
                 {
@@ -578,11 +578,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<int>)GCHandle.FromIntPtr(listPtr).Target;
-                var typedt1 = ((int)(arg_0));
                 int count = 0;
                 for (var i = 0; i < list.Count; ++i)
                 {
-                    if (System.Collections.Generic.EqualityComparer<int>.Default.Equals(list[i], typedt1))
+                    if (System.Collections.Generic.EqualityComparer<int>.Default.Equals(list[i], arg_0))
                     {
                         ++count;
                     }
@@ -604,11 +603,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch ((*arg).Kind)
             {
-                case 0:
+                case (int)PyProtoObjectOrigins.ClrObjGenesis:
                     return (List<int>)GenericMarshaler.ToObjInstance((*arg).Value);
-                case 2:
+                case (int)PyProtoObjectOrigins.PythonSrc:
                     return HlpList_A4A29720.CreateListFromPyList((*arg).Value, origin);
-                case 3:
+                case (int)PyProtoObjectOrigins.PythonSequence:
                     return HlpList_A4A29720.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotImplementedException();
@@ -624,9 +623,9 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
-                if (obj is List<int> typedobj5)
+                if (obj is List<int> list)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(typedobj5).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(list).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -646,9 +645,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is List<int> typedobj9)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is List<int> list)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(typedobj9).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(list).ToPointer();
                     return 1;
                 }
                 return 0;

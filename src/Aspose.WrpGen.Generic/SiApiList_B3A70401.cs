@@ -21,8 +21,7 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var hnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<string>)(hnd.Target);
-				var def_p0_val = GenericMarshaler.ToString(iarg_0);
-				list.Add(def_p0_val);
+				list.Add(GenericMarshaler.ToString(iarg_0));
 			} catch (PyInterruptContextException pyInterruptError) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
@@ -33,8 +32,7 @@ namespace Aspose.WrpGen.Generic {
 				var hnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<string>)(hnd.Target);
 				var cnt = list.Count;
-				var def_p0_val = GenericMarshaler.ToString(iarg_0);
-				list.Remove(def_p0_val);
+				list.Remove(GenericMarshaler.ToString(iarg_0));
 				return list.Count < cnt ? 1 : 0;
 			} catch (PyInterruptContextException pyInterruptError) {
 				return -1;
@@ -57,8 +55,7 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var hnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<string>)(hnd.Target);
-				var __res = list.Contains(GenericMarshaler.ToString(iarg_0));
-				return __res ? 1 : 0;
+				return list.Contains(GenericMarshaler.ToString(iarg_0)) ? 1 : 0;
 			} catch (PyInterruptContextException pyInterruptError) {
 				return -1;
 			} catch (Exception ex) {
@@ -133,8 +130,7 @@ namespace Aspose.WrpGen.Generic {
 				if (index > list.Count) {
 					index = list.Count;
 				}
-				var def_p1_val = GenericMarshaler.ToString(iarg_0);
-				list.Insert(index, def_p1_val);
+				list.Insert(index, GenericMarshaler.ToString(iarg_0));
 			} catch (PyInterruptContextException pyInterruptError) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
@@ -217,9 +213,9 @@ namespace Aspose.WrpGen.Generic {
 			if (genCollection != null) {
 				return genCollection.Count;
 			}
-			var genReadyonlyCollection = obj as IReadOnlyCollection<string>;
-			if (genReadyonlyCollection != null) {
-				return genReadyonlyCollection.Count;
+			var genReadOnlyCollection = obj as IReadOnlyCollection<string>;
+			if (genReadOnlyCollection != null) {
+				return genReadOnlyCollection.Count;
 			}
 			var collection = obj as System.Collections.ICollection;
 			if (collection != null) {
@@ -232,14 +228,14 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var hnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<string>)(hnd.Target);
-				var src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
+				var src = ((*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				if (object.ReferenceEquals(list, src)) {
 					InplaceRepeat(list, 2);
 					return 1;
 				}
-				var iter = (src as IEnumerable<string>);
-				if (iter != null) {
-					iSrc = iter.GetEnumerator();
+				var srcEnumerable = (src as IEnumerable<string>);
+				if (srcEnumerable != null) {
+					iSrc = srcEnumerable.GetEnumerator();
 					if (iSrc == null) {
 						return 0;
 					}
@@ -280,21 +276,20 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var hnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<string>)(hnd.Target);
-				var src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
+				var src = ((*srcPtr).Kind == (int)PyProtoObjectOrigins.ClrObjGenesis) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				if (object.ReferenceEquals(list, src)) {
 					if (step < 0) {
 						list.Reverse();
 					} else {
 						for (var i = 0; i < list.Count; i++) {
-							var t = list[i];
-							list[i] = t;
+							list[i] = list[i];
 						}
 					}
 					return 1;
 				}
-				var iter = (src as IEnumerable<string>);
-				if (iter != null) {
-					iSrc = iter.GetEnumerator();
+				var srcEnumerable = (src as IEnumerable<string>);
+				if (srcEnumerable != null) {
+					iSrc = srcEnumerable.GetEnumerator();
 					if (iSrc == null) {
 						return 0;
 					}
@@ -391,9 +386,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				}
 				if (start < end) {
-					var def_p0_val = GenericMarshaler.ToString(iarg_0);
-					var __res = list.IndexOf(def_p0_val, start, end - start);
-					return __res;
+					return list.IndexOf(GenericMarshaler.ToString(iarg_0), start, end - start);
 				}
 				return -1;
 			} catch (PyInterruptContextException pyInterruptError) {
@@ -407,10 +400,10 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var hnd = GCHandle.FromIntPtr(listPtr);
 				var list = (List<string>)(hnd.Target);
-				var def_p0_val = GenericMarshaler.ToString(iarg_0);
+				var value = GenericMarshaler.ToString(iarg_0);
 				int sum = 0;
 				for (int i = 0; i < list.Count; ++i) {
-					if (EqualityComparer<string>.Default.Equals(list[i], def_p0_val)) {
+					if (EqualityComparer<string>.Default.Equals(list[i], value)) {
 						++sum;
 					}
 				}
@@ -465,8 +458,7 @@ namespace Aspose.WrpGen.Generic {
 		}
 		public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
 			try {
-				var self = (List<string>)(GenericMarshaler.ToObjInstance(iarg_0));
-				*oarg_1 = GenericMarshaler.FromObjInstance(self);
+				*oarg_1 = GenericMarshaler.FromObjInstance((List<string>)(GenericMarshaler.ToObjInstance(iarg_0)));
 				return 1;
 			} catch (PyInterruptContextException pyInterruptError) {
 				return 0;
