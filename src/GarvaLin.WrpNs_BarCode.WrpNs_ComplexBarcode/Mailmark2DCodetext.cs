@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
-using aspose_gc = Aspose.PyGC;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 
@@ -322,9 +321,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode  {
 					return 1;
 				}
 
-				Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext value_00000 = dual as Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext;
-				if((object)value_00000 != null) {
-					*oarg_1 = GenericMarshaler.FromObjInstance(value_00000);
+				Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext codetext = dual as Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext;
+				if((object)codetext != null) {
+					*oarg_1 = GenericMarshaler.FromObjInstance(codetext);
 					return 1;
 				}
 				return 0;
@@ -338,9 +337,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode  {
 		
 		public unsafe static int btp_CastAs( IntPtr iarg_0, IntPtr* oarg_1 ) {
 			try {
-				Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext value_00000 = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext;
-				if((object)value_00000 != null) {
-					*oarg_1 = GenericMarshaler.FromObjInstance(value_00000);
+				Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext codetext = GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.BarCode.ComplexBarcode.Mailmark2DCodetext;
+				if((object)codetext != null) {
+					*oarg_1 = GenericMarshaler.FromObjInstance(codetext);
 					return 1;
 				}
 				return 0;

@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
-using aspose_gc = Aspose.PyGC;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 
@@ -10,8 +9,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode  {
 			try {
 				object dual = GenericMarshaler.ToDualGensInstance(iarg_0);
 				if(dual is Aspose.BarCode.ComplexBarcode.Mailmark2DType  ) {
-					Aspose.BarCode.ComplexBarcode.Mailmark2DType  value_00000 = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )dual;
-					*oarg_1 = (int)value_00000;
+					Aspose.BarCode.ComplexBarcode.Mailmark2DType  mailmarkType = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )dual;
+					*oarg_1 = (int)mailmarkType;
 					return 1;
 				}
 
@@ -26,11 +25,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode  {
 		
 		public unsafe static int btp_CastAs( IntPtr iarg_0, int* oarg_1 ) {
 			try {
-				Aspose.BarCode.ComplexBarcode.Mailmark2DType  value_00000;
+				Aspose.BarCode.ComplexBarcode.Mailmark2DType  mailmarkType;
 				object dual = GenericMarshaler.ToNotNullInstance(iarg_0);
 				if(dual is Aspose.BarCode.ComplexBarcode.Mailmark2DType  ) {
-					value_00000 = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )dual;
-					*oarg_1 = (int)value_00000;
+					mailmarkType = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )dual;
+					*oarg_1 = (int)mailmarkType;
 					return 1;
 				}
 				return 0;
@@ -61,8 +60,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode  {
 		
 		public unsafe static int btp_AsUniEnum( int self, IntPtr* oarg_0 ) {
 			try {
-				Aspose.BarCode.ComplexBarcode.Mailmark2DType  value_00000 = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )self;
-				*oarg_0 = GenericMarshaler.FromObjInstance((object)value_00000);
+				Aspose.BarCode.ComplexBarcode.Mailmark2DType  mailmarkType = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )self;
+				*oarg_0 = GenericMarshaler.FromObjInstance((object)mailmarkType);
 				return 1;
 			} catch(PyInterruptContextException) {
 				return 0;
@@ -86,8 +85,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode  {
 		
 		public unsafe static int btp_GetType( int self, IntPtr* oarg_0 ) {
 			try {
-				Aspose.BarCode.ComplexBarcode.Mailmark2DType  value_00000 = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )self;
-				*oarg_0 = GenericMarshaler.FromObjInstance(((object)value_00000).GetType());
+				Aspose.BarCode.ComplexBarcode.Mailmark2DType  mailmarkType = (Aspose.BarCode.ComplexBarcode.Mailmark2DType  )self;
+				*oarg_0 = GenericMarshaler.FromObjInstance(((object)mailmarkType).GetType());
 				return 1;
 			} catch(PyInterruptContextException) {
 				return 0;

@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
-using i32tp = System.Int32;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 {
@@ -14,12 +13,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
     {
         /// <summary>aspose.from method: public abstract MaxiCodeMode GetMode()</summary>
         /// <returns> aspose.MaxiCodeMode</returns>
-        public static i32tp call_000_GetMode(nint arg_self)
+        public static int call_000_GetMode(nint arg_self)
         {
             try
             {
                 // ~
-                return (i32tp)(((X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).GetMode();
+                return (int)(((X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).GetMode();
             }
             catch (PyInterruptContextException)
             {
@@ -92,12 +91,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
         /// <summary>aspose.from property: public MaxiCodeEncodeMode MaxiCodeEncodeMode</summary>
         /// <returns> aspose.MaxiCodeEncodeMode</returns>
-        public static i32tp get_MaxiCodeEncodeMode(nint arg_self)
+        public static int get_MaxiCodeEncodeMode(nint arg_self)
         {
             try
             {
                 // ~
-                return (i32tp)(((X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).MaxiCodeEncodeMode;
+                return (int)(((X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).MaxiCodeEncodeMode;
             }
             catch (PyInterruptContextException)
             {
@@ -112,7 +111,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
         /// <summary>aspose.from property-setter: public MaxiCodeEncodeMode MaxiCodeEncodeMode</summary>
         /// <param name = "arg_0"> aspose.MaxiCodeEncodeMode</param>
-        public static void set_MaxiCodeEncodeMode(nint arg_self, i32tp arg_0)
+        public static void set_MaxiCodeEncodeMode(nint arg_self, int arg_0)
         {
             try
             {
@@ -130,12 +129,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
         /// <summary>aspose.from property: public ECIEncodings ECIEncoding</summary>
         /// <returns> aspose.ECIEncodings</returns>
-        public static i32tp get_ECIEncoding(nint arg_self)
+        public static int get_ECIEncoding(nint arg_self)
         {
             try
             {
                 // ~
-                return (i32tp)(((X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).ECIEncoding;
+                return (int)(((X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).ECIEncoding;
             }
             catch (PyInterruptContextException)
             {
@@ -150,7 +149,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
         /// <summary>aspose.from property-setter: public ECIEncodings ECIEncoding</summary>
         /// <param name = "arg_0"> aspose.ECIEncodings</param>
-        public static void set_ECIEncoding(nint arg_self, i32tp arg_0)
+        public static void set_ECIEncoding(nint arg_self, int arg_0)
         {
             try
             {
@@ -170,25 +169,25 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <param name = "arg_0"> aspose.VARIANT</param>
         /// <param name = "__out__"> aspose.MaxiCodeCodetext</param>
         /// <returns>GenericMarshaler.CastTo int</returns>
-        public static unsafe i32tp btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
                 // ~
-                var x1443 = GenericMarshaler.ToDualGensInstance(arg_0);
+                var arg = GenericMarshaler.ToDualGensInstance(arg_0);
                 // ~
-                if (x1443 == null)
+                if (arg == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(x1443).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer();
                     return 1;
                 }
 
                 // ~
-                var x1444 = x1443 as X_TargetCls;
+                var codetext = arg as X_TargetCls;
                 // ~
-                if (x1444 != null)
+                if (codetext != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(x1444).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
                     return 1;
                 }
 
@@ -210,18 +209,18 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <param name = "arg_0"> aspose.Object</param>
         /// <param name = "__out__"> aspose.MaxiCodeCodetext</param>
         /// <returns>GenericMarshaler.CastAs int</returns>
-        public static unsafe i32tp btp_CastAs(nint arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
                 // ~
-                var x1445 = GenericMarshaler.ToNotNullInstance(arg_0);
+                var arg = GenericMarshaler.ToNotNullInstance(arg_0);
                 // ~
-                var x1446 = x1445 as X_TargetCls;
+                var codetext = arg as X_TargetCls;
                 // ~
-                if (x1446 != null)
+                if (codetext != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(x1446).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
                     return 1;
                 }
 
@@ -242,26 +241,26 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <summary>aspose.from: public static bool Is<X>(X obj)</summary>
         /// <param name = "arg_0"> aspose.Object</param>
         /// <returns>bool</returns>
-        public static i32tp btp_IsAssignable(nint arg_0)
+        public static int btp_IsAssignable(nint arg_0)
         {
             // ~
-            var x1447 = GenericMarshaler.ToNotNullInstance(arg_0);
+            var arg = GenericMarshaler.ToNotNullInstance(arg_0);
             // ~
-            var x1448 = x1447 as X_TargetCls;
+            var codetext = arg as X_TargetCls;
             // ~
-            return x1448 == null ? 0 : 1;
+            return codetext == null ? 0 : 1;
         }
 
         /// <summary>aspose.from: public static R ReInterpret<X, R>(X obj, Function<X, R> cnv)</summary>
         /// <param name = "arg_0"> aspose.MaxiCodeCodetext</param>
         /// <param name = "__out__"> aspose.MaxiCodeCodetext</param>
         /// <returns>GenericMarshaler.ReInterpretObj bool</returns>
-        public static unsafe i32tp btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
             {
                 // ~
-                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.BarCode.ComplexBarcode.MaxiCodeCodetext)((X_TargetCls)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((X_TargetCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // ~
                 return 1;
             }
@@ -279,7 +278,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <summary>aspose.from: public static Class TypeOf()</summary>
         /// <param name = "__out__"> aspose.Class</param>
         /// <returns>GenericMarshaler.TypeOf bool</returns>
-        public static unsafe i32tp btp_TypeOf(void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {

@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
-using i32tp = System.Int32;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 {
@@ -34,12 +33,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
         /// <summary>aspose.from method: public MaxiCodeMode GetMode()</summary>
         /// <returns> aspose.MaxiCodeMode</returns>
-        public static i32tp call_000_GetMode(nint arg_self)
+        public static int call_000_GetMode(nint arg_self)
         {
             try
             {
                 // ~
-                return (i32tp)(((Aspose.BarCode.ComplexBarcode.MaxiCodeCodetext)(X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).GetMode();
+                return (int)(((Aspose.BarCode.ComplexBarcode.MaxiCodeCodetext)(X_TargetCls)GenericMarshaler.ToObjInstance(arg_self))).GetMode();
             }
             catch (PyInterruptContextException)
             {
@@ -56,25 +55,25 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <param name = "arg_0"> aspose.VARIANT</param>
         /// <param name = "__out__"> aspose.MaxiCodeCodetextMode2</param>
         /// <returns>GenericMarshaler.CastTo int</returns>
-        public static unsafe i32tp btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
                 // ~
-                var x1455 = GenericMarshaler.ToDualGensInstance(arg_0);
+                var arg = GenericMarshaler.ToDualGensInstance(arg_0);
                 // ~
-                if (x1455 == null)
+                if (arg == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(x1455).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer();
                     return 1;
                 }
 
                 // ~
-                var x1456 = x1455 as X_TargetCls;
+                var codetext = arg as X_TargetCls;
                 // ~
-                if (x1456 != null)
+                if (codetext != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(x1456).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
                     return 1;
                 }
 
@@ -96,18 +95,18 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <param name = "arg_0"> aspose.Object</param>
         /// <param name = "__out__"> aspose.MaxiCodeCodetextMode2</param>
         /// <returns>GenericMarshaler.CastAs int</returns>
-        public static unsafe i32tp btp_CastAs(nint arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
                 // ~
-                var x1457 = GenericMarshaler.ToNotNullInstance(arg_0);
+                var arg = GenericMarshaler.ToNotNullInstance(arg_0);
                 // ~
-                var x1458 = x1457 as X_TargetCls;
+                var codetext = arg as X_TargetCls;
                 // ~
-                if (x1458 != null)
+                if (codetext != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(x1458).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
                     return 1;
                 }
 
@@ -128,26 +127,26 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <summary>aspose.from: public static bool Is<X>(X obj)</summary>
         /// <param name = "arg_0"> aspose.Object</param>
         /// <returns>bool</returns>
-        public static i32tp btp_IsAssignable(nint arg_0)
+        public static int btp_IsAssignable(nint arg_0)
         {
             // ~
-            var x1459 = GenericMarshaler.ToNotNullInstance(arg_0);
+            var arg = GenericMarshaler.ToNotNullInstance(arg_0);
             // ~
-            var x1460 = x1459 as X_TargetCls;
+            var codetext = arg as X_TargetCls;
             // ~
-            return x1460 == null ? 0 : 1;
+            return codetext == null ? 0 : 1;
         }
 
         /// <summary>aspose.from: public static R ReInterpret<X, R>(X obj, Function<X, R> cnv)</summary>
         /// <param name = "arg_0"> aspose.MaxiCodeCodetextMode2</param>
         /// <param name = "__out__"> aspose.MaxiCodeCodetextMode2</param>
         /// <returns>GenericMarshaler.ReInterpretObj bool</returns>
-        public static unsafe i32tp btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
             {
                 // ~
-                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.BarCode.ComplexBarcode.MaxiCodeCodetextMode2)((X_TargetCls)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((X_TargetCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // ~
                 return 1;
             }
@@ -165,7 +164,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         /// <summary>aspose.from: public static Class TypeOf()</summary>
         /// <param name = "__out__"> aspose.Class</param>
         /// <returns>GenericMarshaler.TypeOf bool</returns>
-        public static unsafe i32tp btp_TypeOf(void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {

@@ -64,8 +64,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		public static int btp_IsAssignable(nint iarg_0)
 		{
 			var objtocast_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			int res = objtocast_iarg_0 is AddressType ? 1 : 0;
-			return res;
+			return objtocast_iarg_0 is AddressType ? 1 : 0;
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
@@ -128,8 +127,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (AddressType)self;
-				var ores = iarg_self.GetType();
-				*oarg_0 = GenericMarshaler.FromObjInstance(ores);
+				*oarg_0 = GenericMarshaler.FromObjInstance(iarg_self.GetType());
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -48,7 +48,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			{
 				var iarg_self = (global::Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
 				var dotnetarg_iarg_0 = (global::Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(iarg_0);
-				return (int)Convert.ToInt32(iarg_self.Equals(dotnetarg_iarg_0));
+				return Convert.ToInt32(iarg_self.Equals(dotnetarg_iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{    // already reported
@@ -66,8 +66,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.Type;
-				return (int)ores;
+				return (int)iarg_self.Type;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -85,8 +84,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.Name;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.Name, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -121,8 +119,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.AddressLine1;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.AddressLine1, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -157,8 +154,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.AddressLine2;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.AddressLine2, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -193,8 +189,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.Street;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.Street, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -229,8 +224,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.HouseNo;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.HouseNo, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -265,8 +259,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.PostalCode;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.PostalCode, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -301,8 +294,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.Town;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.Town, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -337,8 +329,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			try
 			{
 				var iarg_self = (Aspose.BarCode.ComplexBarcode.Address)GenericMarshaler.ToObjInstance(self);
-				var ores = iarg_self.CountryCode;
-				return GenericMarshaler.FromString(ores, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(iarg_self.CountryCode, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -424,8 +415,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		public static int btp_IsAssignable(nint iarg_0)
 		{
 			var objtocast_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			int res = objtocast_iarg_0 is Address ? 1 : 0;
-			return res;
+			return objtocast_iarg_0 is Address ? 1 : 0;
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

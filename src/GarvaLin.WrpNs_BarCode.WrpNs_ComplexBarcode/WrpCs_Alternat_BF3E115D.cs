@@ -1,8 +1,5 @@
-using _WrpStream   = global::Aspose.WrpGen.Interop.WrpStream;
-using _Vargen      = global::Aspose.WrpGen.Interop.VariantArg;
-using _GenMarsh    = global::Aspose.WrpGen.Interop.GenericMarshaler;
+using Aspose.WrpGen.Interop;
 using _PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
-using _SurrException       = global::Aspose.WrpGen.Interop.PyInterruptContextException;
 using _ExcOrigin           = global::Aspose.WrpGen.Interop.PyExceptionOrigin;
 using _ExchangeHost        = global::Aspose.WrpGen.Interop.ExchangeHost;
 
@@ -14,12 +11,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 =
+				var scheme =
 				new global::Aspose.BarCode.ComplexBarcode.AlternativeScheme();
-				var orslt_001 = _GenMarsh.FromNotNullInstance(irslt_000);
-				return orslt_001;
+				return GenericMarshaler.FromNotNullInstance(scheme);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -34,15 +30,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = _GenMarsh.ToObjInstance(iarg_0);
-				var irslt_002 = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) irslt_000;
-				var irslt_003 = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) irslt_001;
-				var irslt_004 = irslt_002.Equals(irslt_003);
-				var orslt_005 = global::System.Convert.ToInt32(irslt_004);
-				return orslt_005;
+				var selfObject = GenericMarshaler.ToObjInstance(self);
+				var otherObject = GenericMarshaler.ToObjInstance(iarg_0);
+				var scheme = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) selfObject;
+				var other = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) otherObject;
+				return global::System.Convert.ToInt32(scheme.Equals(other));
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -57,13 +51,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) irslt_000;
-				var irslt_002 = irslt_001.Instruction;
-				var orslt_003 = _GenMarsh.FromString(irslt_002, _ExcOrigin.PyInterrupt);
-				return orslt_003;
+				var scheme = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) GenericMarshaler.ToObjInstance(self);
+				return GenericMarshaler.FromString(scheme.Instruction, _ExcOrigin.PyInterrupt);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -78,12 +69,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) irslt_000;
-				var irslt_002 = _GenMarsh.ToString(iarg_0);
-				irslt_001.Instruction = irslt_002;
+				var scheme = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) GenericMarshaler.ToObjInstance(self);
+				scheme.Instruction = GenericMarshaler.ToString(iarg_0);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return;
 			}
@@ -94,28 +83,26 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			}
 		}
 
-		public static unsafe int btp_CastTo(_Vargen* iarg_0, nint* oarg_1)
+		public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToDualGensInstance(iarg_0);
-				if (irslt_000 is null)
+				var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (arg is null)
 				{
-					var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-					*oarg_1 = irslt_001;
+					*oarg_1 = GenericMarshaler.FromObjInstance(arg);
 					return 1;
 				}
 
-				var irslt_002 = irslt_000 as global::Aspose.BarCode.ComplexBarcode.AlternativeScheme;
-				if (irslt_002 is not null)
+				var scheme = arg as global::Aspose.BarCode.ComplexBarcode.AlternativeScheme;
+				if (scheme is not null)
 				{
-					var irslt_003 = _GenMarsh.FromObjInstance(irslt_002);
-					*oarg_1 = irslt_003;
+					*oarg_1 = GenericMarshaler.FromObjInstance(scheme);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -130,17 +117,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-				var irslt_001 = irslt_000 as global::Aspose.BarCode.ComplexBarcode.AlternativeScheme;
-				if (irslt_001 is not null)
+				var scheme = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.ComplexBarcode.AlternativeScheme;
+				if (scheme is not null)
 				{
-					var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-					*oarg_1 = irslt_002;
+					*oarg_1 = GenericMarshaler.FromObjInstance(scheme);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -153,9 +138,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
 		public static unsafe int btp_IsAssignable(nint iarg_0)
 		{
-			var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-			var irslt_001 = irslt_000 is global::Aspose.BarCode.ComplexBarcode.AlternativeScheme;
-			if (irslt_001 == false) return 0;
+			var isScheme = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.ComplexBarcode.AlternativeScheme;
+			if (isScheme == false) return 0;
 			return 1;
 		}
 
@@ -163,13 +147,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(iarg_0);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) irslt_000;
-				var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				*oarg_1 = irslt_002;
+				var scheme = (global::Aspose.BarCode.ComplexBarcode.AlternativeScheme) GenericMarshaler.ToObjInstance(iarg_0);
+				*oarg_1 = GenericMarshaler.FromObjInstance(scheme);
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}
@@ -184,12 +166,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = typeof(global::Aspose.BarCode.ComplexBarcode.AlternativeScheme);
-				var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-				*oarg_0 = irslt_001;
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.BarCode.ComplexBarcode.AlternativeScheme));
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}

@@ -1,29 +1,25 @@
+using Aspose.WrpGen.Interop;
 using _WrpStream   = global::Aspose.WrpGen.Interop.WrpStream;
-using _Vargen      = global::Aspose.WrpGen.Interop.VariantArg;
-using _GenMarsh    = global::Aspose.WrpGen.Interop.GenericMarshaler;
 using _PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
-using _SurrException       = global::Aspose.WrpGen.Interop.PyInterruptContextException;
-using _ExcOrigin           = global::Aspose.WrpGen.Interop.PyExceptionOrigin;
 using _ExchangeHost        = global::Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 {
 	public static class WrpCs_ComplexB_7A87EE35
 	{
-		public static unsafe nint ctor_000_ComplexBarcodeGenerator(_Vargen* iarg_0)
+		public static unsafe nint ctor_000_ComplexBarcodeGenerator(VariantArg* iarg_0)
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToTwinOrgnInstance<global::Aspose.BarCode.ComplexBarcode.IComplexCodetext, RwpCs_IComplex_E442B892>(iarg_0);
-				var irslt_003 =
+				var codetext = GenericMarshaler.ToTwinOrgnInstance<global::Aspose.BarCode.ComplexBarcode.IComplexCodetext, RwpCs_IComplex_E442B892>(iarg_0);
+				var generator =
 				new global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator
 				(
-					irslt_000
+					codetext
 				);
-				var orslt_004 = _GenMarsh.FromNotNullInstance(irslt_003);
-				return orslt_004;
+				return GenericMarshaler.FromNotNullInstance(generator);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -34,21 +30,18 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			}
 		}
 
-		public static unsafe void call_000_Save(nint self, _Vargen* iarg_0, int iarg_1)
+		public static unsafe void call_000_Save(nint self, VariantArg* iarg_0, int iarg_1)
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) irslt_000;
-				var irslt_002 = _WrpStream.ToProtoStream(iarg_0);
-				var irslt_003 = (global::Aspose.BarCode.Generation.BarCodeImageFormat) iarg_1;
-				irslt_001.Save
+				var generator = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) GenericMarshaler.ToObjInstance(self);
+				generator.Save
 				(
-					irslt_002,
-					irslt_003
+					_WrpStream.ToProtoStream(iarg_0),
+					(global::Aspose.BarCode.Generation.BarCodeImageFormat) iarg_1
 				);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return;
 			}
@@ -63,17 +56,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) irslt_000;
-				var irslt_002 = _GenMarsh.ToString(iarg_0);
-				var irslt_003 = (global::Aspose.BarCode.Generation.BarCodeImageFormat) iarg_1;
-				irslt_001.Save
+				var generator = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) GenericMarshaler.ToObjInstance(self);
+				generator.Save
 				(
-					irslt_002,
-					irslt_003
+					GenericMarshaler.ToString(iarg_0),
+					(global::Aspose.BarCode.Generation.BarCodeImageFormat) iarg_1
 				);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return;
 			}
@@ -88,12 +78,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) irslt_000;
-				var irslt_002 = _GenMarsh.ToString(iarg_0);
-				irslt_001.Save(irslt_002);
+				var generator = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) GenericMarshaler.ToObjInstance(self);
+				generator.Save(GenericMarshaler.ToString(iarg_0));
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return;
 			}
@@ -108,13 +96,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) irslt_000;
-				var irslt_002 = irslt_001.GenerateBarCodeImage();
-				var orslt_003 = _GenMarsh.FromObjInstance(irslt_002);
-				return orslt_003;
+				var generator = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) GenericMarshaler.ToObjInstance(self);
+				return GenericMarshaler.FromObjInstance(generator.GenerateBarCodeImage());
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -129,13 +114,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) irslt_000;
-				var irslt_002 = irslt_001.Parameters;
-				var orslt_003 = _GenMarsh.FromObjInstance(irslt_002);
-				return orslt_003;
+				var generator = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) GenericMarshaler.ToObjInstance(self);
+				return GenericMarshaler.FromObjInstance(generator.Parameters);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -146,28 +128,26 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			}
 		}
 
-		public static unsafe int btp_CastTo(_Vargen* iarg_0, nint* oarg_1)
+		public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToDualGensInstance(iarg_0);
-				if (irslt_000 is null)
+				var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (arg is null)
 				{
-					var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-					*oarg_1 = irslt_001;
+					*oarg_1 = GenericMarshaler.FromObjInstance(arg);
 					return 1;
 				}
 
-				var irslt_002 = irslt_000 as global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator;
-				if (irslt_002 is not null)
+				var generator = arg as global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator;
+				if (generator is not null)
 				{
-					var irslt_003 = _GenMarsh.FromObjInstance(irslt_002);
-					*oarg_1 = irslt_003;
+					*oarg_1 = GenericMarshaler.FromObjInstance(generator);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -182,17 +162,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-				var irslt_001 = irslt_000 as global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator;
-				if (irslt_001 is not null)
+				var generator = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator;
+				if (generator is not null)
 				{
-					var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-					*oarg_1 = irslt_002;
+					*oarg_1 = GenericMarshaler.FromObjInstance(generator);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -205,9 +183,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
 		public static unsafe int btp_IsAssignable(nint iarg_0)
 		{
-			var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-			var irslt_001 = irslt_000 is global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator;
-			if (irslt_001 == false) return 0;
+			var isGenerator = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator;
+			if (isGenerator == false) return 0;
 			return 1;
 		}
 
@@ -215,13 +192,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(iarg_0);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) irslt_000;
-				var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				*oarg_1 = irslt_002;
+				var generator = (global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator) GenericMarshaler.ToObjInstance(iarg_0);
+				*oarg_1 = GenericMarshaler.FromObjInstance(generator);
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}
@@ -236,12 +211,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = typeof(global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator);
-				var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-				*oarg_0 = irslt_001;
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.BarCode.ComplexBarcode.ComplexBarcodeGenerator));
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}

@@ -1,9 +1,5 @@
-using _WrpStream   = global::Aspose.WrpGen.Interop.WrpStream;
-using _Vargen      = global::Aspose.WrpGen.Interop.VariantArg;
-using _GenMarsh    = global::Aspose.WrpGen.Interop.GenericMarshaler;
+using Aspose.WrpGen.Interop;
 using _PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
-using _SurrException       = global::Aspose.WrpGen.Interop.PyInterruptContextException;
-using _ExcOrigin           = global::Aspose.WrpGen.Interop.PyExceptionOrigin;
 using _ExchangeHost        = global::Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
@@ -14,17 +10,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToString(iarg_0);
-				var irslt_001 =
+				var codetext =
 				global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader
 				.TryDecodeSwissQR
 				(
-					irslt_000
+					GenericMarshaler.ToString(iarg_0)
 				);
-				var orslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				return orslt_002;
+				return GenericMarshaler.FromObjInstance(codetext);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -39,16 +33,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToString(iarg_0);
-				var irslt_001 =
+				var codetext =
 				global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeMailmark2D
 				(
-					irslt_000
+					GenericMarshaler.ToString(iarg_0)
 				);
-				var orslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				return orslt_002;
+				return GenericMarshaler.FromObjInstance(codetext);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -63,15 +55,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToString(iarg_0);
-				var irslt_001 = global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeMailmark
+				var codetext = global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeMailmark
 				(
-					irslt_000
+					GenericMarshaler.ToString(iarg_0)
 				);
-				var orslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				return orslt_002;
+				return GenericMarshaler.FromObjInstance(codetext);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -86,18 +76,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = (global::Aspose.BarCode.Generation.MaxiCodeMode) iarg_0;
-				var irslt_001 = _GenMarsh.ToString(iarg_1);
-				var irslt_002 =
+				var codetext =
 				global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeMaxiCode
 				(
-					irslt_000,
-					irslt_001
+					(global::Aspose.BarCode.Generation.MaxiCodeMode) iarg_0,
+					GenericMarshaler.ToString(iarg_1)
 				);
-				var orslt_003 = _GenMarsh.FromObjInstance(irslt_002);
-				return orslt_003;
+				return GenericMarshaler.FromObjInstance(codetext);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -112,15 +99,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToString(iarg_0);
-				var irslt_001 = global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeHIBCLIC
+				var codetext = global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeHIBCLIC
 				(
-					irslt_000
+					GenericMarshaler.ToString(iarg_0)
 				);
-				var orslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				return orslt_002;
+				return GenericMarshaler.FromObjInstance(codetext);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -135,15 +120,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToString(iarg_0);
-				var irslt_001 = global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeHIBCPAS
+				var codetext = global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader.TryDecodeHIBCPAS
 				(
-					irslt_000
+					GenericMarshaler.ToString(iarg_0)
 				);
-				var orslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				return orslt_002;
+				return GenericMarshaler.FromObjInstance(codetext);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -158,17 +141,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToString(iarg_0);
-				var irslt_001 =
+				var codetext =
 				global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader
 				.TryDecodeUSADriveId
 				(
-					irslt_000
+					GenericMarshaler.ToString(iarg_0)
 				);
-				var orslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				return orslt_002;
+				return GenericMarshaler.FromObjInstance(codetext);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -179,28 +160,26 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			}
 		}
 
-		public static unsafe int btp_CastTo(_Vargen* iarg_0, nint* oarg_1)
+		public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToDualGensInstance(iarg_0);
-				if (irslt_000 is null)
+				var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (arg is null)
 				{
-					var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-					*oarg_1 = irslt_001;
+					*oarg_1 = GenericMarshaler.FromObjInstance(arg);
 					return 1;
 				}
 
-				var irslt_002 = irslt_000 as global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader;
-				if (irslt_002 is not null)
+				var reader = arg as global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader;
+				if (reader is not null)
 				{
-					var irslt_003 = _GenMarsh.FromObjInstance(irslt_002);
-					*oarg_1 = irslt_003;
+					*oarg_1 = GenericMarshaler.FromObjInstance(reader);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -215,17 +194,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-				var irslt_001 = irslt_000 as global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader;
-				if (irslt_001 is not null)
+				var reader = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader;
+				if (reader is not null)
 				{
-					var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-					*oarg_1 = irslt_002;
+					*oarg_1 = GenericMarshaler.FromObjInstance(reader);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -238,9 +215,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
 		public static unsafe int btp_IsAssignable(nint iarg_0)
 		{
-			var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-			var irslt_001 = irslt_000 is global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader;
-			if (irslt_001 == false) return 0;
+			var isReader = GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader;
+			if (isReader == false) return 0;
 			return 1;
 		}
 
@@ -248,13 +224,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(iarg_0);
-				var irslt_001 = (global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader) irslt_000;
-				var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				*oarg_1 = irslt_002;
+				var reader = (global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader) GenericMarshaler.ToObjInstance(iarg_0);
+				*oarg_1 = GenericMarshaler.FromObjInstance(reader);
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}
@@ -269,12 +243,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = typeof(global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader);
-				var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-				*oarg_0 = irslt_001;
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.BarCode.ComplexBarcode.ComplexCodetextReader));
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}

@@ -1,8 +1,5 @@
-using _WrpStream   = global::Aspose.WrpGen.Interop.WrpStream;
-using _Vargen      = global::Aspose.WrpGen.Interop.VariantArg;
-using _GenMarsh    = global::Aspose.WrpGen.Interop.GenericMarshaler;
+using Aspose.WrpGen.Interop;
 using _PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
-using _SurrException       = global::Aspose.WrpGen.Interop.PyInterruptContextException;
 using _ExcOrigin           = global::Aspose.WrpGen.Interop.PyExceptionOrigin;
 using _ExchangeHost        = global::Aspose.WrpGen.Interop.ExchangeHost;
 
@@ -14,12 +11,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 =
+				var element =
 				new global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement();
-				var orslt_001 = _GenMarsh.FromNotNullInstance(irslt_000);
-				return orslt_001;
+				return GenericMarshaler.FromNotNullInstance(element);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -34,17 +30,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 =
+				var element =
 				(
 					(global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement)
-					irslt_000
+					GenericMarshaler.ToObjInstance(self)
 				);
-				var irslt_002 = irslt_001.ElementID;
-				var orslt_003 = _GenMarsh.FromString(irslt_002, _ExcOrigin.PyInterrupt);
-				return orslt_003;
+				return GenericMarshaler.FromString(element.ElementID, _ExcOrigin.PyInterrupt);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -59,16 +52,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 =
+				var element =
 				(
 					(global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement)
-					irslt_000
+					GenericMarshaler.ToObjInstance(self)
 				);
-				var irslt_002 = _GenMarsh.ToString(iarg_0);
-				irslt_001.ElementID = irslt_002;
+				element.ElementID = GenericMarshaler.ToString(iarg_0);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return;
 			}
@@ -83,17 +74,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 =
+				var element =
 				(
 					(global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement)
-					irslt_000
+					GenericMarshaler.ToObjInstance(self)
 				);
-				var irslt_002 = irslt_001.Value;
-				var orslt_003 = _GenMarsh.FromString(irslt_002, _ExcOrigin.PyInterrupt);
-				return orslt_003;
+				return GenericMarshaler.FromString(element.Value, _ExcOrigin.PyInterrupt);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return default;
 			}
@@ -108,16 +96,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(self);
-				var irslt_001 =
+				var element =
 				(
 					(global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement)
-					irslt_000
+					GenericMarshaler.ToObjInstance(self)
 				);
-				var irslt_002 = _GenMarsh.ToString(iarg_0);
-				irslt_001.Value = irslt_002;
+				element.Value = GenericMarshaler.ToString(iarg_0);
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return;
 			}
@@ -128,29 +114,27 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 			}
 		}
 
-		public static unsafe int btp_CastTo(_Vargen* iarg_0, nint* oarg_1)
+		public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToDualGensInstance(iarg_0);
-				if (irslt_000 is null)
+				var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+				if (arg is null)
 				{
-					var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-					*oarg_1 = irslt_001;
+					*oarg_1 = GenericMarshaler.FromObjInstance(arg);
 					return 1;
 				}
 
-				var irslt_002 =
-				irslt_000 as global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement;
-				if (irslt_002 is not null)
+				var element =
+				arg as global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement;
+				if (element is not null)
 				{
-					var irslt_003 = _GenMarsh.FromObjInstance(irslt_002);
-					*oarg_1 = irslt_003;
+					*oarg_1 = GenericMarshaler.FromObjInstance(element);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -165,18 +149,16 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-				var irslt_001 =
-				irslt_000 as global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement;
-				if (irslt_001 is not null)
+				var element =
+				GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement;
+				if (element is not null)
 				{
-					var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-					*oarg_1 = irslt_002;
+					*oarg_1 = GenericMarshaler.FromObjInstance(element);
 					return 1;
 				}
 				return 0;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return -1;
 			}
@@ -189,10 +171,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
 		public static unsafe int btp_IsAssignable(nint iarg_0)
 		{
-			var irslt_000 = _GenMarsh.ToNotNullInstance(iarg_0);
-			var irslt_001 =
-			irslt_000 is global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement;
-			if (irslt_001 == false) return 0;
+			var isElement =
+			GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement;
+			if (isElement == false) return 0;
 			return 1;
 		}
 
@@ -200,15 +181,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 = _GenMarsh.ToObjInstance(iarg_0);
-				var irslt_001 =
+				var element =
 				(global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement)
-				irslt_000;
-				var irslt_002 = _GenMarsh.FromObjInstance(irslt_001);
-				*oarg_1 = irslt_002;
+				GenericMarshaler.ToObjInstance(iarg_0);
+				*oarg_1 = GenericMarshaler.FromObjInstance(element);
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}
@@ -223,13 +202,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var irslt_000 =
+				var type =
 				typeof(global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile.DataElement);
-				var irslt_001 = _GenMarsh.FromObjInstance(irslt_000);
-				*oarg_0 = irslt_001;
+				*oarg_0 = GenericMarshaler.FromObjInstance(type);
 				return 1;
 			}
-			catch (_SurrException)
+			catch (PyInterruptContextException)
 			{
 				return 0;
 			}

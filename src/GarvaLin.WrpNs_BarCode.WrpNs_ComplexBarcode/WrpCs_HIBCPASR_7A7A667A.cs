@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using RefNs1 = Aspose.BarCode.ComplexBarcode;
-using RefNs2 = System;
+using Aspose.BarCode.ComplexBarcode;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 {
@@ -12,13 +11,13 @@ public static unsafe IntPtr ctor_000_HIBCPASRecord(int iarg_0, PyStringArg* iarg
 {
     try
     {
-        return GenericMarshaler.FromNotNullInstance(new RefNs1.HIBCPASRecord((RefNs1.HIBCPASDataType)iarg_0, GenericMarshaler.ToString(iarg_1)));
+        return GenericMarshaler.FromNotNullInstance(new HIBCPASRecord((HIBCPASDataType)iarg_0, GenericMarshaler.ToString(iarg_1)));
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -30,13 +29,13 @@ public static IntPtr ctor_001_HIBCPASRecord()
 {
     try
     {
-        return GenericMarshaler.FromNotNullInstance(new RefNs1.HIBCPASRecord());
+        return GenericMarshaler.FromNotNullInstance(new HIBCPASRecord());
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -48,13 +47,13 @@ public static int get_DataType(IntPtr self)
 {
     try
     {
-        return (int)(((RefNs1.HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).DataType);
+        return (int)(((HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).DataType);
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;
@@ -65,13 +64,13 @@ public static void set_DataType(IntPtr self, int iarg_0)
 {
     try
     {
-        ((RefNs1.HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).DataType = ((RefNs1.HIBCPASDataType)iarg_0);
+        ((HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).DataType = ((HIBCPASDataType)iarg_0);
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -83,13 +82,13 @@ public static unsafe IntPtr get_Data(IntPtr self)
 {
     try
     {
-        return GenericMarshaler.FromString(((RefNs1.HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).Data, PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(((HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).Data, PyExceptionOrigin.PyInterrupt);
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -100,13 +99,13 @@ public static unsafe void set_Data(IntPtr self, PyStringArg* iarg_0)
 {
     try
     {
-        ((RefNs1.HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).Data = GenericMarshaler.ToString(iarg_0);
+        ((HIBCPASRecord)GenericMarshaler.ToObjInstance(self)).Data = GenericMarshaler.ToString(iarg_0);
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -118,17 +117,17 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        object n = GenericMarshaler.ToDualGensInstance(iarg_0);
-        if (n == null)
+        object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (arg == null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(n);
+            *oarg_1 = GenericMarshaler.FromObjInstance(arg);
             return 1;
         }
 
-        var t = n as RefNs1.HIBCPASRecord;
-        if (t != null)
+        var record = arg as HIBCPASRecord;
+        if (record != null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(t);
+            *oarg_1 = GenericMarshaler.FromObjInstance(record);
             return 1;
         }
         return 0;
@@ -137,7 +136,7 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
     {
         return -1;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return -1;
@@ -149,10 +148,10 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        var t26 = GenericMarshaler.ToNotNullInstance(iarg_0) as RefNs1.HIBCPASRecord;
-        if (t26 != null)
+        var record = GenericMarshaler.ToNotNullInstance(iarg_0) as HIBCPASRecord;
+        if (record != null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(t26);
+            *oarg_1 = GenericMarshaler.FromObjInstance(record);
             return 1;
         }
         return 0;
@@ -161,7 +160,7 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
     {
         return -1;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return -1;
@@ -171,7 +170,7 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
 // Native is-assignable for HIBCPASRecord
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-    if (!((GenericMarshaler.ToNotNullInstance(iarg_0) as RefNs1.HIBCPASRecord) != null))
+    if (!((GenericMarshaler.ToNotNullInstance(iarg_0) as HIBCPASRecord) != null))
     {
         return 0;
     }
@@ -184,14 +183,14 @@ public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        *oarg_1 = GenericMarshaler.FromObjInstance((RefNs1.HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((HIBCPASRecord)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;
@@ -203,15 +202,14 @@ public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {
     try
     {
-        var t27 = typeof(RefNs1.HIBCPASRecord);
-        *oarg_0 = GenericMarshaler.FromObjInstance(t27);
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(HIBCPASRecord));
         return 1;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;

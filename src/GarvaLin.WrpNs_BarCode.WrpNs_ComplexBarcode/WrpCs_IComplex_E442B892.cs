@@ -65,17 +65,17 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        object n = GenericMarshaler.ToDualGensInstance(iarg_0);
-        if (n == null)
+        object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (arg == null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(n);
+            *oarg_1 = GenericMarshaler.FromObjInstance(arg);
             return 1;
         }
 
-        var t = n as Aspose.BarCode.ComplexBarcode.IComplexCodetext;
-        if (t != null)
+        var codetext = arg as Aspose.BarCode.ComplexBarcode.IComplexCodetext;
+        if (codetext != null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(t);
+            *oarg_1 = GenericMarshaler.FromObjInstance(codetext);
             return 1;
         }
         return 0;
@@ -96,10 +96,10 @@ public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        var t26 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Aspose.BarCode.ComplexBarcode.IComplexCodetext;
-        if (t26 != null)
+        var codetext = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as Aspose.BarCode.ComplexBarcode.IComplexCodetext;
+        if (codetext != null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(t26);
+            *oarg_1 = GenericMarshaler.FromObjInstance(codetext);
             return 1;
         }
         return 0;
@@ -131,8 +131,7 @@ public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {
     try
     {
-        var t27 = typeof(Aspose.BarCode.ComplexBarcode.IComplexCodetext);
-        *oarg_0 = GenericMarshaler.FromObjInstance(t27);
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.BarCode.ComplexBarcode.IComplexCodetext));
         return 1;
     }
     catch (PyInterruptContextException)
@@ -151,8 +150,8 @@ public static unsafe int btp_GetType(IntPtr self, IntPtr* oarg_0)
 {
     try
     {
-        Aspose.BarCode.ComplexBarcode.IComplexCodetext t = (Aspose.BarCode.ComplexBarcode.IComplexCodetext)GenericMarshaler.ToObjInstance(self);
-        *oarg_0 = GenericMarshaler.FromObjInstance(t.GetType());
+        Aspose.BarCode.ComplexBarcode.IComplexCodetext codetext = (Aspose.BarCode.ComplexBarcode.IComplexCodetext)GenericMarshaler.ToObjInstance(self);
+        *oarg_0 = GenericMarshaler.FromObjInstance(codetext.GetType());
         return 1;
     }
     catch (PyInterruptContextException)

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using RefNs1 = Aspose.BarCode.ComplexBarcode;
-using RefNs2 = System;
+using Aspose.BarCode.ComplexBarcode;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 {
@@ -12,13 +11,13 @@ public static IntPtr ctor_000_MailmarkCodetext()
 {
     try
     {
-        return GenericMarshaler.FromNotNullInstance(new RefNs1.MailmarkCodetext());
+        return GenericMarshaler.FromNotNullInstance(new MailmarkCodetext());
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -30,13 +29,13 @@ public static IntPtr call_000_GetConstructedCodetext(IntPtr self)
 {
     try
     {
-        return GenericMarshaler.FromString(((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).GetConstructedCodetext(), PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).GetConstructedCodetext(), PyExceptionOrigin.PyInterrupt);
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -48,13 +47,13 @@ public static unsafe void call_000_InitFromString(IntPtr self, PyStringArg* iarg
 {
     try
     {
-        ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).InitFromString(GenericMarshaler.ToString(iarg_0));
+        ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).InitFromString(GenericMarshaler.ToString(iarg_0));
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -66,13 +65,13 @@ public static IntPtr call_000_GetBarcodeType(IntPtr self)
 {
     try
     {
-        return GenericMarshaler.FromObjInstance(((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).GetBarcodeType());
+        return GenericMarshaler.FromObjInstance(((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).GetBarcodeType());
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -84,13 +83,13 @@ public static int get_Format(IntPtr self)
 {
     try
     {
-        return ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Format;
+        return ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Format;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;
@@ -101,13 +100,13 @@ public static void set_Format(IntPtr self, int iarg_0)
 {
     try
     {
-        ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Format = iarg_0;
+        ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Format = iarg_0;
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -119,13 +118,13 @@ public static int get_VersionID(IntPtr self)
 {
     try
     {
-        return ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).VersionID;
+        return ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).VersionID;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;
@@ -136,13 +135,13 @@ public static void set_VersionID(IntPtr self, int iarg_0)
 {
     try
     {
-        ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).VersionID = iarg_0;
+        ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).VersionID = iarg_0;
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -154,13 +153,13 @@ public static IntPtr get_Class(IntPtr self)
 {
     try
     {
-        return GenericMarshaler.FromString(((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Class, PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Class, PyExceptionOrigin.PyInterrupt);
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -171,13 +170,13 @@ public static unsafe void set_Class(IntPtr self, PyStringArg* iarg_0)
 {
     try
     {
-        ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Class = GenericMarshaler.ToString(iarg_0);
+        ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).Class = GenericMarshaler.ToString(iarg_0);
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -189,13 +188,13 @@ public static int get_SupplychainID(IntPtr self)
 {
     try
     {
-        return ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).SupplychainID;
+        return ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).SupplychainID;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;
@@ -206,13 +205,13 @@ public static void set_SupplychainID(IntPtr self, int iarg_0)
 {
     try
     {
-        ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).SupplychainID = iarg_0;
+        ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).SupplychainID = iarg_0;
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -224,13 +223,13 @@ public static int get_ItemID(IntPtr self)
 {
     try
     {
-        return ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).ItemID;
+        return ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).ItemID;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;
@@ -241,13 +240,13 @@ public static void set_ItemID(IntPtr self, int iarg_0)
 {
     try
     {
-        ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).ItemID = iarg_0;
+        ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).ItemID = iarg_0;
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -259,13 +258,13 @@ public static IntPtr get_DestinationPostCodePlusDPS(IntPtr self)
 {
     try
     {
-        return GenericMarshaler.FromString(((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).DestinationPostCodePlusDPS, PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).DestinationPostCodePlusDPS, PyExceptionOrigin.PyInterrupt);
     }
     catch (PyInterruptContextException)
     {
         return IntPtr.Zero;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return IntPtr.Zero;
@@ -276,13 +275,13 @@ public static unsafe void set_DestinationPostCodePlusDPS(IntPtr self, PyStringAr
 {
     try
     {
-        ((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).DestinationPostCodePlusDPS = GenericMarshaler.ToString(iarg_0);
+        ((MailmarkCodetext)GenericMarshaler.ToObjInstance(self)).DestinationPostCodePlusDPS = GenericMarshaler.ToString(iarg_0);
     }
     catch (PyInterruptContextException)
     {
         return;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return;
@@ -294,17 +293,17 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        object n = GenericMarshaler.ToDualGensInstance(iarg_0);
-        if (n == null)
+        object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (arg == null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(n);
+            *oarg_1 = GenericMarshaler.FromObjInstance(arg);
             return 1;
         }
 
-        var t = n as RefNs1.MailmarkCodetext;
-        if (t != null)
+        var codetext = arg as MailmarkCodetext;
+        if (codetext != null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(t);
+            *oarg_1 = GenericMarshaler.FromObjInstance(codetext);
             return 1;
         }
         return 0;
@@ -313,7 +312,7 @@ public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
     {
         return -1;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return -1;
@@ -325,10 +324,10 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        var t47 = GenericMarshaler.ToNotNullInstance(iarg_0) as RefNs1.MailmarkCodetext;
-        if (t47 != null)
+        var codetext = GenericMarshaler.ToNotNullInstance(iarg_0) as MailmarkCodetext;
+        if (codetext != null)
         {
-            *oarg_1 = GenericMarshaler.FromObjInstance(t47);
+            *oarg_1 = GenericMarshaler.FromObjInstance(codetext);
             return 1;
         }
         return 0;
@@ -337,7 +336,7 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
     {
         return -1;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return -1;
@@ -347,7 +346,7 @@ public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
 // Native is-assignable for MailmarkCodetext
 public static int btp_IsAssignable(IntPtr iarg_0)
 {
-    if (!((GenericMarshaler.ToNotNullInstance(iarg_0) as RefNs1.MailmarkCodetext) != null))
+    if (!((GenericMarshaler.ToNotNullInstance(iarg_0) as MailmarkCodetext) != null))
     {
         return 0;
     }
@@ -360,14 +359,14 @@ public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
 {
     try
     {
-        *oarg_1 = GenericMarshaler.FromObjInstance((RefNs1.MailmarkCodetext)GenericMarshaler.ToObjInstance(iarg_0));
+        *oarg_1 = GenericMarshaler.FromObjInstance((MailmarkCodetext)GenericMarshaler.ToObjInstance(iarg_0));
         return 1;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;
@@ -379,15 +378,14 @@ public static unsafe int btp_TypeOf(IntPtr* oarg_0)
 {
     try
     {
-        var t48 = typeof(RefNs1.MailmarkCodetext);
-        *oarg_0 = GenericMarshaler.FromObjInstance(t48);
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(MailmarkCodetext));
         return 1;
     }
     catch (PyInterruptContextException)
     {
         return 0;
     }
-    catch (RefNs2.Exception ex)
+    catch (Exception ex)
     {
         ExchangeHost.ReportException(ex);
         return 0;

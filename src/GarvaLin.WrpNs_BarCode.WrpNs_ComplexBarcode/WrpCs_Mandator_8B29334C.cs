@@ -263,11 +263,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
                 return (int)((Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Sex;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception e) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)(0);
+                return 0;
             }
         }
         public static void set_Sex(System.IntPtr self, int iarg_0)
@@ -289,11 +289,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
                 return (int)((Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).EyeColor;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception e) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)(0);
+                return 0;
             }
         }
         public static void set_EyeColor(System.IntPtr self, int iarg_0)
@@ -497,11 +497,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
                 return (int)((Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CountryIdentification;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception e) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)(0);
+                return 0;
             }
         }
         public static void set_CountryIdentification(System.IntPtr self, int iarg_0)
@@ -601,21 +601,21 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
                 object v = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (v == null) {
                     (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(v);
-                    return (int)(1);
+                    return 1;
                 }
                 Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields t0 = v as Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields;
                 if ((t0 != null)) {
                     (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(t0);
-                    return (int)(1);
+                    return 1;
                 }
-                return (int)(0);
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)(-1);
+                return -1;
             }
             catch (System.Exception E) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(E);
-                return (int)(-1);
+                return -1;
             }
         }
 
@@ -626,26 +626,26 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
                 Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields t1 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields ;
                 if ((t1 != null)) {
                     (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(t1);
-                    return (int)(1);
+                    return 1;
                 }
-                return (int)(0);
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)(-1);
+                return -1;
             }
             catch (System.Exception E) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(E);
-                return (int)(-1);
+                return -1;
             }
         }
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
             if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields) {
-                return (int)(1);
+                return 1;
             }
             else {
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -654,14 +654,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             try
             {
                 (*oarg_1) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception e) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)(0);
+                return 0;
             }
         }
         public unsafe static int btp_TypeOf(System.IntPtr* oarg_0)
@@ -669,14 +669,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             try
             {
                 (*oarg_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof( Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields ));
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception e) {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return (int)(0);
+                return 0;
             }
         }
     }

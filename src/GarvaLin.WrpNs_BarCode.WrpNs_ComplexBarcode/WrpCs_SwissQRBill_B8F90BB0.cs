@@ -152,9 +152,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
                     return 1;
                 }
 
-                if (_obj is Aspose.BarCode.ComplexBarcode.SwissQRBill bt_2)
+                if (_obj is Aspose.BarCode.ComplexBarcode.SwissQRBill bill)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(bt_2);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(bill);
                     return 1;
                 }
 
@@ -169,9 +169,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.ComplexBarcode.SwissQRBill bt_2)
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.ComplexBarcode.SwissQRBill bill)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(bt_2);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(bill);
                     return 1;
                 }
 

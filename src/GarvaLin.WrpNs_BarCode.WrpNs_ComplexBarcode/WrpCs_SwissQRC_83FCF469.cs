@@ -60,9 +60,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
                     return 1;
                 }
 
-                if (_obj is Aspose.BarCode.ComplexBarcode.SwissQRCodetext bt_2)
+                if (_obj is Aspose.BarCode.ComplexBarcode.SwissQRCodetext codetext)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(bt_2);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(codetext);
                     return 1;
                 }
 
@@ -77,9 +77,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.ComplexBarcode.SwissQRCodetext bt_2)
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.ComplexBarcode.SwissQRCodetext codetext)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(bt_2);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(codetext);
                     return 1;
                 }
 

@@ -50,10 +50,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // meth available:
             // public System . String GetConstructedCodetext ( )
             
-            global::System.String ret;
-            ret = src1.GetConstructedCodetext();
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(ret, PyExceptionOrigin.PyInterrupt);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(src1.GetConstructedCodetext(), PyExceptionOrigin.PyInterrupt);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -72,13 +69,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
             var src1 = ((global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
 
-            // global:: System.String
-            var prm1 = (global::System.String)null; 
-            prm1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
-
             // Single ret type: void
             {
-                src1.InitFromString(prm1);
+                src1.InitFromString(global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0));
             }
 
         } 
@@ -103,10 +96,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // meth available:
             // public Aspose . BarCode . BarcodeTypes GetBarcodeType ( )
             
-            global::Aspose.BarCode.Generation.BaseEncodeType ret;
-            ret = src1.GetBarcodeType();
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(src1.GetBarcodeType());
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -125,12 +115,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 
             var src1 = ((global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
 
-            // global:: System.IO.Stream
-            var prm1 = (global::System.IO.Stream)null; 
-            prm1 = global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_0);
-
             {
-                src1.SaveToXml(prm1);
+                src1.SaveToXml(global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_0));
             }
 
         } 
@@ -154,11 +140,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: IssuerIdentificationNumber @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.String ret;
-            ret = src1.IssuerIdentificationNumber;
-
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(ret, PyExceptionOrigin.PyInterrupt);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(src1.IssuerIdentificationNumber, PyExceptionOrigin.PyInterrupt);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -180,10 +162,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: IssuerIdentificationNumber @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.String prm1;
-            prm1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
-
-            src1.IssuerIdentificationNumber = prm1;
+            src1.IssuerIdentificationNumber = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -206,11 +185,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: AAMVAVersionNumber @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.String ret;
-            ret = src1.AAMVAVersionNumber;
-
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(ret, PyExceptionOrigin.PyInterrupt);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(src1.AAMVAVersionNumber, PyExceptionOrigin.PyInterrupt);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -232,10 +207,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: AAMVAVersionNumber @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.String prm1;
-            prm1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
-
-            src1.AAMVAVersionNumber = prm1;
+            src1.AAMVAVersionNumber = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -258,11 +230,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: JurisdictionVersionNumber @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.String ret;
-            ret = src1.JurisdictionVersionNumber;
-
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(ret, PyExceptionOrigin.PyInterrupt);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromString(src1.JurisdictionVersionNumber, PyExceptionOrigin.PyInterrupt);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -284,10 +252,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: JurisdictionVersionNumber @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.String prm1;
-            prm1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
-
-            src1.JurisdictionVersionNumber = prm1;
+            src1.JurisdictionVersionNumber = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -310,11 +275,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: NumberOfEntries @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            System.Int32 ret;
-            ret = src1.NumberOfEntries;
-
-
-            return ret;
+            return src1.NumberOfEntries;
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -336,9 +297,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: NumberOfEntries @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            var prm1 = iarg_0;
-
-            src1.NumberOfEntries = prm1;
+            src1.NumberOfEntries = iarg_0;
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -361,11 +320,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: SubfileDesignator @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.Collections.Generic.IList<global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.SubfileProperties> ret;
-            ret = src1.SubfileDesignator;
-
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(src1.SubfileDesignator);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -387,10 +342,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: SubfileDesignator @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::System.Collections.Generic.IList<global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.SubfileProperties> prm1;
-            prm1 = Aspose.WrpGen.Generic.SiApiList_43BAE34C.ToProtoList(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
-
-            src1.SubfileDesignator = prm1;
+            src1.SubfileDesignator = Aspose.WrpGen.Generic.SiApiList_43BAE34C.ToProtoList(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -413,11 +365,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: MandatoryElements @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields ret;
-            ret = src1.MandatoryElements;
-
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(src1.MandatoryElements);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -439,10 +387,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: MandatoryElements @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields prm1;
-            prm1 = (global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-
-            src1.MandatoryElements = prm1;
+            src1.MandatoryElements = (global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.MandatoryFields)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -465,11 +410,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: OptionalElements @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.OptionalFields ret;
-            ret = src1.OptionalElements;
-
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(src1.OptionalElements);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -491,10 +432,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: OptionalElements @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.OptionalFields prm1;
-            prm1 = (global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.OptionalFields)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-
-            src1.OptionalElements = prm1;
+            src1.OptionalElements = (global::Aspose.BarCode.ComplexBarcode.USADriveIdCodetext.OptionalFields)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -517,11 +455,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Getter resolution
             // <<< prop found: JurisdictionSpecificSubfile @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile ret;
-            ret = src1.JurisdictionSpecificSubfile;
-
-
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(ret);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(src1.JurisdictionSpecificSubfile);
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
         { 
@@ -543,10 +477,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
             // Setter resolution
             // <<< prop found: JurisdictionSpecificSubfile @ Aspose.BarCode.ComplexBarcode.USADriveIdCodetext
 
-            global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile prm1;
-            prm1 = (global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
-
-            src1.JurisdictionSpecificSubfile = prm1;
+            src1.JurisdictionSpecificSubfile = (global::Aspose.BarCode.ComplexBarcode.USADriveIdJurisdSubfile)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 
         } 
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
@@ -563,7 +494,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         {
             try
             {
-                var src1 = (global::System.Object)global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                var src1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (null == src1) 
                 {
                     (*oarg_1) = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(src1); 

@@ -22,7 +22,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
         {
             try
             {
-                var src1 = (global::System.Object)global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                var src1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
 
                 // global::Aspose.BarCode.ComplexBarcode.USADriveIdEyeColor
                 {

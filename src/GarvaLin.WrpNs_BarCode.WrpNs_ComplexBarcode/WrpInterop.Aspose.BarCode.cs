@@ -119,19 +119,19 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToDualGensInstance(arg_0);
-				if (res is null)
+				var arg = GenericMarshaler.ToDualGensInstance(arg_0);
+				if (arg is null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer();
 					return 1;
 				}
 
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCLICSecondaryAndAdditionalDataCodetext ptr__0)
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCLICSecondaryAndAdditionalDataCodetext codetext)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(ptr__0).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -144,13 +144,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCLICSecondaryAndAdditionalDataCodetext ptr__0)
+				var arg = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCLICSecondaryAndAdditionalDataCodetext codetext)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(ptr__0).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -385,19 +385,19 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToDualGensInstance(arg_0);
-				if (res is null)
+				var arg = GenericMarshaler.ToDualGensInstance(arg_0);
+				if (arg is null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer();
 					return 1;
 				}
 
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASCodetext ptr__0)
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCPASCodetext codetext)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(ptr__0).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -410,13 +410,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASCodetext ptr__0)
+				var arg = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCPASCodetext codetext)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance(ptr__0).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(codetext).ToPointer();
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -477,14 +477,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToDualGensInstance(arg_0);
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation)
+				var arg = GenericMarshaler.ToDualGensInstance(arg_0);
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation)
 				{
-					var ext = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation) res;
-					*argOut_1 = (int) ext;
+					var value = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation) arg;
+					*argOut_1 = (int) value;
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -497,14 +497,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation)
+				var arg = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation)
 				{
-					var ext = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation) res;
-					*argOut_1 = (int) ext;
+					var value = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataLocation) arg;
+					*argOut_1 = (int) value;
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -590,14 +590,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToDualGensInstance(arg_0);
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType)
+				var arg = GenericMarshaler.ToDualGensInstance(arg_0);
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType)
 				{
-					var ext = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType) res;
-					*argOut_1 = (int) ext;
+					var value = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType) arg;
+					*argOut_1 = (int) value;
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -610,14 +610,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_ComplexBarcode
 		{
 			try
 			{
-				var res = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (res is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType)
+				var arg = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (arg is global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType)
 				{
-					var ext = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType) res;
-					*argOut_1 = (int) ext;
+					var value = (global::Aspose.BarCode.ComplexBarcode.HIBCPASDataType) arg;
+					*argOut_1 = (int) value;
 					return 1;
 				}
-				return -0 + 0;
+				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
