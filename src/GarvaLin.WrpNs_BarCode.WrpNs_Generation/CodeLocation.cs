@@ -57,8 +57,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
 
         public static int btp_IsAssignable(System.IntPtr iarg_0)
         {
-            var __self = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (__self is Aspose.BarCode.Generation.CodeLocation)
+            var arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+            if (arg is Aspose.BarCode.Generation.CodeLocation)
                 return 1;
             return 0;
         }

@@ -258,8 +258,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
 		public static int btp_IsAssignable(nint iarg_0)
 		{
 			var objtocast_iarg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-			int res = objtocast_iarg_0 is Unit ? 1 : 0;
-			return res;
+			return objtocast_iarg_0 is Unit ? 1 : 0;
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)

@@ -27,9 +27,9 @@ public static class WrpCs_CMYKColo_04797225
         *oarg_1 =  GenericMarshaler.FromObjInstance(castee);
         return 1;
       }
-      global::Aspose.BarCode.Generation.CMYKColor self = castee as global::Aspose.BarCode.Generation.CMYKColor;
-      if(self != null) {
-        *oarg_1 =  GenericMarshaler.FromObjInstance(self);
+      global::Aspose.BarCode.Generation.CMYKColor color = castee as global::Aspose.BarCode.Generation.CMYKColor;
+      if(color != null) {
+        *oarg_1 =  GenericMarshaler.FromObjInstance(color);
         return 1;
       }
       return 0;
@@ -44,9 +44,9 @@ public static class WrpCs_CMYKColo_04797225
   public static unsafe int btp_CastAs( IntPtr iarg_0,  IntPtr* oarg_1)
   {
     try {
-      global::Aspose.BarCode.Generation.CMYKColor self = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.Generation.CMYKColor;
-      if(self != null) {
-        *oarg_1 =  GenericMarshaler.FromObjInstance(self);
+      global::Aspose.BarCode.Generation.CMYKColor color = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.Generation.CMYKColor;
+      if(color != null) {
+        *oarg_1 =  GenericMarshaler.FromObjInstance(color);
         return 1;
       }
       return 0;

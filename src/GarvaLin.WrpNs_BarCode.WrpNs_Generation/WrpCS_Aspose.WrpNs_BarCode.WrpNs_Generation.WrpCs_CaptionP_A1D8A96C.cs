@@ -162,9 +162,9 @@ public static class WrpCs_CaptionP_A1D8A96C
         *oarg_1 =  GenericMarshaler.FromObjInstance(castee);
         return 1;
       }
-      global::Aspose.BarCode.Generation.CaptionParameters self = castee as global::Aspose.BarCode.Generation.CaptionParameters;
-      if(self != null) {
-        *oarg_1 =  GenericMarshaler.FromObjInstance(self);
+      global::Aspose.BarCode.Generation.CaptionParameters parameters = castee as global::Aspose.BarCode.Generation.CaptionParameters;
+      if(parameters != null) {
+        *oarg_1 =  GenericMarshaler.FromObjInstance(parameters);
         return 1;
       }
       return 0;
@@ -179,9 +179,9 @@ public static class WrpCs_CaptionP_A1D8A96C
   public static unsafe int btp_CastAs( IntPtr iarg_0,  IntPtr* oarg_1)
   {
     try {
-      global::Aspose.BarCode.Generation.CaptionParameters self = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.Generation.CaptionParameters;
-      if(self != null) {
-        *oarg_1 =  GenericMarshaler.FromObjInstance(self);
+      global::Aspose.BarCode.Generation.CaptionParameters parameters = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.Generation.CaptionParameters;
+      if(parameters != null) {
+        *oarg_1 =  GenericMarshaler.FromObjInstance(parameters);
         return 1;
       }
       return 0;

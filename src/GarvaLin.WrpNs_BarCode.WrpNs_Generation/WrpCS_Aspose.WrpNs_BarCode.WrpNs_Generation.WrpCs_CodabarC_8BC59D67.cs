@@ -9,10 +9,10 @@ public static class WrpCs_CodabarC_8BC59D67
   public static unsafe int btp_CastTo( VariantArg *iarg_0,  int* oarg_1)
   {
     try {
-      object castee = GenericMarshaler.ToDualGensInstance(iarg_0);
-      if(castee is  global::Aspose.BarCode.Generation.CodabarChecksumMode) { 
-        global::Aspose.BarCode.Generation.CodabarChecksumMode castee__ = (global::Aspose.BarCode.Generation.CodabarChecksumMode)castee;
-        *oarg_1 =  (int)castee__;
+      object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+      if(arg is  global::Aspose.BarCode.Generation.CodabarChecksumMode) { 
+        global::Aspose.BarCode.Generation.CodabarChecksumMode checksumMode = (global::Aspose.BarCode.Generation.CodabarChecksumMode)arg;
+        *oarg_1 =  (int)checksumMode;
         return 1;
       }
       return 0;
@@ -27,11 +27,11 @@ public static class WrpCs_CodabarC_8BC59D67
   public static unsafe int btp_CastAs( IntPtr iarg_0,  int* oarg_1)
   {
     try {
-      global::Aspose.BarCode.Generation.CodabarChecksumMode castee_;
-      object castee = GenericMarshaler.ToNotNullInstance(iarg_0);
-      if(castee is  global::Aspose.BarCode.Generation.CodabarChecksumMode) { 
-        castee_ = (global::Aspose.BarCode.Generation.CodabarChecksumMode)castee;
-        *oarg_1 =  (int)castee_;
+      global::Aspose.BarCode.Generation.CodabarChecksumMode checksumMode;
+      object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+      if(arg is  global::Aspose.BarCode.Generation.CodabarChecksumMode) { 
+        checksumMode = (global::Aspose.BarCode.Generation.CodabarChecksumMode)arg;
+        *oarg_1 =  (int)checksumMode;
         return 1;
       }
       return 0;

@@ -80,9 +80,9 @@ public static class WrpCs_CodabarP_6F69906E
         *oarg_1 =  GenericMarshaler.FromObjInstance(castee);
         return 1;
       }
-      global::Aspose.BarCode.Generation.CodabarParameters self = castee as global::Aspose.BarCode.Generation.CodabarParameters;
-      if(self != null) {
-        *oarg_1 =  GenericMarshaler.FromObjInstance(self);
+      global::Aspose.BarCode.Generation.CodabarParameters parameters = castee as global::Aspose.BarCode.Generation.CodabarParameters;
+      if(parameters != null) {
+        *oarg_1 =  GenericMarshaler.FromObjInstance(parameters);
         return 1;
       }
       return 0;
@@ -97,9 +97,9 @@ public static class WrpCs_CodabarP_6F69906E
   public static unsafe int btp_CastAs( IntPtr iarg_0,  IntPtr* oarg_1)
   {
     try {
-      global::Aspose.BarCode.Generation.CodabarParameters self = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.Generation.CodabarParameters;
-      if(self != null) {
-        *oarg_1 =  GenericMarshaler.FromObjInstance(self);
+      global::Aspose.BarCode.Generation.CodabarParameters parameters = GenericMarshaler.ToNotNullInstance(iarg_0) as global::Aspose.BarCode.Generation.CodabarParameters;
+      if(parameters != null) {
+        *oarg_1 =  GenericMarshaler.FromObjInstance(parameters);
         return 1;
       }
       return 0;

@@ -9,10 +9,10 @@ public static class WrpCs_CodabarS_333E5108
   public static unsafe int btp_CastTo( VariantArg *iarg_0,  short* oarg_1)
   {
     try {
-      object castee = GenericMarshaler.ToDualGensInstance(iarg_0);
-      if(castee is  global::Aspose.BarCode.Generation.CodabarSymbol) { 
-        global::Aspose.BarCode.Generation.CodabarSymbol castee__ = (global::Aspose.BarCode.Generation.CodabarSymbol)castee;
-        *oarg_1 =  (short)(int)castee__;
+      object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+      if(arg is  global::Aspose.BarCode.Generation.CodabarSymbol) { 
+        global::Aspose.BarCode.Generation.CodabarSymbol symbol = (global::Aspose.BarCode.Generation.CodabarSymbol)arg;
+        *oarg_1 =  (short)(int)symbol;
         return 1;
       }
       return 0;
@@ -27,11 +27,11 @@ public static class WrpCs_CodabarS_333E5108
   public static unsafe int btp_CastAs( IntPtr iarg_0,  short* oarg_1)
   {
     try {
-      global::Aspose.BarCode.Generation.CodabarSymbol castee_;
-      object castee = GenericMarshaler.ToNotNullInstance(iarg_0);
-      if(castee is  global::Aspose.BarCode.Generation.CodabarSymbol) { 
-        castee_ = (global::Aspose.BarCode.Generation.CodabarSymbol)castee;
-        *oarg_1 =  (short)(int)castee_;
+      global::Aspose.BarCode.Generation.CodabarSymbol symbol;
+      object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+      if(arg is  global::Aspose.BarCode.Generation.CodabarSymbol) { 
+        symbol = (global::Aspose.BarCode.Generation.CodabarSymbol)arg;
+        *oarg_1 =  (short)(int)symbol;
         return 1;
       }
       return 0;

@@ -9,10 +9,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object objectInstance = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (objectInstance is global::Aspose.BarCode.Generation.AztecSymbolMode _objectInstance)
+                object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg is global::Aspose.BarCode.Generation.AztecSymbolMode symbolMode)
                 {
-                    *oarg_1 = (int)_objectInstance;
+                    *oarg_1 = (int)symbolMode;
                     return 1;
                 }
                 else
@@ -33,10 +33,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object objectInstance = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (objectInstance is global::Aspose.BarCode.Generation.AztecSymbolMode _objectInstance)
+                object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (arg is global::Aspose.BarCode.Generation.AztecSymbolMode symbolMode)
                 {
-                    *oarg_1 = (int)_objectInstance;
+                    *oarg_1 = (int)symbolMode;
                     return 1;
                 }
                 else
@@ -56,8 +56,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object objectInstance = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (objectInstance is global::Aspose.BarCode.Generation.AztecSymbolMode)
+            object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+            if (arg is global::Aspose.BarCode.Generation.AztecSymbolMode)
                 return 1;
             else
                 return 0;

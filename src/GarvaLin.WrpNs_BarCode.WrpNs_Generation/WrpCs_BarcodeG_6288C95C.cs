@@ -9,8 +9,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.BarcodeGenerator _result = new global::Aspose.BarCode.Generation.BarcodeGenerator((global::Aspose.BarCode.Generation.BaseEncodeType)GenericMarshaler.ToObjInstance(iarg_0));
-                return GenericMarshaler.FromNotNullInstance(_result);
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.BarCode.Generation.BarcodeGenerator((global::Aspose.BarCode.Generation.BaseEncodeType)GenericMarshaler.ToObjInstance(iarg_0)));
             }
             catch(PyInterruptContextException)
             {
@@ -27,8 +26,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.BarcodeGenerator _result = new global::Aspose.BarCode.Generation.BarcodeGenerator((global::Aspose.BarCode.Generation.BaseEncodeType)GenericMarshaler.ToObjInstance(iarg_0), GenericMarshaler.ToString(iarg_1));
-                return GenericMarshaler.FromNotNullInstance(_result);
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.BarCode.Generation.BarcodeGenerator((global::Aspose.BarCode.Generation.BaseEncodeType)GenericMarshaler.ToObjInstance(iarg_0), GenericMarshaler.ToString(iarg_1)));
             }
             catch(PyInterruptContextException)
             {
@@ -169,8 +167,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.BarcodeGenerator _result = global::Aspose.BarCode.Generation.BarcodeGenerator.ImportFromXml(GenericMarshaler.ToString(iarg_0));
-                return GenericMarshaler.FromObjInstance(_result);
+                return GenericMarshaler.FromObjInstance(global::Aspose.BarCode.Generation.BarcodeGenerator.ImportFromXml(GenericMarshaler.ToString(iarg_0)));
             }
             catch(PyInterruptContextException)
             {
@@ -187,8 +184,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.BarcodeGenerator _result = global::Aspose.BarCode.Generation.BarcodeGenerator.ImportFromXml(WrpStream.ToProtoStream(iarg_0));
-                return GenericMarshaler.FromObjInstance(_result);
+                return GenericMarshaler.FromObjInstance(global::Aspose.BarCode.Generation.BarcodeGenerator.ImportFromXml(WrpStream.ToProtoStream(iarg_0)));
             }
             catch(PyInterruptContextException)
             {
@@ -205,8 +201,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::System.Drawing.Image _result = ((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).GenerateBarCodeImage();
-                return GenericMarshaler.FromObjInstance(_result);
+                return GenericMarshaler.FromObjInstance(((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).GenerateBarCodeImage());
             }
             catch(PyInterruptContextException)
             {
@@ -223,8 +218,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.Parameters _result = ((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).Parameters;
-                return GenericMarshaler.FromObjInstance(_result);
+                return GenericMarshaler.FromObjInstance(((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).Parameters);
             }
             catch(PyInterruptContextException)
             {
@@ -241,8 +235,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.BaseEncodeType _result = ((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).BarcodeType;
-                return GenericMarshaler.FromObjInstance(_result);
+                return GenericMarshaler.FromObjInstance(((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).BarcodeType);
             }
             catch(PyInterruptContextException)
             {
@@ -277,8 +270,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                string _result = ((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).CodeText;
-                return GenericMarshaler.FromString(_result, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.BarCode.Generation.BarcodeGenerator)GenericMarshaler.ToObjInstance(self)).CodeText, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException)
             {
@@ -317,17 +309,17 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object objectInstance = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if(objectInstance == null)
+                object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if(arg == null)
                 {
                     {
-                        *oarg_1 = GenericMarshaler.FromObjInstance(objectInstance);
+                        *oarg_1 = GenericMarshaler.FromObjInstance(arg);
                     }
                     return 1;
                 }
-                if (objectInstance is global::Aspose.BarCode.Generation.BarcodeGenerator _objectInstance)
+                if (arg is global::Aspose.BarCode.Generation.BarcodeGenerator generator)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(_objectInstance);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(generator);
                     return 1;
                 }
                 else
@@ -371,8 +363,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
 
         public static int btp_IsAssignable(IntPtr iarg_0)
         {
-            object objectInstance = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (objectInstance is global::Aspose.BarCode.Generation.BarcodeGenerator)
+            object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+            if (arg is global::Aspose.BarCode.Generation.BarcodeGenerator)
                 return 1;
             else
                 return 0;

@@ -1,8 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using __ExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
-using __StringArg = Aspose.WrpGen.Interop.PyStringArg;
 namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation {
 	public static class WrpCs_BarcodeP_D31B05BD {
 

@@ -12,10 +12,10 @@ namespace WrpNs_Generation
 		public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
 		{
 			try {
-				object varInt_0 = GenericMarshaler.ToDualGensInstance(arg_0);
-				if (varInt_0 is Aspose.BarCode.Generation.BorderDashStyle) {
-					Aspose.BarCode.Generation.BorderDashStyle varInt_1 = (Aspose.BarCode.Generation.BorderDashStyle)varInt_0;
-					*argOut_1 = (int)varInt_1;
+				object arg = GenericMarshaler.ToDualGensInstance(arg_0);
+				if (arg is Aspose.BarCode.Generation.BorderDashStyle) {
+					Aspose.BarCode.Generation.BorderDashStyle dashStyle = (Aspose.BarCode.Generation.BorderDashStyle)arg;
+					*argOut_1 = (int)dashStyle;
 					return 1;
 				}
 				return 0;
@@ -30,11 +30,11 @@ namespace WrpNs_Generation
 		public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
 		{
 			try {
-				Aspose.BarCode.Generation.BorderDashStyle statTmp_0;
-				object varInt_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (varInt_0 is Aspose.BarCode.Generation.BorderDashStyle) {
-					statTmp_0 = (Aspose.BarCode.Generation.BorderDashStyle)varInt_0;
-					*argOut_1 = (int)statTmp_0;
+				Aspose.BarCode.Generation.BorderDashStyle dashStyle;
+				object arg = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (arg is Aspose.BarCode.Generation.BorderDashStyle) {
+					dashStyle = (Aspose.BarCode.Generation.BorderDashStyle)arg;
+					*argOut_1 = (int)dashStyle;
 					return 1;
 				}
 				return 0;

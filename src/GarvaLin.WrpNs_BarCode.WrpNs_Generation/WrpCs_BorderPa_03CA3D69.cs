@@ -1,7 +1,5 @@
 namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation;
 
-using InteropServices = System.Runtime.InteropServices;
-using VaArg= Aspose.WrpGen.Interop.VariantArg;
 
 
 
@@ -120,7 +118,7 @@ public static class WrpCs_BorderPa_03CA3D69
 	/// <returns>Boolean true / false on confirm the operation.
 	/// If the return value is false, the <c>oarg_1</c> result value is corrupted and must not be processed.
 	/// </returns>
-	public static unsafe int btp_CastTo(VaArg* iarg_0, nint* oarg_1) 
+	public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, nint* oarg_1) 
 	{ // interrupt unsafe code
 		try {
 			object obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);

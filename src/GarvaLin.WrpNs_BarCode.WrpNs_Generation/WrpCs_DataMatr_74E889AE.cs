@@ -148,7 +148,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
     public static unsafe System.Int32 btp_AsUniEnum(System.Int32 self, IntPtr* oarg_0)
 
     {
-      try  {  Aspose.BarCode.Generation.DataMatrixVersion e = (Aspose.BarCode.Generation.DataMatrixVersion)self; *oarg_0 = GenericMarshaler.FromObjInstance(e); return 1; }
+      try  {  Aspose.BarCode.Generation.DataMatrixVersion version = (Aspose.BarCode.Generation.DataMatrixVersion)self; *oarg_0 = GenericMarshaler.FromObjInstance(version); return 1; }
 
       catch (PyInterruptContextException)  {  return 0; }
 
@@ -170,7 +170,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
     public static unsafe System.Int32 btp_GetType(System.Int32 self, IntPtr* oarg_0)
 
     {
-      try  {  Aspose.BarCode.Generation.DataMatrixVersion e = (Aspose.BarCode.Generation.DataMatrixVersion)self; *oarg_0 = GenericMarshaler.FromObjInstance(e.GetType()); return 1; }
+      try  {  Aspose.BarCode.Generation.DataMatrixVersion version = (Aspose.BarCode.Generation.DataMatrixVersion)self; *oarg_0 = GenericMarshaler.FromObjInstance(version.GetType()); return 1; }
 
       catch (PyInterruptContextException)  {  return 0; }
 

@@ -90,7 +90,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation {
         }
         public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1) {
             try {
-                if ((object)(GenericMarshaler.ToNotNullInstance(iarg_0) as FontUnit) is FontUnit l_0) {
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is FontUnit l_0) {
                     *oarg_1 = GenericMarshaler.FromObjInstance(l_0);
                     return 1;
                 }

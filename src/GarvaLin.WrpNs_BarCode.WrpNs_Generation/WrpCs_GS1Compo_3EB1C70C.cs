@@ -102,7 +102,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation {
         }
         public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1) {
             try {
-                if ((object)(GenericMarshaler.ToNotNullInstance(iarg_0) as GS1CompositeBarParameters) is GS1CompositeBarParameters l_0) {
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is GS1CompositeBarParameters l_0) {
                     *oarg_1 = GenericMarshaler.FromObjInstance(l_0);
                     return 1;
                 }

@@ -28,12 +28,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         }
     
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static unsafe void call_000_AddECI(nint arg_self, PyStringArg* arg_nul, System.Int32 arg_posEci)
+        public static unsafe void call_000_AddECI(nint arg_self, PyStringArg* arg_text, System.Int32 arg_encoding)
         {
             try
             {
                 var tself = (HanXinExtCodetextBuilder)GenericMarshaler.ToObjInstance(arg_self);
-                tself.AddECI(GenericMarshaler.ToString(arg_nul), arg_posEci);
+                tself.AddECI(GenericMarshaler.ToString(arg_text), arg_encoding);
             }
             catch (PyInterruptContextException) 
             { 
@@ -113,12 +113,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static unsafe void call_000_AddNumeric(nint arg_self, PyStringArg* arg_numericTtring)
+        public static unsafe void call_000_AddNumeric(nint arg_self, PyStringArg* arg_numericString)
         {
             try
             {
                 var tself = (HanXinExtCodetextBuilder)GenericMarshaler.ToObjInstance(arg_self);
-                tself.AddNumeric(GenericMarshaler.ToString(arg_numericTtring));
+                tself.AddNumeric(GenericMarshaler.ToString(arg_numericString));
             }
             catch (PyInterruptContextException) 
             { 
@@ -147,12 +147,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static unsafe void call_000_AddCommonChineseRegionOne(nint arg_self, PyStringArg* arg_commonChineseTtring)
+        public static unsafe void call_000_AddCommonChineseRegionOne(nint arg_self, PyStringArg* arg_commonChineseString)
         {
             try
             {
                 var tself = (HanXinExtCodetextBuilder)GenericMarshaler.ToObjInstance(arg_self);
-                tself.AddCommonChineseRegionOne(GenericMarshaler.ToString(arg_commonChineseTtring));
+                tself.AddCommonChineseRegionOne(GenericMarshaler.ToString(arg_commonChineseString));
             }
             catch (PyInterruptContextException) 
             { 
@@ -164,12 +164,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static unsafe void call_000_AddCommonChineseRegionTwo(nint arg_self, PyStringArg* arg_commonChineseTtring)
+        public static unsafe void call_000_AddCommonChineseRegionTwo(nint arg_self, PyStringArg* arg_commonChineseString)
         {
             try
             {
                 var tself = (HanXinExtCodetextBuilder)GenericMarshaler.ToObjInstance(arg_self);
-                tself.AddCommonChineseRegionTwo(GenericMarshaler.ToString(arg_commonChineseTtring));
+                tself.AddCommonChineseRegionTwo(GenericMarshaler.ToString(arg_commonChineseString));
             }
             catch (PyInterruptContextException) 
             { 
@@ -256,7 +256,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                var obj = (object)GenericMarshaler.ToDualGensInstance(arg_other);
+                var obj = GenericMarshaler.ToDualGensInstance(arg_other);
                 if (obj == null)
                 {
                     *argOut_obj = GenericMarshaler.FromObjInstance(obj).ToPointer();
@@ -285,7 +285,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                var obj = (object)GenericMarshaler.ToNotNullInstance(arg_other);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_other);
                 if (obj is HanXinExtCodetextBuilder objT)
                 {
                     *argOut_retVal = GenericMarshaler.FromObjInstance(objT).ToPointer();

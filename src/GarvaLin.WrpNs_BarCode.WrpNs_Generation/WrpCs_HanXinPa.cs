@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var tself = (HanXinParameters)GenericMarshaler.ToObjInstance(arg_self);
-                var RetVal = tself.HanXinVersion;
-                return (int) RetVal;
+                return (int) tself.HanXinVersion;
             }
             catch (PyInterruptContextException)
             {
@@ -52,8 +51,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var tself = (HanXinParameters)GenericMarshaler.ToObjInstance(arg_self);
-                var RetVal = tself.HanXinErrorLevel;
-                return (int) RetVal;
+                return (int) tself.HanXinErrorLevel;
             }
             catch (PyInterruptContextException)
             {
@@ -89,8 +87,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var tself = (HanXinParameters)GenericMarshaler.ToObjInstance(arg_self);
-                var RetVal = tself.HanXinEncodeMode;
-                return (int) RetVal;
+                return (int) tself.HanXinEncodeMode;
             }
             catch (PyInterruptContextException)
             {
@@ -126,8 +123,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var tself = (HanXinParameters)GenericMarshaler.ToObjInstance(arg_self);
-                var RetVal = tself.HanXinECIEncoding;
-                return (int) RetVal;
+                return (int) tself.HanXinECIEncoding;
             }
             catch (PyInterruptContextException)
             {
@@ -162,7 +158,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                var obj = (object)GenericMarshaler.ToDualGensInstance(arg_other);
+                var obj = GenericMarshaler.ToDualGensInstance(arg_other);
                 if (obj == null)
                 {
                     *argOut_obj = GenericMarshaler.FromObjInstance(obj).ToPointer();
@@ -191,7 +187,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                var obj = (object)GenericMarshaler.ToNotNullInstance(arg_other);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_other);
                 if (obj is HanXinParameters objT)
                 {
                     *argOut_retVal = GenericMarshaler.FromObjInstance(objT).ToPointer();

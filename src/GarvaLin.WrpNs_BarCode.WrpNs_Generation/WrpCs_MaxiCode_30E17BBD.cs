@@ -14,11 +14,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
             
-            MaxiCodeMode tmp_ret = tmp_self.MaxiCodeMode;
-
-            int tmp_marshalledRet = (int)tmp_ret;
-
-            return tmp_marshalledRet;
+            return (int)tmp_self.MaxiCodeMode;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {
@@ -31,9 +27,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
-            MaxiCodeMode tmp_0 = (MaxiCodeMode)arg_0;
             
-            tmp_self.MaxiCodeMode = tmp_0;
+            tmp_self.MaxiCodeMode = (MaxiCodeMode)arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -45,11 +40,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
             
-            MaxiCodeEncodeMode tmp_ret = tmp_self.MaxiCodeEncodeMode;
-
-            int tmp_marshalledRet = (int)tmp_ret;
-
-            return tmp_marshalledRet;
+            return (int)tmp_self.MaxiCodeEncodeMode;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {
@@ -62,9 +53,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
-            MaxiCodeEncodeMode tmp_0 = (MaxiCodeEncodeMode)arg_0;
             
-            tmp_self.MaxiCodeEncodeMode = tmp_0;
+            tmp_self.MaxiCodeEncodeMode = (MaxiCodeEncodeMode)arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -76,11 +66,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
             
-            ECIEncodings tmp_ret = tmp_self.ECIEncoding;
-
-            int tmp_marshalledRet = (int)tmp_ret;
-
-            return tmp_marshalledRet;
+            return (int)tmp_self.ECIEncoding;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {
@@ -93,9 +79,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
-            ECIEncodings tmp_0 = (ECIEncodings)arg_0;
             
-            tmp_self.ECIEncoding = tmp_0;
+            tmp_self.ECIEncoding = (ECIEncodings)arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -107,9 +92,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
             
-            int tmp_ret = tmp_self.MaxiCodeStructuredAppendModeBarcodeId;
-
-            return tmp_ret;
+            return tmp_self.MaxiCodeStructuredAppendModeBarcodeId;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {
@@ -122,9 +105,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
-            int tmp_0 = arg_0;
             
-            tmp_self.MaxiCodeStructuredAppendModeBarcodeId = tmp_0;
+            tmp_self.MaxiCodeStructuredAppendModeBarcodeId = arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -136,9 +118,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
             
-            int tmp_ret = tmp_self.MaxiCodeStructuredAppendModeBarcodesCount;
-
-            return tmp_ret;
+            return tmp_self.MaxiCodeStructuredAppendModeBarcodesCount;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {
@@ -151,9 +131,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
-            int tmp_0 = arg_0;
             
-            tmp_self.MaxiCodeStructuredAppendModeBarcodesCount = tmp_0;
+            tmp_self.MaxiCodeStructuredAppendModeBarcodesCount = arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -165,9 +144,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
             
-            float tmp_ret = tmp_self.AspectRatio;
-
-            return tmp_ret;
+            return tmp_self.AspectRatio;
             } catch (PyInterruptContextException) {
                 return 0f;
             } catch (Exception ex) {
@@ -180,9 +157,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             MaxiCodeParameters tmp_self = (MaxiCodeParameters)GenericMarshaler.ToObjInstance(arg_self);
-            float tmp_0 = arg_0;
             
-            tmp_self.AspectRatio = tmp_0;
+            tmp_self.AspectRatio = arg_0;
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -195,16 +171,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 object tmp_2 = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (tmp_2 is null)
                 {
-                    MaxiCodeParameters tmp_marshalledRet = ((MaxiCodeParameters)tmp_2);
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((MaxiCodeParameters)tmp_2).ToPointer();
                     
                     return 1;
                 }
 
-                if (tmp_2 is MaxiCodeParameters tmp_obj_36)
+                if (tmp_2 is MaxiCodeParameters parameters)
                 {
-                    MaxiCodeParameters tmp_marshalledRet = ((MaxiCodeParameters)tmp_obj_36);
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(parameters).ToPointer();
                     
                     return 1;
                 }
@@ -221,10 +195,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is MaxiCodeParameters tmp_obj_40)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is MaxiCodeParameters parameters)
                 {
-                    MaxiCodeParameters tmp_marshalledRet = ((MaxiCodeParameters)tmp_obj_40);
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(parameters).ToPointer();
                     
                     return 1;
                 }

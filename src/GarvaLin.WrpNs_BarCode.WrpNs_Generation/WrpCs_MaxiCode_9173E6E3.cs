@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 object tmp_2 = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (tmp_2 is MaxiCodeMode)
                 {
-                    MaxiCodeMode tmp_marshalledRet = ((MaxiCodeMode)tmp_2);
-                    *argOut_1 = (int)tmp_marshalledRet;
+                    *argOut_1 = (int)(MaxiCodeMode)tmp_2;
                     
                     return 1;
                 }
@@ -33,10 +32,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
         {
             try {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is MaxiCodeMode tmp_obj_40)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is MaxiCodeMode mode)
                 {
-                    MaxiCodeMode tmp_marshalledRet = ((MaxiCodeMode)tmp_obj_40);
-                    *argOut_1 = (int)tmp_marshalledRet;
+                    *argOut_1 = (int)mode;
                     
                     return 1;
                 }

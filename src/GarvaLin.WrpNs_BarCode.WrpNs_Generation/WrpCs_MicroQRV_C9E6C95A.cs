@@ -15,8 +15,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 object tmp_2 = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (tmp_2 is MicroQRVersion)
                 {
-                    MicroQRVersion tmp_marshalledRet = ((MicroQRVersion)tmp_2);
-                    *argOut_1 = (int)tmp_marshalledRet;
+                    *argOut_1 = (int)(MicroQRVersion)tmp_2;
                     
                     return 1;
                 }
@@ -33,10 +32,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
         {
             try {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is MicroQRVersion tmp_obj_40)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is MicroQRVersion version)
                 {
-                    MicroQRVersion tmp_marshalledRet = ((MicroQRVersion)tmp_obj_40);
-                    *argOut_1 = (int)tmp_marshalledRet;
+                    *argOut_1 = (int)version;
                     
                     return 1;
                 }

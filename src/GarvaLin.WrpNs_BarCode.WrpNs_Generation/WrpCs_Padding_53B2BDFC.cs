@@ -14,11 +14,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
             
-            Unit tmp_ret = tmp_self.Top;
-
-            IntPtr tmp_marshalledRet = GenericMarshaler.FromObjInstance(tmp_ret);
-
-            return tmp_marshalledRet;
+            return GenericMarshaler.FromObjInstance(tmp_self.Top);
             } catch (PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch (Exception ex) {
@@ -31,9 +27,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
-            Unit tmp_0 = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             
-            tmp_self.Top = tmp_0;
+            tmp_self.Top = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -45,11 +40,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
             
-            Unit tmp_ret = tmp_self.Bottom;
-
-            IntPtr tmp_marshalledRet = GenericMarshaler.FromObjInstance(tmp_ret);
-
-            return tmp_marshalledRet;
+            return GenericMarshaler.FromObjInstance(tmp_self.Bottom);
             } catch (PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch (Exception ex) {
@@ -62,9 +53,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
-            Unit tmp_0 = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             
-            tmp_self.Bottom = tmp_0;
+            tmp_self.Bottom = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -76,11 +66,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
             
-            Unit tmp_ret = tmp_self.Right;
-
-            IntPtr tmp_marshalledRet = GenericMarshaler.FromObjInstance(tmp_ret);
-
-            return tmp_marshalledRet;
+            return GenericMarshaler.FromObjInstance(tmp_self.Right);
             } catch (PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch (Exception ex) {
@@ -93,9 +79,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
-            Unit tmp_0 = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             
-            tmp_self.Right = tmp_0;
+            tmp_self.Right = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -107,11 +92,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
             
-            Unit tmp_ret = tmp_self.Left;
-
-            IntPtr tmp_marshalledRet = GenericMarshaler.FromObjInstance(tmp_ret);
-
-            return tmp_marshalledRet;
+            return GenericMarshaler.FromObjInstance(tmp_self.Left);
             } catch (PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch (Exception ex) {
@@ -124,9 +105,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try {
             Padding tmp_self = (Padding)GenericMarshaler.ToObjInstance(arg_self);
-            Unit tmp_0 = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             
-            tmp_self.Left = tmp_0;
+            tmp_self.Left = (Unit)GenericMarshaler.ToObjInstance(arg_0);
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {
                 ExchangeHost.ReportException(ex);
@@ -139,16 +119,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 object tmp_2 = GenericMarshaler.ToDualGensInstance(arg_0);
                 if (tmp_2 is null)
                 {
-                    Padding tmp_marshalledRet = ((Padding)tmp_2);
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((Padding)tmp_2).ToPointer();
                     
                     return 1;
                 }
 
-                if (tmp_2 is Padding tmp_obj_36)
+                if (tmp_2 is Padding padding)
                 {
-                    Padding tmp_marshalledRet = ((Padding)tmp_obj_36);
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(padding).ToPointer();
                     
                     return 1;
                 }
@@ -165,10 +143,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Padding tmp_obj_40)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Padding padding)
                 {
-                    Padding tmp_marshalledRet = ((Padding)tmp_obj_40);
-                    *argOut_1 = GenericMarshaler.FromObjInstance(tmp_marshalledRet).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(padding).ToPointer();
                     
                     return 1;
                 }

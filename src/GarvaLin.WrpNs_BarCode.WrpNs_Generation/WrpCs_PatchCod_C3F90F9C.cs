@@ -74,13 +74,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object result = GenericMarshaler.ToDualGensInstance(arg_0);
-                if(result == null)
+                object arg = GenericMarshaler.ToDualGensInstance(arg_0);
+                if(arg == null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer();
                     return 1;
                 }
-                PatchCodeParameters converted = result as PatchCodeParameters;
+                PatchCodeParameters converted = arg as PatchCodeParameters;
                 if(converted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(converted).ToPointer();

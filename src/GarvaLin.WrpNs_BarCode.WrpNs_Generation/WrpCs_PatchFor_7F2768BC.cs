@@ -10,10 +10,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object result = GenericMarshaler.ToDualGensInstance(arg_0);
-                if(result is PatchFormat)
+                object arg = GenericMarshaler.ToDualGensInstance(arg_0);
+                if(arg is PatchFormat)
                 {
-                    PatchFormat converted = (PatchFormat)result;
+                    PatchFormat converted = (PatchFormat)arg;
                     *argOut_1 = (int)converted;
                     return 1;
                 }

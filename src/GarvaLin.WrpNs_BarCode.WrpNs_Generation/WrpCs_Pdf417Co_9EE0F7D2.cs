@@ -10,10 +10,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object result = GenericMarshaler.ToDualGensInstance(arg_0);
-                if(result is Pdf417CompactionMode)
+                object arg = GenericMarshaler.ToDualGensInstance(arg_0);
+                if(arg is Pdf417CompactionMode)
                 {
-                    Pdf417CompactionMode converted = (Pdf417CompactionMode)result;
+                    Pdf417CompactionMode converted = (Pdf417CompactionMode)arg;
                     *argOut_1 = (int)converted;
                     return 1;
                 }

@@ -12,10 +12,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Pdf417EncodeMode res = cs_self.EncodeMode;
-                Int32 res_itr = (Int32)res;
-
-                return res_itr;
+                return (Int32)cs_self.EncodeMode;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -25,10 +22,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Pdf417EncodeMode val = (Pdf417EncodeMode)iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.EncodeMode = val;
+                cs_self.EncodeMode = (Pdf417EncodeMode)iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -39,10 +34,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Pdf417ErrorLevel res = cs_self.ErrorLevel;
-                Int32 res_itr = (Int32)res;
-
-                return res_itr;
+                return (Int32)cs_self.ErrorLevel;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -52,10 +44,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Pdf417ErrorLevel val = (Pdf417ErrorLevel)iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.ErrorLevel = val;
+                cs_self.ErrorLevel = (Pdf417ErrorLevel)iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -66,10 +56,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Boolean res = cs_self.Truncate;
-                Int32 res_itr = Convert.ToInt32(res);
-
-                return res_itr;
+                return Convert.ToInt32(cs_self.Truncate);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -79,10 +66,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Boolean val = Convert.ToBoolean(iarg_0);
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.Truncate = val;
+                cs_self.Truncate = Convert.ToBoolean(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -93,9 +78,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Int32 res = cs_self.Columns;
-
-                return res;
+                return cs_self.Columns;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -105,10 +88,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Int32 val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.Columns = val;
+                cs_self.Columns = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -119,9 +100,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Int32 res = cs_self.Rows;
-
-                return res;
+                return cs_self.Rows;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -131,10 +110,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Int32 val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.Rows = val;
+                cs_self.Rows = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -145,9 +122,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Single res = cs_self.AspectRatio;
-
-                return res;
+                return cs_self.AspectRatio;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -157,10 +132,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Single val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.AspectRatio = val;
+                cs_self.AspectRatio = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -171,9 +144,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Int32 res = cs_self.MacroPdf417FileID;
-
-                return res;
+                return cs_self.MacroPdf417FileID;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -183,10 +154,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Int32 val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroPdf417FileID = val;
+                cs_self.MacroPdf417FileID = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -197,9 +166,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Int32 res = cs_self.MacroPdf417SegmentID;
-
-                return res;
+                return cs_self.MacroPdf417SegmentID;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -209,10 +176,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Int32 val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroPdf417SegmentID = val;
+                cs_self.MacroPdf417SegmentID = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -223,9 +188,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Int32 res = cs_self.MacroPdf417SegmentsCount;
-
-                return res;
+                return cs_self.MacroPdf417SegmentsCount;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -235,10 +198,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Int32 val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroPdf417SegmentsCount = val;
+                cs_self.MacroPdf417SegmentsCount = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -249,10 +210,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                String res = cs_self.MacroPdf417FileName;
-                IntPtr res_itr = GenericMarshaler.FromString(res, PyExceptionOrigin.PyInterrupt);
-
-                return res_itr;
+                return GenericMarshaler.FromString(cs_self.MacroPdf417FileName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
@@ -263,9 +221,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                String val = GenericMarshaler.ToString(iarg_0);
-
-                cs_self.MacroPdf417FileName = val;
+                cs_self.MacroPdf417FileName = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -276,10 +232,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                System.DateTime res = cs_self.MacroPdf417TimeStamp;
-                IntPtr res_itr = GenericMarshaler.FromDateTime(res, PyExceptionOrigin.PyInterrupt);
-
-                return res_itr;
+                return GenericMarshaler.FromDateTime(cs_self.MacroPdf417TimeStamp, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
@@ -290,9 +243,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                System.DateTime val = GenericMarshaler.ToDateTime(iarg_0);
-
-                cs_self.MacroPdf417TimeStamp = val;
+                cs_self.MacroPdf417TimeStamp = GenericMarshaler.ToDateTime(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -303,10 +254,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                String res = cs_self.MacroPdf417Sender;
-                IntPtr res_itr = GenericMarshaler.FromString(res, PyExceptionOrigin.PyInterrupt);
-
-                return res_itr;
+                return GenericMarshaler.FromString(cs_self.MacroPdf417Sender, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
@@ -317,9 +265,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                String val = GenericMarshaler.ToString(iarg_0);
-
-                cs_self.MacroPdf417Sender = val;
+                cs_self.MacroPdf417Sender = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -330,10 +276,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                String res = cs_self.MacroPdf417Addressee;
-                IntPtr res_itr = GenericMarshaler.FromString(res, PyExceptionOrigin.PyInterrupt);
-
-                return res_itr;
+                return GenericMarshaler.FromString(cs_self.MacroPdf417Addressee, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
@@ -344,9 +287,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                String val = GenericMarshaler.ToString(iarg_0);
-
-                cs_self.MacroPdf417Addressee = val;
+                cs_self.MacroPdf417Addressee = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -357,9 +298,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Int32 res = cs_self.MacroPdf417FileSize;
-
-                return res;
+                return cs_self.MacroPdf417FileSize;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -369,10 +308,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Int32 val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroPdf417FileSize = val;
+                cs_self.MacroPdf417FileSize = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -383,9 +320,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Int32 res = cs_self.MacroPdf417Checksum;
-
-                return res;
+                return cs_self.MacroPdf417Checksum;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -395,10 +330,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Int32 val = iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroPdf417Checksum = val;
+                cs_self.MacroPdf417Checksum = iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -409,10 +342,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                ECIEncodings res = cs_self.ECIEncoding;
-                Int32 res_itr = (Int32)res;
-
-                return res_itr;
+                return (Int32)cs_self.ECIEncoding;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -422,10 +352,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                ECIEncodings val = (ECIEncodings)iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.ECIEncoding = val;
+                cs_self.ECIEncoding = (ECIEncodings)iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -436,10 +364,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                ECIEncodings res = cs_self.MacroPdf417ECIEncoding;
-                Int32 res_itr = (Int32)res;
-
-                return res_itr;
+                return (Int32)cs_self.MacroPdf417ECIEncoding;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -449,10 +374,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                ECIEncodings val = (ECIEncodings)iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroPdf417ECIEncoding = val;
+                cs_self.MacroPdf417ECIEncoding = (ECIEncodings)iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -463,10 +386,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Pdf417MacroTerminator res = cs_self.MacroPdf417Terminator;
-                Int32 res_itr = (Int32)res;
-
-                return res_itr;
+                return (Int32)cs_self.MacroPdf417Terminator;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -476,10 +396,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Pdf417MacroTerminator val = (Pdf417MacroTerminator)iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroPdf417Terminator = val;
+                cs_self.MacroPdf417Terminator = (Pdf417MacroTerminator)iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -490,10 +408,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Boolean res = cs_self.IsReaderInitialization;
-                Int32 res_itr = Convert.ToInt32(res);
-
-                return res_itr;
+                return Convert.ToInt32(cs_self.IsReaderInitialization);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -503,10 +418,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Boolean val = Convert.ToBoolean(iarg_0);
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.IsReaderInitialization = val;
+                cs_self.IsReaderInitialization = Convert.ToBoolean(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -517,10 +430,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                MacroCharacter res = cs_self.MacroCharacters;
-                Int32 res_itr = (Int32)res;
-
-                return res_itr;
+                return (Int32)cs_self.MacroCharacters;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -530,10 +440,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                MacroCharacter val = (MacroCharacter)iarg_0;
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.MacroCharacters = val;
+                cs_self.MacroCharacters = (MacroCharacter)iarg_0;
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -544,10 +452,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Boolean res = cs_self.IsLinked;
-                Int32 res_itr = Convert.ToInt32(res);
-
-                return res_itr;
+                return Convert.ToInt32(cs_self.IsLinked);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -557,10 +462,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Boolean val = Convert.ToBoolean(iarg_0);
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.IsLinked = val;
+                cs_self.IsLinked = Convert.ToBoolean(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
@@ -571,10 +474,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                Boolean res = cs_self.IsCode128Emulation;
-                Int32 res_itr = Convert.ToInt32(res);
-
-                return res_itr;
+                return Convert.ToInt32(cs_self.IsCode128Emulation);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -584,10 +484,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Boolean val = Convert.ToBoolean(iarg_0);
-
                 Pdf417Parameters cs_self = (Pdf417Parameters)GenericMarshaler.ToObjInstance(self);
-                cs_self.IsCode128Emulation = val;
+                cs_self.IsCode128Emulation = Convert.ToBoolean(iarg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }

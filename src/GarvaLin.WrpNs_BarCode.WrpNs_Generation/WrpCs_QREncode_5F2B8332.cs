@@ -8,10 +8,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object varResult = GenericMarshaler.ToDualGensInstance(arg_0);
-                if (varResult is Aspose.BarCode.Generation.QREncodeType x)
+                object arg = GenericMarshaler.ToDualGensInstance(arg_0);
+                if (arg is Aspose.BarCode.Generation.QREncodeType encodeType)
                 {
-                    *argOut_1 = (int)x;
+                    *argOut_1 = (int)encodeType;
                     return 1;
                 }
 
@@ -32,10 +32,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.BarCode.Generation.QREncodeType x)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.BarCode.Generation.QREncodeType encodeType)
                 {
-                    var res = x;
-                    *argOut_1 = (int)res;
+                    *argOut_1 = (int)encodeType;
                     return 1;
                 }
 

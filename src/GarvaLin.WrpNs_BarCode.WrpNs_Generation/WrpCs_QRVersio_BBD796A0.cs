@@ -92,8 +92,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 var asEnum = ((global::Aspose.BarCode.Generation.QRVersion)arg_self);
                 var ptrRes = GenericMarshaler.FromObjInstance(asEnum);
-                var ptr = new IntPtr((void*)ptrRes);
-                *argOut_0 = (ptr.ToPointer());
+                *argOut_0 = (ptrRes.ToPointer());
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -113,8 +112,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var resType = typeof(global::Aspose.BarCode.Generation.QRVersion);
-                global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(resType));
-                *argOut_0 = dstPtr.ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(resType).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -134,8 +132,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 var res = ((object)((global::Aspose.BarCode.Generation.QRVersion)arg_self)).GetType();
                 var ptrRes = GenericMarshaler.FromObjInstance(res);
-                var ptr = new IntPtr((void*)ptrRes);
-                *argOut_0 = (ptr.ToPointer());
+                *argOut_0 = (ptrRes.ToPointer());
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -17,12 +17,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                Object @__convtemp_result = GenericMarshaler.ToDualGensInstance(iarg_0);
+                Object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
 
-                if (@__convtemp_result is global::Aspose.BarCode.Generation.QrExtCompactionMode)
+                if (arg is global::Aspose.BarCode.Generation.QrExtCompactionMode)
                 {
-                    global::Aspose.BarCode.Generation.QrExtCompactionMode @result = (global::Aspose.BarCode.Generation.QrExtCompactionMode)@__convtemp_result;
-                    *oarg_1 = (int)@result;
+                    global::Aspose.BarCode.Generation.QrExtCompactionMode mode = (global::Aspose.BarCode.Generation.QrExtCompactionMode)arg;
+                    *oarg_1 = (int)mode;
                     return 1;
                 }
 
@@ -49,11 +49,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.QrExtCompactionMode @__result_inst; object @__convtemp_result = GenericMarshaler.ToNotNullInstance(iarg_0);
+                global::Aspose.BarCode.Generation.QrExtCompactionMode mode; object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-                if (@__convtemp_result is global::Aspose.BarCode.Generation.QrExtCompactionMode)
+                if (arg is global::Aspose.BarCode.Generation.QrExtCompactionMode)
                 {
-                    @__result_inst = (global::Aspose.BarCode.Generation.QrExtCompactionMode)@__convtemp_result; *oarg_1 = (int)@__result_inst;
+                    mode = (global::Aspose.BarCode.Generation.QrExtCompactionMode)arg; *oarg_1 = (int)mode;
                     return 1;
                 }
 
@@ -102,12 +102,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             }
             catch (PyInterruptContextException)
             {
-                return unchecked((int)0);
+                return 0;
             }
             catch (Exception @__exception)
             {
                 ExchangeHost.ReportException(@__exception);
-                return unchecked((int)0);
+                return 0;
             }
         }
 
@@ -118,18 +118,18 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.QrExtCompactionMode __instance = (global::Aspose.BarCode.Generation.QrExtCompactionMode)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance(__instance);
+                global::Aspose.BarCode.Generation.QrExtCompactionMode mode = (global::Aspose.BarCode.Generation.QrExtCompactionMode)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(mode);
                 return 1;
             }
             catch (PyInterruptContextException)
             {
-                return unchecked((int)0);
+                return 0;
             }
             catch (Exception @__exception)
             {
                 ExchangeHost.ReportException(@__exception);
-                return unchecked((int)0);
+                return 0;
             }
         }
         
@@ -145,12 +145,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             }
             catch (PyInterruptContextException)
             {
-                return unchecked((int)0);
+                return 0;
             }
             catch (Exception @__exception)
             {
                 ExchangeHost.ReportException(@__exception);
-                return unchecked((int)0);
+                return 0;
             }
         }
         
@@ -161,21 +161,21 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.QrExtCompactionMode __instance = (global::Aspose.BarCode.Generation.QrExtCompactionMode)self;
+                global::Aspose.BarCode.Generation.QrExtCompactionMode mode = (global::Aspose.BarCode.Generation.QrExtCompactionMode)self;
                 
-                var @result = ((object)__instance).GetType();
+                var @result = ((object)mode).GetType();
                 
                 *oarg_0 = GenericMarshaler.FromObjInstance(@result);
                 return 1;
             }
             catch (PyInterruptContextException)
             {
-                return unchecked((int)0);
+                return 0;
             }
             catch (Exception @__exception)
             {
                 ExchangeHost.ReportException(@__exception);
-                return unchecked((int)0);
+                return 0;
             }
         }
     }

@@ -11,9 +11,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.QrECIEncoding;
-
-                return ((int)result);
+                return ((int)self.QrECIEncoding);
             }
             catch (PyInterruptContextException)
             {
@@ -32,8 +30,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.ECIEncodings)arg_0;
-                self.QrECIEncoding = value;
+                self.QrECIEncoding = (global::Aspose.BarCode.Generation.ECIEncodings)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -50,9 +47,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.QrEncodeMode;
-
-                return ((int)result);
+                return ((int)self.QrEncodeMode);
             }
             catch (PyInterruptContextException)
             {
@@ -71,8 +66,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.QREncodeMode)arg_0;
-                self.QrEncodeMode = value;
+                self.QrEncodeMode = (global::Aspose.BarCode.Generation.QREncodeMode)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -89,9 +83,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.QrEncodeType;
-
-                return ((int)result);
+                return ((int)self.QrEncodeType);
             }
             catch (PyInterruptContextException)
             {
@@ -110,8 +102,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.QREncodeType)arg_0;
-                self.QrEncodeType = value;
+                self.QrEncodeType = (global::Aspose.BarCode.Generation.QREncodeType)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -128,9 +119,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.QrErrorLevel;
-
-                return ((int)result);
+                return ((int)self.QrErrorLevel);
             }
             catch (PyInterruptContextException)
             {
@@ -149,8 +138,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.QRErrorLevel)arg_0;
-                self.QrErrorLevel = value;
+                self.QrErrorLevel = (global::Aspose.BarCode.Generation.QRErrorLevel)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -167,9 +155,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.QrVersion;
-
-                return ((int)result);
+                return ((int)self.QrVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -188,8 +174,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.QRVersion)arg_0;
-                self.QrVersion = value;
+                self.QrVersion = (global::Aspose.BarCode.Generation.QRVersion)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -206,9 +191,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.MicroQRVersion;
-
-                return ((int)result);
+                return ((int)self.MicroQRVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -227,8 +210,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.MicroQRVersion)arg_0;
-                self.MicroQRVersion = value;
+                self.MicroQRVersion = (global::Aspose.BarCode.Generation.MicroQRVersion)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -245,9 +227,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.RectMicroQrVersion;
-
-                return ((int)result);
+                return ((int)self.RectMicroQrVersion);
             }
             catch (PyInterruptContextException)
             {
@@ -266,8 +246,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.RectMicroQRVersion)arg_0;
-                self.RectMicroQrVersion = value;
+                self.RectMicroQrVersion = (global::Aspose.BarCode.Generation.RectMicroQRVersion)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -284,9 +263,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.AspectRatio;
-
-                return result;
+                return self.AspectRatio;
             }
             catch (PyInterruptContextException)
             {
@@ -305,8 +282,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = arg_0;
-                self.AspectRatio = value;
+                self.AspectRatio = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -323,9 +299,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.StructuredAppend;
-
-                return GenericMarshaler.FromObjInstance(result);
+                return GenericMarshaler.FromObjInstance(self.StructuredAppend);
             }
             catch (PyInterruptContextException)
             {
@@ -344,8 +318,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = (global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_0);
-                self.StructuredAppend = value;
+                self.StructuredAppend = (global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -364,16 +337,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 var arg0Value = GenericMarshaler.ToDualGensInstance(arg_0);
                 if ((arg0Value is null))
                 {
-                    global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(arg0Value));
-                    *argOut_1 = dstPtr.ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg0Value).ToPointer();
                     return 1;
                 }
 
                 global::Aspose.BarCode.Generation.QrParameters typedValue = (arg0Value as global::Aspose.BarCode.Generation.QrParameters);
                 if ((typedValue is object))
                 {
-                    global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(typedValue));
-                    *argOut_1 = dstPtr.ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typedValue).ToPointer();
                     return 1;
                 }
 
@@ -398,8 +369,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 global::Aspose.BarCode.Generation.QrParameters typedValue = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.BarCode.Generation.QrParameters);
                 if ((typedValue is object))
                 {
-                    global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(typedValue));
-                    *argOut_1 = dstPtr.ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typedValue).ToPointer();
                     return 1;
                 }
 
@@ -428,8 +398,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var srcTypedValue = (global::Aspose.BarCode.Generation.QrParameters)GenericMarshaler.ToObjInstance(arg_0);
-                global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(srcTypedValue));
-                *argOut_1 = (dstPtr.ToPointer());
+                *argOut_1 = (GenericMarshaler.FromObjInstance(srcTypedValue).ToPointer());
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -449,8 +418,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var resType = typeof(global::Aspose.BarCode.Generation.QrParameters);
-                global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(resType));
-                *argOut_0 = dstPtr.ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(resType).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -11,9 +11,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.ParityByte;
-
-                return result;
+                return self.ParityByte;
             }
             catch (PyInterruptContextException)
             {
@@ -32,8 +30,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = arg_0;
-                self.ParityByte = value;
+                self.ParityByte = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -50,9 +47,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.SequenceIndicator;
-
-                return result;
+                return self.SequenceIndicator;
             }
             catch (PyInterruptContextException)
             {
@@ -71,8 +66,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = arg_0;
-                self.SequenceIndicator = value;
+                self.SequenceIndicator = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -89,9 +83,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var result = self.TotalCount;
-
-                return result;
+                return self.TotalCount;
             }
             catch (PyInterruptContextException)
             {
@@ -110,8 +102,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var self = ((global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_self));
-                var value = arg_0;
-                self.TotalCount = value;
+                self.TotalCount = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -130,16 +121,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 var arg0Value = GenericMarshaler.ToDualGensInstance(arg_0);
                 if ((arg0Value is null))
                 {
-                    global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(arg0Value));
-                    *argOut_1 = dstPtr.ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg0Value).ToPointer();
                     return 1;
                 }
 
                 global::Aspose.BarCode.Generation.QrStructuredAppendParameters typedValue = (arg0Value as global::Aspose.BarCode.Generation.QrStructuredAppendParameters);
                 if ((typedValue is object))
                 {
-                    global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(typedValue));
-                    *argOut_1 = dstPtr.ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typedValue).ToPointer();
                     return 1;
                 }
 
@@ -164,8 +153,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
                 global::Aspose.BarCode.Generation.QrStructuredAppendParameters typedValue = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.BarCode.Generation.QrStructuredAppendParameters);
                 if ((typedValue is object))
                 {
-                    global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(typedValue));
-                    *argOut_1 = dstPtr.ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typedValue).ToPointer();
                     return 1;
                 }
 
@@ -194,8 +182,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var srcTypedValue = (global::Aspose.BarCode.Generation.QrStructuredAppendParameters)GenericMarshaler.ToObjInstance(arg_0);
-                global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(srcTypedValue));
-                *argOut_1 = (dstPtr.ToPointer());
+                *argOut_1 = (GenericMarshaler.FromObjInstance(srcTypedValue).ToPointer());
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -215,8 +202,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             try
             {
                 var resType = typeof(global::Aspose.BarCode.Generation.QrStructuredAppendParameters);
-                global::System.IntPtr dstPtr = new global::System.IntPtr((void*)GenericMarshaler.FromObjInstance(resType));
-                *argOut_0 = dstPtr.ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(resType).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -5,15 +5,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation {
     public static class WrpCs_Symbolog_4CF47014 {
         [System.Runtime.InteropServices.UnmanagedCallersOnly]
 public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1) {
-    try {object objctr = GenericMarshaler.ToDualGensInstance(iarg_0);
-        if (objctr is null) {*oarg_1 = GenericMarshaler.FromObjInstance(objctr); return 1;}
-        if (objctr is global::Aspose.BarCode.Generation.SymbologyEncodeType) {*oarg_1 = GenericMarshaler.FromObjInstance((object)objctr); return 1;} return 0;}
+    try {object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (arg is null) {*oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1;}
+        if (arg is global::Aspose.BarCode.Generation.SymbologyEncodeType) {*oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1;} return 0;}
     catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]
 public static unsafe int btp_CastAs(nint iarg_0, nint *oarg_1) {
-    try {object ? objctr = GenericMarshaler.ToNotNullInstance(iarg_0);
-        if (objctr is global::Aspose.BarCode.Generation.SymbologyEncodeType) {*oarg_1 = GenericMarshaler.FromObjInstance((object)objctr); return 1;} return 0;}
+    try {object ? arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (arg is global::Aspose.BarCode.Generation.SymbologyEncodeType) {*oarg_1 = GenericMarshaler.FromObjInstance(arg); return 1;} return 0;}
     catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]

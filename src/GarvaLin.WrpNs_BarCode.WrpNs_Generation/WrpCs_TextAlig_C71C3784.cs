@@ -5,14 +5,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation {
     public static class WrpCs_TextAlig_C71C3784 {
         [System.Runtime.InteropServices.UnmanagedCallersOnly]
 public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1) {
-    try {object objctr = GenericMarshaler.ToDualGensInstance(iarg_0);
-        if (objctr is global::Aspose.BarCode.Generation.TextAlignment enuv1_15) {*oarg_1 = (int)enuv1_15; return 1;} return 0;}
+    try {object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (arg is global::Aspose.BarCode.Generation.TextAlignment alignment) {*oarg_1 = (int)alignment; return 1;} return 0;}
     catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]
 public static unsafe int btp_CastAs(nint iarg_0, int *oarg_1) {
-    try {object ? objctr = GenericMarshaler.ToNotNullInstance(iarg_0);
-        if (objctr is global::Aspose.BarCode.Generation.TextAlignment enuv1_15) {*oarg_1 = (int)enuv1_15; return 1;} return 0;}
+    try {object ? arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (arg is global::Aspose.BarCode.Generation.TextAlignment alignment) {*oarg_1 = (int)alignment; return 1;} return 0;}
     catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]
@@ -29,7 +29,7 @@ public static unsafe int btp_AsUniEnum(
     int self,
     nint* oarg_0
 ) {
-    try {global::Aspose.BarCode.Generation.TextAlignment enuv0_15 = (global::Aspose.BarCode.Generation.TextAlignment)self;*oarg_0 = GenericMarshaler.FromObjInstance((object)enuv0_15); return 1;}
+    try {global::Aspose.BarCode.Generation.TextAlignment alignment = (global::Aspose.BarCode.Generation.TextAlignment)self;*oarg_0 = GenericMarshaler.FromObjInstance((object)alignment); return 1;}
     catch (PyInterruptContextException) {return 0;} catch (Exception ex) {ExchangeHost.ReportException(ex);return 0;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]

@@ -5,14 +5,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation {
     public static class WrpCs_TwoDComp_1A105381 {
         [System.Runtime.InteropServices.UnmanagedCallersOnly]
 public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1) {
-    try {object objctr = GenericMarshaler.ToDualGensInstance(iarg_0);
-        if (objctr is global::Aspose.BarCode.Generation.TwoDComponentType enuv1_15) {*oarg_1 = (int)enuv1_15; return 1;} return 0;}
+    try {object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+        if (arg is global::Aspose.BarCode.Generation.TwoDComponentType componentType) {*oarg_1 = (int)componentType; return 1;} return 0;}
     catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]
 public static unsafe int btp_CastAs(nint iarg_0, int *oarg_1) {
-    try {object ? objctr = GenericMarshaler.ToNotNullInstance(iarg_0);
-        if (objctr is global::Aspose.BarCode.Generation.TwoDComponentType enuv1_15) {*oarg_1 = (int)enuv1_15; return 1;} return 0;}
+    try {object ? arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (arg is global::Aspose.BarCode.Generation.TwoDComponentType componentType) {*oarg_1 = (int)componentType; return 1;} return 0;}
     catch (PyInterruptContextException) {return -1;} catch (Exception ex) {ExchangeHost.ReportException(ex);return -1;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]
@@ -29,7 +29,7 @@ public static unsafe int btp_AsUniEnum(
     int self,
     nint* oarg_0
 ) {
-    try {global::Aspose.BarCode.Generation.TwoDComponentType enuv0_15 = (global::Aspose.BarCode.Generation.TwoDComponentType)self;*oarg_0 = GenericMarshaler.FromObjInstance((object)enuv0_15); return 1;}
+    try {global::Aspose.BarCode.Generation.TwoDComponentType componentType = (global::Aspose.BarCode.Generation.TwoDComponentType)self;*oarg_0 = GenericMarshaler.FromObjInstance((object)componentType); return 1;}
     catch (PyInterruptContextException) {return 0;} catch (Exception ex) {ExchangeHost.ReportException(ex);return 0;} 
 }
 [System.Runtime.InteropServices.UnmanagedCallersOnly]

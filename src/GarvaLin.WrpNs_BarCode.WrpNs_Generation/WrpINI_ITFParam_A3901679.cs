@@ -133,19 +133,19 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             }
             catch (PyInterruptContextException ex)
             {
-                return call_100(ex);
+                return InterruptResult(ex);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return exc_100(ex);
+                return ErrorResult(ex);
             }
 
-            int exc_100(Exception ex)
+            int ErrorResult(Exception ex)
             {
                 return -1;
             }
-            int call_100(PyInterruptContextException ex)
+            int InterruptResult(PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -168,19 +168,19 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             }
             catch (PyInterruptContextException ex)
             {
-                return call_100(ex);
+                return InterruptResult(ex);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return exc_100(ex);
+                return ErrorResult(ex);
             }
 
-            int exc_100(Exception ex)
+            int ErrorResult(Exception ex)
             {
                 return -1;
             }
-            int call_100(PyInterruptContextException ex)
+            int InterruptResult(PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -188,7 +188,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
 
         public static int btp_IsAssignable(nint arg_0)
         {
-              return (GenericMarshaler.ToNotNullInstance(arg_0) is ITFParameters) ? 1 : ((int)0);
+              return (GenericMarshaler.ToNotNullInstance(arg_0) is ITFParameters) ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)

@@ -26,19 +26,19 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             }
             catch (PyInterruptContextException ex)
             {
-                return call_100(ex);
+                return InterruptResult(ex);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return exc_99(ex);
+                return ErrorResult(ex);
             }
 
-            int exc_99(Exception ex)
+            int ErrorResult(Exception ex)
             {
                 return -1;
             }
-            int call_100(PyInterruptContextException ex)
+            int InterruptResult(PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -62,19 +62,19 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             }
             catch (PyInterruptContextException ex)
             {
-                return call_100(ex);
+                return InterruptResult(ex);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return exc_99(ex);
+                return ErrorResult(ex);
             }
 
-            int exc_99(Exception ex)
+            int ErrorResult(Exception ex)
             {
                 return -1;
             }
-            int call_100(PyInterruptContextException ex)
+            int InterruptResult(PyInterruptContextException ex)
             {
                 return -1;
             }
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
 
         public static int btp_IsAssignable(nint arg_0)
         {
-              return (GenericMarshaler.ToNotNullInstance(arg_0) is MacroCharacter) ? 1 : ((int)0);
+              return (GenericMarshaler.ToNotNullInstance(arg_0) is MacroCharacter) ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)

@@ -13,34 +13,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object dg = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (dg is Aspose.BarCode.Generation.DotCodeEncodeMode)
+                object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg is Aspose.BarCode.Generation.DotCodeEncodeMode)
                 {
-                    Aspose.BarCode.Generation.DotCodeEncodeMode rgv_1 = (Aspose.BarCode.Generation.DotCodeEncodeMode)dg;
-                    *oarg_1 = (int)rgv_1;
-                    return 1;
-                }
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1; // used for breaking into the PyThreadStateLock.
-            }
-            catch (Exception rg_e)
-            {
-                ExchangeHost.ReportException(rg_e);
-                return -1; // exception has been thrown.
-            }
-        }
-        public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
-        {
-            try
-            {
-                Aspose.BarCode.Generation.DotCodeEncodeMode value;
-                object tg = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (tg is Aspose.BarCode.Generation.DotCodeEncodeMode)
-                {
-                    value = (Aspose.BarCode.Generation.DotCodeEncodeMode)tg;
+                    Aspose.BarCode.Generation.DotCodeEncodeMode value = (Aspose.BarCode.Generation.DotCodeEncodeMode)arg;
                     *oarg_1 = (int)value;
                     return 1;
                 }
@@ -50,9 +26,33 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return -1; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
+                return -1; // exception has been thrown.
+            }
+        }
+        public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
+        {
+            try
+            {
+                Aspose.BarCode.Generation.DotCodeEncodeMode value;
+                object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (arg is Aspose.BarCode.Generation.DotCodeEncodeMode)
+                {
+                    value = (Aspose.BarCode.Generation.DotCodeEncodeMode)arg;
+                    *oarg_1 = (int)value;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1; // used for breaking into the PyThreadStateLock.
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
                 return -1; // exception has been thrown.
             }
         }
@@ -72,9 +72,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -82,17 +82,17 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.DotCodeEncodeMode rgv_1 = (Aspose.BarCode.Generation.DotCodeEncodeMode)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance(rgv_1);
+                global::Aspose.BarCode.Generation.DotCodeEncodeMode value = (Aspose.BarCode.Generation.DotCodeEncodeMode)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(value);
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -107,9 +107,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -117,17 +117,17 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.DotCodeEncodeMode rgv_1 = (Aspose.BarCode.Generation.DotCodeEncodeMode)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance(rgv_1.GetType());
+                global::Aspose.BarCode.Generation.DotCodeEncodeMode value = (Aspose.BarCode.Generation.DotCodeEncodeMode)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(value.GetType());
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -145,9 +145,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -161,9 +161,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -177,9 +177,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -193,9 +193,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -209,9 +209,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -225,9 +225,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -235,15 +235,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object dg = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (dg == null)
+                object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(dg);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(arg);
                     return 1;
                 }
-                if (dg is global::Aspose.BarCode.Generation.DotCodeExtCodetextBuilder otrg0)
+                if (arg is global::Aspose.BarCode.Generation.DotCodeExtCodetextBuilder builder)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(otrg0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(builder);
                     return 1;
                 }
                 return 0;
@@ -252,9 +252,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return -1; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return -1; // exception has been thrown.
             }
         }
@@ -262,9 +262,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.Generation.DotCodeExtCodetextBuilder otrg0)
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.Generation.DotCodeExtCodetextBuilder builder)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(otrg0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(builder);
                     return 1;
                 }
                 return 0;
@@ -273,9 +273,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return -1; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return -1; // exception has been thrown.
             }
         }
@@ -295,9 +295,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -312,9 +312,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -332,9 +332,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -342,15 +342,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).AspectRatio = (float)iarg_0;
+                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).AspectRatio = iarg_0;
             }
             catch (PyInterruptContextException)
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -364,9 +364,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -380,9 +380,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -396,9 +396,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -412,9 +412,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -428,9 +428,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -438,15 +438,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).StructuredAppendModeBarcodeId = (int)iarg_0;
+                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).StructuredAppendModeBarcodeId = iarg_0;
             }
             catch (PyInterruptContextException)
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -460,9 +460,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -470,15 +470,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).StructuredAppendModeBarcodesCount = (int)iarg_0;
+                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).StructuredAppendModeBarcodesCount = iarg_0;
             }
             catch (PyInterruptContextException)
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -492,9 +492,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -508,9 +508,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -524,9 +524,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -534,15 +534,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).Rows = (int)iarg_0;
+                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).Rows = iarg_0;
             }
             catch (PyInterruptContextException)
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -556,9 +556,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -566,15 +566,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).Columns = (int)iarg_0;
+                ((global::Aspose.BarCode.Generation.DotCodeParameters)GenericMarshaler.ToObjInstance(self)).Columns = iarg_0;
             }
             catch (PyInterruptContextException)
             {
                 /* pass */ // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 /* pass */ // exception has been thrown.
             }
         }
@@ -582,15 +582,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object dg = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (dg == null)
+                object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(dg);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(arg);
                     return 1;
                 }
-                if (dg is global::Aspose.BarCode.Generation.DotCodeParameters otrg0)
+                if (arg is global::Aspose.BarCode.Generation.DotCodeParameters parameters)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(otrg0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(parameters);
                     return 1;
                 }
                 return 0;
@@ -599,9 +599,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return -1; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return -1; // exception has been thrown.
             }
         }
@@ -609,9 +609,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.Generation.DotCodeParameters otrg0)
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.BarCode.Generation.DotCodeParameters parameters)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(otrg0);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(parameters);
                     return 1;
                 }
                 return 0;
@@ -620,9 +620,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return -1; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return -1; // exception has been thrown.
             }
         }
@@ -642,9 +642,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -659,9 +659,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -673,34 +673,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object dg = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (dg is Aspose.BarCode.Generation.ECIEncodings)
+                object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg is Aspose.BarCode.Generation.ECIEncodings)
                 {
-                    Aspose.BarCode.Generation.ECIEncodings rgv_1 = (Aspose.BarCode.Generation.ECIEncodings)dg;
-                    *oarg_1 = (int)rgv_1;
-                    return 1;
-                }
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1; // used for breaking into the PyThreadStateLock.
-            }
-            catch (Exception rg_e)
-            {
-                ExchangeHost.ReportException(rg_e);
-                return -1; // exception has been thrown.
-            }
-        }
-        public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
-        {
-            try
-            {
-                Aspose.BarCode.Generation.ECIEncodings value;
-                object tg = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (tg is Aspose.BarCode.Generation.ECIEncodings)
-                {
-                    value = (Aspose.BarCode.Generation.ECIEncodings)tg;
+                    Aspose.BarCode.Generation.ECIEncodings value = (Aspose.BarCode.Generation.ECIEncodings)arg;
                     *oarg_1 = (int)value;
                     return 1;
                 }
@@ -710,9 +686,33 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return -1; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
+                return -1; // exception has been thrown.
+            }
+        }
+        public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
+        {
+            try
+            {
+                Aspose.BarCode.Generation.ECIEncodings value;
+                object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (arg is Aspose.BarCode.Generation.ECIEncodings)
+                {
+                    value = (Aspose.BarCode.Generation.ECIEncodings)arg;
+                    *oarg_1 = (int)value;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1; // used for breaking into the PyThreadStateLock.
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
                 return -1; // exception has been thrown.
             }
         }
@@ -732,9 +732,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -742,17 +742,17 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.ECIEncodings rgv_1 = (Aspose.BarCode.Generation.ECIEncodings)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance(rgv_1);
+                global::Aspose.BarCode.Generation.ECIEncodings value = (Aspose.BarCode.Generation.ECIEncodings)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(value);
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -767,9 +767,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -777,17 +777,17 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.ECIEncodings rgv_1 = (Aspose.BarCode.Generation.ECIEncodings)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance(rgv_1.GetType());
+                global::Aspose.BarCode.Generation.ECIEncodings value = (Aspose.BarCode.Generation.ECIEncodings)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(value.GetType());
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -799,34 +799,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object dg = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (dg is Aspose.BarCode.Generation.EnableChecksum)
+                object arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg is Aspose.BarCode.Generation.EnableChecksum)
                 {
-                    Aspose.BarCode.Generation.EnableChecksum rgv_1 = (Aspose.BarCode.Generation.EnableChecksum)dg;
-                    *oarg_1 = (int)rgv_1;
-                    return 1;
-                }
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1; // used for breaking into the PyThreadStateLock.
-            }
-            catch (Exception rg_e)
-            {
-                ExchangeHost.ReportException(rg_e);
-                return -1; // exception has been thrown.
-            }
-        }
-        public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
-        {
-            try
-            {
-                Aspose.BarCode.Generation.EnableChecksum value;
-                object tg = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (tg is Aspose.BarCode.Generation.EnableChecksum)
-                {
-                    value = (Aspose.BarCode.Generation.EnableChecksum)tg;
+                    Aspose.BarCode.Generation.EnableChecksum value = (Aspose.BarCode.Generation.EnableChecksum)arg;
                     *oarg_1 = (int)value;
                     return 1;
                 }
@@ -836,9 +812,33 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return -1; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
+                return -1; // exception has been thrown.
+            }
+        }
+        public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
+        {
+            try
+            {
+                Aspose.BarCode.Generation.EnableChecksum value;
+                object arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (arg is Aspose.BarCode.Generation.EnableChecksum)
+                {
+                    value = (Aspose.BarCode.Generation.EnableChecksum)arg;
+                    *oarg_1 = (int)value;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1; // used for breaking into the PyThreadStateLock.
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
                 return -1; // exception has been thrown.
             }
         }
@@ -858,9 +858,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -868,17 +868,17 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.EnableChecksum rgv_1 = (Aspose.BarCode.Generation.EnableChecksum)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance(rgv_1);
+                global::Aspose.BarCode.Generation.EnableChecksum value = (Aspose.BarCode.Generation.EnableChecksum)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(value);
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -893,9 +893,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }
@@ -903,17 +903,17 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                global::Aspose.BarCode.Generation.EnableChecksum rgv_1 = (Aspose.BarCode.Generation.EnableChecksum)self;
-                *oarg_0 = GenericMarshaler.FromObjInstance(rgv_1.GetType());
+                global::Aspose.BarCode.Generation.EnableChecksum value = (Aspose.BarCode.Generation.EnableChecksum)self;
+                *oarg_0 = GenericMarshaler.FromObjInstance(value.GetType());
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0; // used for breaking into the PyThreadStateLock.
             }
-            catch (Exception rg_e)
+            catch (Exception e)
             {
-                ExchangeHost.ReportException(rg_e);
+                ExchangeHost.ReportException(e);
                 return 0; // exception has been thrown.
             }
         }

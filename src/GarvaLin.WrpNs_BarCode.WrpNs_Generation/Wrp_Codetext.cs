@@ -105,13 +105,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Generation
         {
             try
             {
-                object ret0 = (GenericMarshaler.ToDualGensInstance(iarg_0));
-				if (ret0 == null)
+                object arg = (GenericMarshaler.ToDualGensInstance(iarg_0));
+				if (arg == null)
 				{
-            		*oarg_1 = GenericMarshaler.FromObjInstance(ret0);
+            		*oarg_1 = GenericMarshaler.FromObjInstance(arg);
             		return 1;
 				}
-				var ret = ret0 as CodetextParameters;
+				var ret = arg as CodetextParameters;
             	if (ret != null)
             	{
             		*oarg_1 = GenericMarshaler.FromObjInstance(ret);
