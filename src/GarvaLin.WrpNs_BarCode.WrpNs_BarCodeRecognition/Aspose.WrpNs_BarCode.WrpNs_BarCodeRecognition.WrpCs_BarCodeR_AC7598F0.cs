@@ -13,8 +13,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader();
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -32,8 +31,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -51,8 +49,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0), SiApiArray_A3D1E3C0.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -70,8 +67,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_1));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -89,8 +85,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0), GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1), SiApiArray_A3D1E3C0.ToProtoArray(iarg_2, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -108,8 +103,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0), GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_2));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -127,8 +121,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0), SiApiArray_2AD3CFDB.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), SiApiArray_A3D1E3C0.ToProtoArray(iarg_2, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -146,8 +139,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0), SiApiArray_2AD3CFDB.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_2));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -165,8 +157,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader(GenericMarshaler.ToString(iarg_0));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -184,8 +175,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader(GenericMarshaler.ToString(iarg_0), SiApiArray_A3D1E3C0.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -203,8 +193,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader(GenericMarshaler.ToString(iarg_0), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_1));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -222,8 +211,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader(WrpStream.ToProtoStream(iarg_0));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -241,8 +229,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader(WrpStream.ToProtoStream(iarg_0), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_1));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -260,8 +247,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader(WrpStream.ToProtoStream(iarg_0), SiApiArray_A3D1E3C0.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -279,8 +265,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0), SiApiArray_2AD3CFDB.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_2));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -298,8 +283,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0), SiApiArray_2AD3CFDB.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), SiApiArray_A3D1E3C0.ToProtoArray(iarg_2, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -317,8 +301,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0), GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_2));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -336,8 +319,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0), GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1), SiApiArray_A3D1E3C0.ToProtoArray(iarg_2, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -355,8 +337,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_1));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -374,8 +355,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0), SiApiArray_A3D1E3C0.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -393,8 +373,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = new global::Aspose.BarCode.BarCodeRecognition.BarCodeReader((global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0));
-                var arg = expr;
-                return GenericMarshaler.FromNotNullInstance(arg);
+                return GenericMarshaler.FromNotNullInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -412,10 +391,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::System.Drawing.Bitmap? expr3 = (global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0);
-                global::System.Drawing.Bitmap? expr4 = expr3;
-                expr2.SetBarCodeImage(expr4);
+                expr.SetBarCodeImage(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -431,12 +408,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::System.Drawing.Bitmap? expr3 = (global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0);
-                global::System.Drawing.Bitmap? expr4 = expr3;
                 var expr5 = SiApiArray_2AD3CFDB.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt);
-                var expr6 = expr5;
-                expr2.SetBarCodeImage(expr4, expr6);
+                expr.SetBarCodeImage(expr3, expr5);
             }
             catch (PyInterruptContextException)
             {
@@ -452,12 +426,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::System.Drawing.Bitmap? expr3 = (global::System.Drawing.Bitmap)GenericMarshaler.ToObjInstance(iarg_0);
-                global::System.Drawing.Bitmap? expr4 = expr3;
                 System.Drawing.Rectangle expr5 = GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1);
-                System.Drawing.Rectangle expr6 = expr5;
-                expr2.SetBarCodeImage(expr4, expr6);
+                expr.SetBarCodeImage(expr3, expr5);
             }
             catch (PyInterruptContextException)
             {
@@ -473,10 +444,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 string expr3 = GenericMarshaler.ToString(iarg_0);
-                string? expr4 = expr3;
-                expr2.SetBarCodeImage(expr4);
+                expr.SetBarCodeImage(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -492,10 +461,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 Stream expr3 = WrpStream.ToProtoStream(iarg_0);
-                Stream? expr4 = expr3;
-                expr2.SetBarCodeImage(expr4);
+                expr.SetBarCodeImage(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -511,12 +478,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame? expr3 = (global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0);
-                global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame? expr4 = expr3;
                 System.Drawing.Rectangle expr5 = GenericMarshaler.ToStcInstance<System.Drawing.Rectangle>(iarg_1);
-                System.Drawing.Rectangle expr6 = expr5;
-                expr2.SetBarCodeImage(expr4, expr6);
+                expr.SetBarCodeImage(expr3, expr5);
             }
             catch (PyInterruptContextException)
             {
@@ -532,12 +496,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame? expr3 = (global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0);
-                global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame? expr4 = expr3;
                 var expr5 = SiApiArray_2AD3CFDB.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt);
-                var expr6 = expr5;
-                expr2.SetBarCodeImage(expr4, expr6);
+                expr.SetBarCodeImage(expr3, expr5);
             }
             catch (PyInterruptContextException)
             {
@@ -553,10 +514,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame? expr3 = (global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(iarg_0);
-                global::Aspose.BarCode.BarCodeRecognition.LuminanceFrame? expr4 = expr3;
-                expr2.SetBarCodeImage(expr4);
+                expr.SetBarCodeImage(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -572,12 +531,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 string expr3 = GenericMarshaler.ToString(iarg_0);
-                string? expr4 = expr3;
-                bool expr5 = expr2.ExportToXml(expr4);
-                bool expr6 = expr5;
-                return Convert.ToInt32(expr6);
+                bool expr5 = expr.ExportToXml(expr3);
+                return Convert.ToInt32(expr5);
             }
             catch (PyInterruptContextException)
             {
@@ -595,12 +551,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 Stream expr3 = WrpStream.ToProtoStream(iarg_0);
-                Stream? expr4 = expr3;
-                bool expr5 = expr2.ExportToXml(expr4);
-                bool expr6 = expr5;
-                return Convert.ToInt32(expr6);
+                bool expr5 = expr.ExportToXml(expr3);
+                return Convert.ToInt32(expr5);
             }
             catch (PyInterruptContextException)
             {
@@ -618,10 +571,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 string expr = GenericMarshaler.ToString(iarg_0);
-                string? expr2 = expr;
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader expr3 = global::Aspose.BarCode.BarCodeRecognition.BarCodeReader.ImportFromXml(expr2);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader expr4 = expr3;
-                return GenericMarshaler.FromObjInstance(expr4);
+                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader expr3 = global::Aspose.BarCode.BarCodeRecognition.BarCodeReader.ImportFromXml(expr);
+                return GenericMarshaler.FromObjInstance(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -639,10 +590,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 Stream expr = WrpStream.ToProtoStream(iarg_0);
-                Stream? expr2 = expr;
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader expr3 = global::Aspose.BarCode.BarCodeRecognition.BarCodeReader.ImportFromXml(expr2);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader expr4 = expr3;
-                return GenericMarshaler.FromObjInstance(expr4);
+                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader expr3 = global::Aspose.BarCode.BarCodeRecognition.BarCodeReader.ImportFromXml(expr);
+                return GenericMarshaler.FromObjInstance(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -660,8 +609,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                expr2.Abort();
+                expr.Abort();
             }
             catch (PyInterruptContextException)
             {
@@ -677,10 +625,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                var expr3 = expr2.ReadBarCodes();
-                var expr4 = expr3;
-                return GenericMarshaler.FromObjInstance(expr4);
+                var expr3 = expr.ReadBarCodes();
+                return GenericMarshaler.FromObjInstance(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -698,10 +644,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 var expr3 = SiApiArray_2480B914.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
-                var expr4 = expr3;
-                expr2.SetBarCodeReadType(expr4);
+                expr.SetBarCodeReadType(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -717,8 +661,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                return expr2.Timeout;
+                return expr.Timeout;
             }
             catch (PyInterruptContextException)
             {
@@ -736,8 +679,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                expr2.Timeout = iarg_0;
+                expr.Timeout = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -753,10 +695,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                var expr3 = expr2.FoundBarCodes;
-                var expr4 = expr3;
-                return GenericMarshaler.FromObjInstance(expr4);
+                var expr3 = expr.FoundBarCodes;
+                return GenericMarshaler.FromObjInstance(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -774,8 +714,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                return expr2.FoundCount;
+                return expr.FoundCount;
             }
             catch (PyInterruptContextException)
             {
@@ -793,10 +732,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                global::Aspose.BarCode.BarCodeRecognition.QualitySettings expr3 = expr2.QualitySettings;
-                global::Aspose.BarCode.BarCodeRecognition.QualitySettings expr4 = expr3;
-                return GenericMarshaler.FromObjInstance(expr4);
+                global::Aspose.BarCode.BarCodeRecognition.QualitySettings expr3 = expr.QualitySettings;
+                return GenericMarshaler.FromObjInstance(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -814,10 +751,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::Aspose.BarCode.BarCodeRecognition.QualitySettings expr3 = (global::Aspose.BarCode.BarCodeRecognition.QualitySettings)GenericMarshaler.ToObjInstance(iarg_0);
-                global::Aspose.BarCode.BarCodeRecognition.QualitySettings expr4 = expr3;
-                expr2.QualitySettings = expr4;
+                expr.QualitySettings = expr3;
             }
             catch (PyInterruptContextException)
             {
@@ -833,10 +768,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                var expr3 = expr2.BarcodeSettings;
-                var expr4 = expr3;
-                return GenericMarshaler.FromObjInstance(expr4);
+                var expr3 = expr.BarcodeSettings;
+                return GenericMarshaler.FromObjInstance(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -854,10 +787,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
-                global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType expr3 = expr2.BarCodeReadType;
-                global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType expr4 = expr3;
-                return GenericMarshaler.FromObjInstance(expr4);
+                global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType expr3 = expr.BarCodeReadType;
+                return GenericMarshaler.FromObjInstance(expr3);
             }
             catch (PyInterruptContextException)
             {
@@ -875,10 +806,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr = (global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.BarCode.BarCodeRecognition.BarCodeReader? expr2 = expr;
                 global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType expr3 = (global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType)GenericMarshaler.ToObjInstance(iarg_0);
-                global::Aspose.BarCode.BarCodeRecognition.BaseDecodeType expr4 = expr3;
-                expr2.BarCodeReadType = expr4;
+                expr.BarCodeReadType = expr3;
             }
             catch (PyInterruptContextException)
             {
@@ -894,8 +823,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var expr = global::Aspose.BarCode.BarCodeRecognition.BarCodeReader.ProcessorSettings;
-                var expr2 = expr;
-                return GenericMarshaler.FromObjInstance(expr2);
+                return GenericMarshaler.FromObjInstance(expr);
             }
             catch (PyInterruptContextException)
             {
@@ -913,16 +841,15 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 object? expr = GenericMarshaler.ToDualGensInstance(iarg_0);
-                object? expr2 = expr;
-                if (expr2 == null)
+                if (expr == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(expr2);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(expr);
                     return 1;
                 }
 
-                if (expr2 is global::Aspose.BarCode.BarCodeRecognition.BarCodeReader co_cs)
+                if (expr is global::Aspose.BarCode.BarCodeRecognition.BarCodeReader reader)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(co_cs);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(reader);
                     return 1;
                 }
 
@@ -944,10 +871,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 object expr = GenericMarshaler.ToNotNullInstance(iarg_0);
-                object expr2 = expr;
-                if (expr2 is global::Aspose.BarCode.BarCodeRecognition.BarCodeReader co_cs)
+                if (expr is global::Aspose.BarCode.BarCodeRecognition.BarCodeReader reader)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(co_cs);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(reader);
                     return 1;
                 }
 
@@ -967,8 +893,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         public static int btp_IsAssignable(nint iarg_0)
         {
             object expr = GenericMarshaler.ToNotNullInstance(iarg_0);
-            object expr2 = expr;
-            if (expr2 is global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)
+            if (expr is global::Aspose.BarCode.BarCodeRecognition.BarCodeReader)
             {
                 return 1;
             }

@@ -218,11 +218,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
                     return 1;
                 }
                 
-                var retQual = (arg as BarcodeSvmDetectorSettings);
+                var settings = (arg as BarcodeSvmDetectorSettings);
                 
-                if (retQual != null)
+                if (settings != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(retQual).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(settings).ToPointer();
                     return 1;
                 }
                 
@@ -243,11 +243,11 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         {
             try 
             {
-                var retQual = (GenericMarshaler.ToNotNullInstance(arg_0) as BarcodeSvmDetectorSettings);
+                var settings = (GenericMarshaler.ToNotNullInstance(arg_0) as BarcodeSvmDetectorSettings);
                 
-                if (retQual != null)
+                if (settings != null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(retQual).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(settings).ToPointer();
                     return 1;
                 }
                 

@@ -27,8 +27,7 @@ public static class WrpCs_BaseExte_0DBB2657
     {
         try
         {
-            var value = ((Aspose.BarCode.BarCodeRecognition.BaseExtendedParameters)ToObjInstance(self)).IsEmpty;
-            return Convert.ToInt32(value);
+            return Convert.ToInt32(((Aspose.BarCode.BarCodeRecognition.BaseExtendedParameters)ToObjInstance(self)).IsEmpty);
         }
         catch(PyInterruptContextException) { return 0; }
         catch(Exception vExc) { ExchangeHost.ReportException(vExc); return 0; }

@@ -27,8 +27,7 @@ public static class WrpCs_CodabarE_80D74954
     {
         try
         {
-            var value = ((Aspose.BarCode.BarCodeRecognition.CodabarExtendedParameters)ToObjInstance(self)).StartSymbol;
-            return (Int16)(Int32)value;
+            return (Int16)(Int32)((Aspose.BarCode.BarCodeRecognition.CodabarExtendedParameters)ToObjInstance(self)).StartSymbol;
         }
         catch(PyInterruptContextException) { return 0; }
         catch(Exception vExc) { ExchangeHost.ReportException(vExc); return 0; }
@@ -48,8 +47,7 @@ public static class WrpCs_CodabarE_80D74954
     {
         try
         {
-            var value = ((Aspose.BarCode.BarCodeRecognition.CodabarExtendedParameters)ToObjInstance(self)).StopSymbol;
-            return (Int16)(Int32)value;
+            return (Int16)(Int32)((Aspose.BarCode.BarCodeRecognition.CodabarExtendedParameters)ToObjInstance(self)).StopSymbol;
         }
         catch(PyInterruptContextException) { return 0; }
         catch(Exception vExc) { ExchangeHost.ReportException(vExc); return 0; }

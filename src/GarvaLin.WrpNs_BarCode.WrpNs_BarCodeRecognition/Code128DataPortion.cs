@@ -27,8 +27,7 @@ public static class WrpCs_Code128D_BA1EEFE8
     {
         try
         {
-            var value = ((Aspose.BarCode.BarCodeRecognition.Code128DataPortion)ToObjInstance(self)).Data;
-            return FromString(value, PyExceptionOrigin.PyInterrupt);
+            return FromString(((Aspose.BarCode.BarCodeRecognition.Code128DataPortion)ToObjInstance(self)).Data, PyExceptionOrigin.PyInterrupt);
         }
         catch(PyInterruptContextException) { return (IntPtr)0; }
         catch(Exception vExc) { ExchangeHost.ReportException(vExc); return (IntPtr)0; }
@@ -38,8 +37,7 @@ public static class WrpCs_Code128D_BA1EEFE8
     {
         try
         {
-            var value = ((Aspose.BarCode.BarCodeRecognition.Code128DataPortion)ToObjInstance(self)).Code128SubType;
-            return (Int32)value;
+            return (Int32)((Aspose.BarCode.BarCodeRecognition.Code128DataPortion)ToObjInstance(self)).Code128SubType;
         }
         catch(PyInterruptContextException) { return 0; }
         catch(Exception vExc) { ExchangeHost.ReportException(vExc); return 0; }

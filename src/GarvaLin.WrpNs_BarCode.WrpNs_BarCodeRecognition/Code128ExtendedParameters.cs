@@ -27,8 +27,7 @@ public static class WrpCs_Code128E_E622272B
     {
         try
         {
-            var value = ((Aspose.BarCode.BarCodeRecognition.Code128ExtendedParameters)ToObjInstance(self)).Code128DataPortions;
-            return FromObjInstance(value);
+            return FromObjInstance(((Aspose.BarCode.BarCodeRecognition.Code128ExtendedParameters)ToObjInstance(self)).Code128DataPortions);
         }
         catch(PyInterruptContextException) { return (IntPtr)0; }
         catch(Exception vExc) { ExchangeHost.ReportException(vExc); return (IntPtr)0; }

@@ -6,7 +6,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
 {
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using SysArgExcepionNS = System.ArgumentException;
 using Aspose.WrpGen.Interop;
 
 internal static class PyTpApi_Australi_87D3C02A
@@ -23,7 +22,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
 
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using SysArgExcepionNS = System.ArgumentException;
 using Aspose.WrpGen.Interop;
 
 

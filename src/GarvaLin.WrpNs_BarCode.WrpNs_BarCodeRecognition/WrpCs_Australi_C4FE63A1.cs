@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using Array = System.Array;
 using System;
 using Aspose.BarCode;
 using Aspose.BarCode.Generation;
@@ -69,12 +68,12 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
                 ExchangeHost.ReportException(e);
             }
         }
-        public static unsafe void get_CustomerInformationDecoder(IntPtr self, VariantArg* rbpval)
+        public static unsafe void get_CustomerInformationDecoder(IntPtr self, VariantArg* oarg_0)
         {
             try
             {
-                AustraliaPostSettings objSelf_ = (AustraliaPostSettings)GenericMarshaler.ToObjInstance(self);
-                *rbpval = GenericMarshaler.FromTwinOrgnInstance(objSelf_.CustomerInformationDecoder);
+                AustraliaPostSettings settings = (AustraliaPostSettings)GenericMarshaler.ToObjInstance(self);
+                *oarg_0 = GenericMarshaler.FromTwinOrgnInstance(settings.CustomerInformationDecoder);
             }
             catch (PyInterruptContextException)
             {

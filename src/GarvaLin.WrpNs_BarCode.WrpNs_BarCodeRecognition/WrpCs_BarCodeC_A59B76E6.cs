@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using Array = System.Array;
 using System;
 using Aspose.BarCode;
 using Aspose.BarCode.Generation;
@@ -39,9 +38,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 Aspose.BarCode.BarCodeRecognition.BarCodeConfidence castSubject;
-                object smth = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (smth is Aspose.BarCode.BarCodeRecognition.BarCodeConfidence) {
-                    castSubject = (Aspose.BarCode.BarCodeRecognition.BarCodeConfidence) smth;
+                object objSource = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (objSource is Aspose.BarCode.BarCodeRecognition.BarCodeConfidence) {
+                    castSubject = (Aspose.BarCode.BarCodeRecognition.BarCodeConfidence) objSource;
                     *oarg_1 = (int)castSubject;
                     return 1;
                 }

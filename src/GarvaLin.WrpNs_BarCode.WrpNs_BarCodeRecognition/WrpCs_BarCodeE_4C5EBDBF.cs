@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using Array = System.Array;
 using System;
 using Aspose.BarCode;
 using Aspose.BarCode.Generation;

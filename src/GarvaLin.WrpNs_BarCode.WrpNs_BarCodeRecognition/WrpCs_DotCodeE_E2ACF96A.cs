@@ -12,8 +12,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.DotCodeExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.StructuredAppendModeBarcodesCount;
-                return propertyValue;
+                return target.StructuredAppendModeBarcodesCount;
             }
             catch (PyInterruptContextException)
             {
@@ -31,8 +30,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.DotCodeExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.StructuredAppendModeBarcodeId;
-                return propertyValue;
+                return target.StructuredAppendModeBarcodeId;
             }
             catch (PyInterruptContextException)
             {
@@ -50,8 +48,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.DotCodeExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.IsReaderInitialization;
-                return Convert.ToInt32(propertyValue);
+                return Convert.ToInt32(target.IsReaderInitialization);
             }
             catch (PyInterruptContextException)
             {
@@ -68,14 +65,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         {
             try
             {
-                var tempResult = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (tempResult == null)
+                var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tempResult);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(arg);
                     return 1;
                 }
 
-                Aspose.BarCode.BarCodeRecognition.DotCodeExtendedParameters specific_instance = tempResult as Aspose.BarCode.BarCodeRecognition.DotCodeExtendedParameters;
+                Aspose.BarCode.BarCodeRecognition.DotCodeExtendedParameters specific_instance = arg as Aspose.BarCode.BarCodeRecognition.DotCodeExtendedParameters;
                 if (specific_instance is object)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(specific_instance);

@@ -12,8 +12,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                Aspose.BarCode.BarCodeRecognition.ExtendedBarcodeType propertyValue = target.OneDType;
-                return GenericMarshaler.FromObjInstance(((object)propertyValue));
+                return GenericMarshaler.FromObjInstance(((object)target.OneDType));
             }
             catch (PyInterruptContextException)
             {
@@ -31,8 +30,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.OneDCodeText;
-                return GenericMarshaler.FromString(propertyValue, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(target.OneDCodeText, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -50,8 +48,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                Aspose.BarCode.BarCodeRecognition.ExtendedBarcodeType propertyValue = target.TwoDType;
-                return GenericMarshaler.FromObjInstance(((object)propertyValue));
+                return GenericMarshaler.FromObjInstance(((object)target.TwoDType));
             }
             catch (PyInterruptContextException)
             {
@@ -69,8 +66,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.TwoDCodeText;
-                return GenericMarshaler.FromString(propertyValue, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(target.TwoDCodeText, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -87,14 +83,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         {
             try
             {
-                var tempResult = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (tempResult == null)
+                var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tempResult);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(arg);
                     return 1;
                 }
 
-                Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters specific_instance = tempResult as Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters;
+                Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters specific_instance = arg as Aspose.BarCode.BarCodeRecognition.GS1CompositeBarExtendedParameters;
                 if (specific_instance is object)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(specific_instance);

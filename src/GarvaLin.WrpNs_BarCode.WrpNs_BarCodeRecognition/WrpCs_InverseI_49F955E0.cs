@@ -11,10 +11,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         {
             try
             {
-                var tempResult = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (tempResult is Aspose.BarCode.BarCodeRecognition.InverseImageMode)
+                var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg is Aspose.BarCode.BarCodeRecognition.InverseImageMode)
                 {
-                    Aspose.BarCode.BarCodeRecognition.InverseImageMode specific_instance = (Aspose.BarCode.BarCodeRecognition.InverseImageMode)tempResult; *oarg_1 = (int)specific_instance;
+                    Aspose.BarCode.BarCodeRecognition.InverseImageMode specific_instance = (Aspose.BarCode.BarCodeRecognition.InverseImageMode)arg; *oarg_1 = (int)specific_instance;
                     return 1;
                 }
 
@@ -36,10 +36,10 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 Aspose.BarCode.BarCodeRecognition.InverseImageMode specific_instance;
-                var tempResult = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (tempResult is Aspose.BarCode.BarCodeRecognition.InverseImageMode)
+                var arg = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (arg is Aspose.BarCode.BarCodeRecognition.InverseImageMode)
                 {
-                    specific_instance = (Aspose.BarCode.BarCodeRecognition.InverseImageMode)tempResult; *oarg_1 = (int)specific_instance;
+                    specific_instance = (Aspose.BarCode.BarCodeRecognition.InverseImageMode)arg; *oarg_1 = (int)specific_instance;
                     return 1;
                 }
 

@@ -42,8 +42,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(self);
-                byte[] propertyValue = target.Data;
-                return GenericMarshaler.FromBytes(propertyValue);
+                return GenericMarshaler.FromBytes(target.Data);
             }
             catch (PyInterruptContextException)
             {
@@ -61,8 +60,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.Width;
-                return propertyValue;
+                return target.Width;
             }
             catch (PyInterruptContextException)
             {
@@ -80,8 +78,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.Height;
-                return propertyValue;
+                return target.Height;
             }
             catch (PyInterruptContextException)
             {
@@ -99,8 +96,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.RowStride;
-                return propertyValue;
+                return target.RowStride;
             }
             catch (PyInterruptContextException)
             {
@@ -118,8 +114,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.LuminanceFrame)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.RotationDegrees;
-                return propertyValue;
+                return target.RotationDegrees;
             }
             catch (PyInterruptContextException)
             {
@@ -136,14 +131,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         {
             try
             {
-                var tempResult = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (tempResult == null)
+                var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tempResult);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(arg);
                     return 1;
                 }
 
-                Aspose.BarCode.BarCodeRecognition.LuminanceFrame specific_instance = tempResult as Aspose.BarCode.BarCodeRecognition.LuminanceFrame;
+                Aspose.BarCode.BarCodeRecognition.LuminanceFrame specific_instance = arg as Aspose.BarCode.BarCodeRecognition.LuminanceFrame;
                 if (specific_instance is object)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(specific_instance);

@@ -12,8 +12,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.MaxiCodeExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                Aspose.BarCode.BarCodeRecognition.MaxiCodeMode propertyValue = target.Mode;
-                return (int)propertyValue;
+                return (int)target.Mode;
             }
             catch (PyInterruptContextException)
             {
@@ -31,8 +30,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.MaxiCodeExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.StructuredAppendModeBarcodeId;
-                return propertyValue;
+                return target.StructuredAppendModeBarcodeId;
             }
             catch (PyInterruptContextException)
             {
@@ -50,8 +48,7 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             try
             {
                 var target = (Aspose.BarCode.BarCodeRecognition.MaxiCodeExtendedParameters)GenericMarshaler.ToObjInstance(self);
-                var propertyValue = target.StructuredAppendModeBarcodesCount;
-                return propertyValue;
+                return target.StructuredAppendModeBarcodesCount;
             }
             catch (PyInterruptContextException)
             {
@@ -68,14 +65,14 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         {
             try
             {
-                var tempResult = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (tempResult == null)
+                var arg = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (arg == null)
                 {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(tempResult);
+                    *oarg_1 = GenericMarshaler.FromObjInstance(arg);
                     return 1;
                 }
 
-                Aspose.BarCode.BarCodeRecognition.MaxiCodeExtendedParameters specific_instance = tempResult as Aspose.BarCode.BarCodeRecognition.MaxiCodeExtendedParameters;
+                Aspose.BarCode.BarCodeRecognition.MaxiCodeExtendedParameters specific_instance = arg as Aspose.BarCode.BarCodeRecognition.MaxiCodeExtendedParameters;
                 if (specific_instance is object)
                 {
                     *oarg_1 = GenericMarshaler.FromObjInstance(specific_instance);

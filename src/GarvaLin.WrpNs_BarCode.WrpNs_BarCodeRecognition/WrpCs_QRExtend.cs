@@ -1,23 +1,8 @@
 using System;
 using System.Runtime;
 using Ns_System = System;
-using Ns_Text = System.Text;
-using Ns_Security = System.Security;
-using Ns_Net = System.Net;
-using Ns_Threading = System.Threading;
-using Ns_IO = System.IO;
-using Ns_Runtime = System.Runtime;
-using Ns_Collections = System.Collections;
-using Ns_Diagnostics = System.Diagnostics;
-using Ns_Reflection = System.Reflection;
-using Ns_ComponentModel = System.ComponentModel;
-using Ns_Linq = System.Linq;
-using Ns_Drawing = System.Drawing;
-using Ns_Aspose = Aspose;
-using Ns_Wrp_GI = Aspose.WrpGen.Interop;
-using Ns_Wrp_GG = Aspose.WrpGen.Generic;
-using Ns_Wrp_aBARCODE = Aspose.BarCode;
-using Ns_Wrp_aBARCODE_BarCodeRecognition = Aspose.BarCode.BarCodeRecognition;
+using Aspose.WrpGen.Interop;
+using Aspose.BarCode.BarCodeRecognition;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
 {
@@ -28,16 +13,16 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((QRExtendedParameters)GenericMarshaler.ToObjInstance(self));
          return local_self.StructuredAppendModeBarCodesQuantity;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -47,16 +32,16 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((QRExtendedParameters)GenericMarshaler.ToObjInstance(self));
          return local_self.StructuredAppendModeBarCodeIndex;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -66,16 +51,16 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((QRExtendedParameters)GenericMarshaler.ToObjInstance(self));
          return local_self.StructuredAppendModeParityData;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -85,16 +70,16 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((QRExtendedParameters)GenericMarshaler.ToObjInstance(self));
          return (int)local_self.Version;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -104,16 +89,16 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((QRExtendedParameters)GenericMarshaler.ToObjInstance(self));
          return (int)local_self.MicroQRVersion;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -123,16 +108,16 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((QRExtendedParameters)GenericMarshaler.ToObjInstance(self));
          return (int)local_self.RectMicroQRVersion;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -142,16 +127,16 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((QRExtendedParameters)GenericMarshaler.ToObjInstance(self));
          return (int)local_self.ErrorLevel;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -162,31 +147,31 @@ public static class WrpCs_QRExtend_BB829E59
    /// oarg_1: null -> 1
    ///         is_type QRExtendedParameters -> 1
    ///         other -> 0
-   public unsafe static int /* int32_t */ btp_CastTo(Ns_Wrp_GI::VariantArg* iarg_0, nint* /* out natint */ oarg_1)
+   public unsafe static int /* int32_t */ btp_CastTo(VariantArg* iarg_0, nint* /* out natint */ oarg_1)
    {
       try
       {
-         var local_arg_0 = Ns_Wrp_GI::GenericMarshaler.ToDualGensInstance(iarg_0);
+         var local_arg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 
          if (local_arg_0 == null)
          {
-            *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(local_arg_0);
+            *oarg_1 = GenericMarshaler.FromObjInstance(local_arg_0);
             return 1;
          }
-         if (local_arg_0 is Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters local_as)
+         if (local_arg_0 is QRExtendedParameters local_as)
          {
-            *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(local_as);
+            *oarg_1 = GenericMarshaler.FromObjInstance(local_as);
             return 1;
          }
          return 0;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return -1;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return -1;
       }
    }
@@ -199,22 +184,22 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try
       {
-         var local_arg_0 = Ns_Wrp_GI::GenericMarshaler.ToNotNullInstance(iarg_0);
+         var local_arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-         if (local_arg_0 is Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters local_as)
+         if (local_arg_0 is QRExtendedParameters local_as)
          {
-            *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(local_as);
+            *oarg_1 = GenericMarshaler.FromObjInstance(local_as);
             return 1;
          }
          return 0;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return -1;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return -1;
       }
    }
@@ -225,7 +210,7 @@ public static class WrpCs_QRExtend_BB829E59
    /// 0 ... other
    public static int btp_IsAssignable(nint iarg_0)
    {
-      if (Ns_Wrp_GI::GenericMarshaler.ToNotNullInstance(iarg_0) is Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)
+      if (GenericMarshaler.ToNotNullInstance(iarg_0) is QRExtendedParameters)
       {
          return 1;
       }
@@ -238,17 +223,17 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try
       {
-         *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance((Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(iarg_0));
+         *oarg_1 = GenericMarshaler.FromObjInstance((QRExtendedParameters)GenericMarshaler.ToObjInstance(iarg_0));
          return 1;
 
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return 0;
       }
    }
@@ -259,17 +244,17 @@ public static class WrpCs_QRExtend_BB829E59
    {
       try
       {
-         *oarg_0 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(typeof(Ns_Wrp_aBARCODE_BarCodeRecognition::QRExtendedParameters));
+         *oarg_0 = GenericMarshaler.FromObjInstance(typeof(QRExtendedParameters));
          return 1;
 
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return 0;
       }
    }

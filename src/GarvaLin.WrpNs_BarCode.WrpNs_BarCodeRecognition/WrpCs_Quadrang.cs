@@ -3,23 +3,9 @@ using System.Drawing;
 using System.Runtime;
 using Ns_System = System;
 using Ns_System_Drawing = System.Drawing;
-using Ns_Text = System.Text;
-using Ns_Security = System.Security;
-using Ns_Net = System.Net;
-using Ns_Threading = System.Threading;
-using Ns_IO = System.IO;
-using Ns_Runtime = System.Runtime;
-using Ns_Collections = System.Collections;
-using Ns_Diagnostics = System.Diagnostics;
-using Ns_Reflection = System.Reflection;
-using Ns_ComponentModel = System.ComponentModel;
-using Ns_Linq = System.Linq;
-using Ns_Drawing = System.Drawing;
-using Ns_Aspose = Aspose;
-using Ns_Wrp_GI = Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Interop;
 using Ns_Wrp_GG = Aspose.WrpGen.Generic;
-using Ns_Wrp_aBARCODE = Aspose.BarCode;
-using Ns_Wrp_aBARCODE_BarCodeRecognition = Aspose.BarCode.BarCodeRecognition;
+using Aspose.BarCode.BarCodeRecognition;
 
 namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
 {
@@ -29,53 +15,53 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         return Ns_Wrp_GI::GenericMarshaler.FromNotNullInstance(new Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle());
+         return GenericMarshaler.FromNotNullInstance(new Quadrangle());
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
 
 
-   public unsafe static nint ctor_001_Quadrangle(Ns_Wrp_GI::VariantArg* iarg_0, Ns_Wrp_GI::VariantArg* iarg_1, Ns_Wrp_GI::VariantArg* iarg_2, Ns_Wrp_GI::VariantArg* iarg_3)
+   public unsafe static nint ctor_001_Quadrangle(VariantArg* iarg_0, VariantArg* iarg_1, VariantArg* iarg_2, VariantArg* iarg_3)
    {
       try 
       {
-         return Ns_Wrp_GI::GenericMarshaler.FromNotNullInstance(new Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle(Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0), Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_1), Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_2), Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_3)));
+         return GenericMarshaler.FromNotNullInstance(new Quadrangle(GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0), GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_1), GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_2), GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_3)));
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
 
 
    // instance_member T Aspose.BarCode.BarCodeRecognition.Quadrangle.Contains(p: T System.Drawing.Point)
-   public unsafe static int call_000_Contains(nint self, Ns_Wrp_GI::VariantArg* iarg_0)
+   public unsafe static int call_000_Contains(nint self, VariantArg* iarg_0)
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_System::Convert.ToInt32(local_self.Contains(Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0)));
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_System::Convert.ToInt32(local_self.Contains(GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0)));
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -86,16 +72,16 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
          return Ns_System::Convert.ToInt32(local_self.Contains(iarg_0, iarg_1));
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -106,36 +92,36 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_System::Convert.ToInt32(local_self.Contains((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(iarg_0)));
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_System::Convert.ToInt32(local_self.Contains((Quadrangle)GenericMarshaler.ToObjInstance(iarg_0)));
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
 
 
    // instance_member T Aspose.BarCode.BarCodeRecognition.Quadrangle.Contains(r: T System.Drawing.Rectangle)
-   public unsafe static int /* bool */ call_003_Contains(nint self, Ns_Wrp_GI::VariantArg* iarg_0)
+   public unsafe static int /* bool */ call_003_Contains(nint self, VariantArg* iarg_0)
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_System::Convert.ToInt32(local_self.Contains(Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Rectangle>(iarg_0)));
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_System::Convert.ToInt32(local_self.Contains(GenericMarshaler.ToStcInstance<Ns_System_Drawing::Rectangle>(iarg_0)));
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -146,16 +132,16 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_System::Convert.ToInt32(local_self.Equals((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(iarg_0)));
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_System::Convert.ToInt32(local_self.Equals((Quadrangle)GenericMarshaler.ToObjInstance(iarg_0)));
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -166,35 +152,35 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.LeftTop, Ns_Wrp_GI::PyExceptionOrigin.PyInterrupt);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.LeftTop, PyExceptionOrigin.PyInterrupt);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
 
 
    //   instance_prop_setter T Aspose.BarCode.BarCodeRecognition.Quadrangle.LeftTop
-   public unsafe static void set_LeftTop(nint self, Ns_Wrp_GI::VariantArg* iarg_0)
+   public unsafe static void set_LeftTop(nint self, VariantArg* iarg_0)
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         local_self.LeftTop = Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         local_self.LeftTop = GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
       }
    }
 
@@ -204,35 +190,35 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.RightTop, Ns_Wrp_GI::PyExceptionOrigin.PyInterrupt);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.RightTop, PyExceptionOrigin.PyInterrupt);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
 
 
    //   instance_prop_setter T Aspose.BarCode.BarCodeRecognition.Quadrangle.RightTop
-   public unsafe static void set_RightTop(nint self, Ns_Wrp_GI::VariantArg* iarg_0)
+   public unsafe static void set_RightTop(nint self, VariantArg* iarg_0)
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         local_self.RightTop = Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         local_self.RightTop = GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
       }
    }
 
@@ -242,35 +228,35 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.RightBottom, Ns_Wrp_GI::PyExceptionOrigin.PyInterrupt);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.RightBottom, PyExceptionOrigin.PyInterrupt);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
 
 
    //   instance_prop_setter T Aspose.BarCode.BarCodeRecognition.Quadrangle.RightBottom
-   public unsafe static void set_RightBottom(nint self, Ns_Wrp_GI::VariantArg* iarg_0)
+   public unsafe static void set_RightBottom(nint self, VariantArg* iarg_0)
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         local_self.RightBottom = Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         local_self.RightBottom = GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
       }
    }
 
@@ -280,35 +266,35 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.LeftBottom, Ns_Wrp_GI::PyExceptionOrigin.PyInterrupt);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_Wrp_GG::WrpQr_Point_49E9716C.FromInstance(local_self.LeftBottom, PyExceptionOrigin.PyInterrupt);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
 
 
    //   instance_prop_setter T Aspose.BarCode.BarCodeRecognition.Quadrangle.LeftBottom
-   public unsafe static void set_LeftBottom(nint self, Ns_Wrp_GI::VariantArg* iarg_0)
+   public unsafe static void set_LeftBottom(nint self, VariantArg* iarg_0)
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         local_self.LeftBottom = Ns_Wrp_GI::GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         local_self.LeftBottom = GenericMarshaler.ToStcInstance<Ns_System_Drawing::Point>(iarg_0);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
       }
    }
 
@@ -318,16 +304,16 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
          return Ns_System::Convert.ToInt32(local_self.IsEmpty);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -338,16 +324,16 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         var local_self = ((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(self));
-         return Ns_Wrp_GG::WrpQr_Rectangl_2C7C4A35.FromInstance(local_self.BoundingRectangle, Ns_Wrp_GI::PyExceptionOrigin.PyInterrupt);
+         var local_self = ((Quadrangle)GenericMarshaler.ToObjInstance(self));
+         return Ns_Wrp_GG::WrpQr_Rectangl_2C7C4A35.FromInstance(local_self.BoundingRectangle, PyExceptionOrigin.PyInterrupt);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -358,15 +344,15 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try 
       {
-         return Ns_Wrp_GI::GenericMarshaler.FromObjInstance(Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle.Empty);
+         return GenericMarshaler.FromObjInstance(Quadrangle.Empty);
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception e)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(e);
+         ExchangeHost.ReportException(e);
          return 0;
       }
    }
@@ -377,31 +363,31 @@ public static class WrpCs_Quadrang_B7C27E55
    /// oarg_1: null -> 1
    ///         is_type Quadrangle -> 1
    ///         other -> 0
-   public unsafe static int /* int32_t */ btp_CastTo(Ns_Wrp_GI::VariantArg* iarg_0, nint* /* out natint */ oarg_1)
+   public unsafe static int /* int32_t */ btp_CastTo(VariantArg* iarg_0, nint* /* out natint */ oarg_1)
    {
       try
       {
-         var local_arg_0 = Ns_Wrp_GI::GenericMarshaler.ToDualGensInstance(iarg_0);
+         var local_arg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 
          if (local_arg_0 == null)
          {
-            *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(local_arg_0);
+            *oarg_1 = GenericMarshaler.FromObjInstance(local_arg_0);
             return 1;
          }
-         if (local_arg_0 is Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle local_as)
+         if (local_arg_0 is Quadrangle local_as)
          {
-            *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(local_as);
+            *oarg_1 = GenericMarshaler.FromObjInstance(local_as);
             return 1;
          }
          return 0;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return -1;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return -1;
       }
    }
@@ -414,22 +400,22 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try
       {
-         var local_arg_0 = Ns_Wrp_GI::GenericMarshaler.ToNotNullInstance(iarg_0);
+         var local_arg_0 = GenericMarshaler.ToNotNullInstance(iarg_0);
 
-         if (local_arg_0 is Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle local_as)
+         if (local_arg_0 is Quadrangle local_as)
          {
-            *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(local_as);
+            *oarg_1 = GenericMarshaler.FromObjInstance(local_as);
             return 1;
          }
          return 0;
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return -1;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return -1;
       }
    }
@@ -440,7 +426,7 @@ public static class WrpCs_Quadrang_B7C27E55
    /// 0 ... other
    public static int btp_IsAssignable(nint iarg_0)
    {
-      if (Ns_Wrp_GI::GenericMarshaler.ToNotNullInstance(iarg_0) is Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)
+      if (GenericMarshaler.ToNotNullInstance(iarg_0) is Quadrangle)
       {
          return 1;
       }
@@ -453,17 +439,17 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try
       {
-         *oarg_1 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance((Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle)Ns_Wrp_GI::GenericMarshaler.ToObjInstance(iarg_0));
+         *oarg_1 = GenericMarshaler.FromObjInstance((Quadrangle)GenericMarshaler.ToObjInstance(iarg_0));
          return 1;
 
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return 0;
       }
    }
@@ -474,17 +460,17 @@ public static class WrpCs_Quadrang_B7C27E55
    {
       try
       {
-         *oarg_0 = Ns_Wrp_GI::GenericMarshaler.FromObjInstance(typeof(Ns_Wrp_aBARCODE_BarCodeRecognition::Quadrangle));
+         *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Quadrangle));
          return 1;
 
       }
-      catch (Ns_Wrp_GI::PyInterruptContextException)
+      catch (PyInterruptContextException)
       {
          return 0;
       }
       catch (Ns_System::Exception ex)
       {
-         Ns_Wrp_GI::ExchangeHost.ReportException(ex);
+         ExchangeHost.ReportException(ex);
          return 0;
       }
    }

@@ -198,13 +198,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1) {
             try {
-                var aobj = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (aobj == null) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(aobj);
+                var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (obj == null) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                if (aobj is Aspose.BarCode.BarCodeRecognition.QualitySettings aarg_Cs) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(aarg_Cs);
+                if (obj is Aspose.BarCode.BarCodeRecognition.QualitySettings settings) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(settings);
                     return 1;
                 }
                 return 0;
@@ -217,8 +217,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1) {
             try {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.BarCodeRecognition.QualitySettings aarg_Cs) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(aarg_Cs);
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.BarCodeRecognition.QualitySettings settings) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(settings);
                     return 1;
                 }
                 return 0;

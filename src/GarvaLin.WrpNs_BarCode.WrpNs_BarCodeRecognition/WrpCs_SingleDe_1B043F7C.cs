@@ -27,8 +27,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
     {
         public static int call_000_Equals(nint self, nint iarg_0) {
             try {
-                var aobj_0 = (Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(iarg_0)!;
-                var result = ((Aspose.BarCode.BarCodeRecognition.BaseDecodeType)((Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(self)!)).Equals(aobj_0);
+                var other = (Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(iarg_0)!;
+                var result = ((Aspose.BarCode.BarCodeRecognition.BaseDecodeType)((Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(self)!)).Equals(other);
                 return result ? 1 : 0;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -39,8 +39,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static int call_001_Equals(nint self, nint iarg_0) {
             try {
-                var aobj_0 = (Aspose.BarCode.BarCodeRecognition.MultiDecodeType)GenericMarshaler.ToObjInstance(iarg_0)!;
-                var result = ((Aspose.BarCode.BarCodeRecognition.BaseDecodeType)((Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(self)!)).Equals(aobj_0);
+                var other = (Aspose.BarCode.BarCodeRecognition.MultiDecodeType)GenericMarshaler.ToObjInstance(iarg_0)!;
+                var result = ((Aspose.BarCode.BarCodeRecognition.BaseDecodeType)((Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(self)!)).Equals(other);
                 return result ? 1 : 0;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -51,8 +51,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static unsafe int call_000_ContainsAny(nint self, VariantArg* iarg_0) {
             try {
-                var aobj_0 = SiApiArray_A3D1E3C0.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
-                var result = ((Aspose.BarCode.BarCodeRecognition.BaseDecodeType)((Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(self)!)).ContainsAny(aobj_0);
+                var others = SiApiArray_A3D1E3C0.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                var result = ((Aspose.BarCode.BarCodeRecognition.BaseDecodeType)((Aspose.BarCode.BarCodeRecognition.SingleDecodeType)GenericMarshaler.ToObjInstance(self)!)).ContainsAny(others);
                 return result ? 1 : 0;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -63,10 +63,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static unsafe nint call_000_Parse(PyStringArg* iarg_0) {
             try {
-                var aobj_0 = GenericMarshaler.ToString(iarg_0);
-                var result = Aspose.BarCode.BarCodeRecognition.SingleDecodeType.Parse(aobj_0);
-                var handle = GenericMarshaler.FromObjInstance(result);
-                return handle;
+                var value = GenericMarshaler.ToString(iarg_0);
+                var result = Aspose.BarCode.BarCodeRecognition.SingleDecodeType.Parse(value);
+                return GenericMarshaler.FromObjInstance(result);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {
@@ -96,13 +95,13 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1) {
             try {
-                var aobj = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (aobj == null) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(aobj);
+                var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (obj == null) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                if (aobj is Aspose.BarCode.BarCodeRecognition.SingleDecodeType aarg_Cs) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(aarg_Cs);
+                if (obj is Aspose.BarCode.BarCodeRecognition.SingleDecodeType decodeType) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(decodeType);
                     return 1;
                 }
                 return 0;
@@ -115,8 +114,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static unsafe int btp_CastAs(nint iarg_0, nint* oarg_1) {
             try {
-                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.BarCodeRecognition.SingleDecodeType aarg_Cs) {
-                    *oarg_1 = GenericMarshaler.FromObjInstance(aarg_Cs);
+                if (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.BarCode.BarCodeRecognition.SingleDecodeType decodeType) {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(decodeType);
                     return 1;
                 }
                 return 0;

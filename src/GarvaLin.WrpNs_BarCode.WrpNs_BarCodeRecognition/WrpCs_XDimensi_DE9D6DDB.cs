@@ -20,9 +20,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
     {
         public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1) {
             try {
-                var aobj = GenericMarshaler.ToDualGensInstance(iarg_0);
-                if (aobj is Aspose.BarCode.BarCodeRecognition.XDimensionMode aarg_Cs) {
-                    *oarg_1 = (int)(aarg_Cs);
+                var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (obj is Aspose.BarCode.BarCodeRecognition.XDimensionMode mode) {
+                    *oarg_1 = (int)(mode);
                     return 1;
                 }
                 return 0;
@@ -35,9 +35,9 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
         }
         public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1) {
             try {
-                var aobj = GenericMarshaler.ToNotNullInstance(iarg_0);
-                if (aobj is Aspose.BarCode.BarCodeRecognition.XDimensionMode aarg_Cs) {
-                    *oarg_1 = (int)(aarg_Cs);
+                var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (obj is Aspose.BarCode.BarCodeRecognition.XDimensionMode mode) {
+                    *oarg_1 = (int)(mode);
                     return 1;
                 }
                 return 0;
@@ -49,8 +49,8 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_BarCodeRecognition
             }
         }
         public static int btp_IsAssignable(nint iarg_0) {
-            var aobj = GenericMarshaler.ToNotNullInstance(iarg_0);
-            if (aobj is Aspose.BarCode.BarCodeRecognition.XDimensionMode) {
+            var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+            if (obj is Aspose.BarCode.BarCodeRecognition.XDimensionMode) {
                 return 1;
             }
             return 0;

@@ -5,7 +5,6 @@ namespace GarvaLin.WrpNs_BarCode.WrpNs_Common
 {
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using SysArgExcepionNS = System.ArgumentException;
 using Aspose.WrpGen.Interop;
 
 

@@ -9,11 +9,11 @@ namespace GarvaLin.WrpNs_BarCode
             try
             {
                 object inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
-                Aspose.BarCode.CustomerInformationInterpretingType ctx = default(Aspose.BarCode.CustomerInformationInterpretingType);
+                Aspose.BarCode.CustomerInformationInterpretingType value = default(Aspose.BarCode.CustomerInformationInterpretingType);
                 if (inst is Aspose.BarCode.CustomerInformationInterpretingType)
                 {
-                    ctx = (Aspose.BarCode.CustomerInformationInterpretingType)inst;
-                    *oarg_1 = (int)ctx;
+                    value = (Aspose.BarCode.CustomerInformationInterpretingType)inst;
+                    *oarg_1 = (int)value;
                     return 1;
                 }
                 else
@@ -35,11 +35,11 @@ namespace GarvaLin.WrpNs_BarCode
             try
             {
                 var inst = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                Aspose.BarCode.CustomerInformationInterpretingType ctx = default(Aspose.BarCode.CustomerInformationInterpretingType);
+                Aspose.BarCode.CustomerInformationInterpretingType value = default(Aspose.BarCode.CustomerInformationInterpretingType);
                 if (inst is Aspose.BarCode.CustomerInformationInterpretingType)
                 {
-                    ctx = (Aspose.BarCode.CustomerInformationInterpretingType)inst;
-                    *oarg_1 = (int)ctx;
+                    value = (Aspose.BarCode.CustomerInformationInterpretingType)inst;
+                    *oarg_1 = (int)value;
                     return 1;
                 }
                 else

@@ -9,11 +9,11 @@ namespace GarvaLin.WrpNs_BarCode
             try
             {
                 object inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
-                Aspose.BarCode.XmlSerializationType ctx = default(Aspose.BarCode.XmlSerializationType);
+                Aspose.BarCode.XmlSerializationType value = default(Aspose.BarCode.XmlSerializationType);
                 if (inst is Aspose.BarCode.XmlSerializationType)
                 {
-                    ctx = (Aspose.BarCode.XmlSerializationType)inst;
-                    *oarg_1 = (int)ctx;
+                    value = (Aspose.BarCode.XmlSerializationType)inst;
+                    *oarg_1 = (int)value;
                     return 1;
                 }
                 else
@@ -35,11 +35,11 @@ namespace GarvaLin.WrpNs_BarCode
             try
             {
                 var inst = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
-                Aspose.BarCode.XmlSerializationType ctx = default(Aspose.BarCode.XmlSerializationType);
+                Aspose.BarCode.XmlSerializationType value = default(Aspose.BarCode.XmlSerializationType);
                 if (inst is Aspose.BarCode.XmlSerializationType)
                 {
-                    ctx = (Aspose.BarCode.XmlSerializationType)inst;
-                    *oarg_1 = (int)ctx;
+                    value = (Aspose.BarCode.XmlSerializationType)inst;
+                    *oarg_1 = (int)value;
                     return 1;
                 }
                 else
